@@ -1,0 +1,51 @@
+using System;
+
+namespace Windows10PluginInterface
+{
+    public enum BluetoothUnpairingResult
+    {
+        Unpaired,
+        AlreadyUnpaired,
+        OperationAlreadyInProgress,
+        AccessDenied,
+        Failed
+    }
+
+    public enum BluetoothWriteResult
+    {
+        Success,
+        Unreachable,
+        ProtocolError,
+        AccessDenied
+    }
+
+
+    public class DataReceivedEventArgs : EventArgs
+    {
+        /// <summary>
+        /// The array is stored as passed, not copied, so a handler that modifies it changes what
+        /// later handlers see.
+        /// </summary>
+        public DataReceivedEventArgs(byte[] data)
+        {
+            Data = data;
+        }
+
+        public byte[] Data { get; }
+    }
+
+    /// <summary>
+    /// Aborted is distinct from Stopped, so a watcher can end without StopWatching being called.
+    /// </summary>
+    public enum BluetoothLEDeviceWatcherState
+    {
+        Created,
+        Started,
+        EnumerationCompleted,
+        Stopping,
+        Stopped,
+        Aborted
+    }
+
+
+}
