@@ -8,7 +8,8 @@ namespace Windows10PluginInterface
         AlreadyUnpaired,
         OperationAlreadyInProgress,
         AccessDenied,
-        Failed
+        Failed,
+        Unknown
     }
 
     public enum BluetoothWriteResult
@@ -16,7 +17,18 @@ namespace Windows10PluginInterface
         Success,
         Unreachable,
         ProtocolError,
-        AccessDenied
+        AccessDenied,
+        Failed
+    }
+
+    public enum BluetoothPairingResult
+    {
+        Paired,
+        AlreadyPaired,
+        ConnectionRejected,
+        Failed,
+        OperationAlreadyInProgress,
+        Unknown
     }
 
 
@@ -48,4 +60,16 @@ namespace Windows10PluginInterface
     }
 
 
+}
+
+namespace Windows10PluginInterface
+{
+    /// <summary>
+    /// Why a Bluetooth link failed; the values are handed on as ints.
+    /// </summary>
+    public static class BluetoothConnectionFailedStates
+    {
+        public const int ConnectionFailed = 0;
+        public const int DisconnectionFailed = 1;
+    }
 }
