@@ -4,10 +4,9 @@ using System.Windows.Forms;
 
 namespace SatTerm
 {
-    public class ConfigurationForm : System.Windows.Forms.Form
+    public partial class ConfigurationForm : System.Windows.Forms.Form
     {
 
-        public GuiComponents.MotionDetect_Frame motionDetect_Frame_InConfiguration = default;
 
         public NumericUpDown tbrMinutes_CSpinEdit;
 
@@ -21,21 +20,14 @@ namespace SatTerm
 
         public NumericUpDown tbrHours_CSinEdit;
 
-        public RadioButton tbrContinuous_RadioButton;
 
-        public RadioButton tbrnever_RadioButton;
 
-        public ComboBox LP_RMF_ComboBox;
 
-        public string Tracking { get; set; }
 
-        public string GPS { get; set; }
 
-        private GuiComponents.IntervalState_PageControl intervalState_PageControlNormal;
 
         public TextBox textBox2;
 
-        private TabPage PG_Tab;
 
         private TabPage PKTS_Tab;
 
@@ -61,15 +53,10 @@ namespace SatTerm
 
         private Panel Trkm_Panel;
 
-        public TabPage Display_Tab;
 
-        private Panel LEDES_Panel;
 
-        private Panel LEDS_Panel;
 
-        private Panel LEDG_Panel;
 
-        private Panel LEDI_Panel;
 
         public RadioButton LEDIon_RadioButton;
 
@@ -77,7 +64,6 @@ namespace SatTerm
 
         public TextBox textBox41;
 
-        private Panel LEDPA_Panel;
 
         public RadioButton LEDPAon_RadioButton;
 
@@ -85,7 +71,6 @@ namespace SatTerm
 
         public TextBox textBox40;
 
-        private Panel LEDPS_Panel;
 
         public RadioButton LEDPSon_RadioButton;
 
@@ -93,15 +78,10 @@ namespace SatTerm
 
         public TextBox textBox23;
 
-        private Panel LEDAwkdisp_Panel;
 
-        public RadioButton BlinkAwakeRadioButton;
 
-        public RadioButton SteadyAwakeRadioButton;
 
-        public TextBox textBox14;
 
-        private Panel LEDMessage_Panel;
 
         public RadioButton BlinkGMRadioButton;
 
@@ -109,55 +89,37 @@ namespace SatTerm
 
         public TextBox textBox15;
 
-        private Panel LEDSldisp_Panel;
 
-        public RadioButton BlinkSleepRadioButton;
 
-        public RadioButton SteadySleepRadioButton;
 
-        public TextBox textBox16;
 
-        public Panel LqiChyContrast_Panel;
 
         public TextBox textBox17;
 
         public NumericUpDown LCCNumericUpDown;
 
-        public TextBox textBox18;
 
-        private Panel LqiChyBckLight_Panel;
 
         public ComboBox LCBComboBox;
 
-        public TextBox textBox19;
 
-        public TabPage Misc_Tab;
 
-        private Panel PowerState_Panel;
 
-        private Panel Startup_Panel;
 
-        private Panel SMSRU_Panel;
 
-        private Panel IridiumPanel;
 
-        public TextBox textBox13;
 
         public TextBox textBox12;
 
         public NumericUpDown MBXCHK_numericupdown;
 
-        private Panel DateFormat_Panel;
 
         public ComboBox DateFormatComboBox;
 
-        private Panel TimeFormat_Panel;
 
         public RadioButton AMPMRadioButton;
 
-        public RadioButton HoursRadioButton;
 
-        private Panel TimeZone_Panel;
 
         private ComboBox TimeZoneComboBox;
 
@@ -165,9 +127,7 @@ namespace SatTerm
 
         public TextBox textBox5;
 
-        public TabPage Motion_Tab;
 
-        public TabControl Configuration_TabControl;
 
         public NumericUpDown msbDuration_CSpinEdit;
 
@@ -175,41 +135,27 @@ namespace SatTerm
 
         private Label label24;
 
-        private Panel msbDuration_Panel;
 
-        public Panel LogRptMax_Panel;
 
         public TextBox textBox60;
 
         public NumericUpDown LRM_numericUpDown;
 
-        private Panel ETP_Panel;
 
-        private Panel TTP_Panel;
 
-        private Panel NTP_Panel;
 
         private Panel SMSII_Panel;
 
-        private Panel PUPT_Panel;
 
-        private GuiComponents.TBR_Frame PUPDTBR_Frame;
 
-        public GuiComponents.TBR_Frame MailBxCk_Frame;
 
-        private Label E_label;
 
-        private Label N_label;
 
-        private Label N_ALabel;
 
-        private Label E_ALabel;
 
-        private Panel E_AwakePanel;
 
         public RadioButton EAwakeOn_RadioButton;
 
-        private Panel E_AsleepPanel;
 
         private Panel GSMTCP_Panel;
 
@@ -223,39 +169,31 @@ namespace SatTerm
 
         public Panel GSMTCPTimeOut_Panel;
 
-        private Panel RmtUptTCk_Panel;
 
         public RadioButton RmtUpDisb_RadioButton;
 
         public RadioButton RmtUpEnb_RadioButton;
 
-        private Panel MotionSenRpt_Panel;
 
         private Panel panel16;
 
         private Panel panel4;
 
-        private Panel Tracking_Panel;
 
         public RadioButton TrkDisab_RadioButton;
 
         public RadioButton TrkEnab_RadioButton;
 
-        private Panel ManDown_Panel;
 
-        private Panel PG_Panel;
 
         public NumericUpDown ICV_NumericUpDown;
 
-        private Panel ICV_Panel;
 
-        private Panel PNAV_Panel;
 
         public ComboBox PNAV_ComboBox;
 
         public TextBox textBox92;
 
-        public Panel BaseStation_Panel;
 
         private Label SMS_Label;
 

@@ -126,7 +126,6 @@ namespace SatTerm
     public RichTextBox AclPinText;
     public Button SetallIcons_Button;
     public Button SetnoneIcons_Button;
-    public string Tracking { get; set; }
     public string GPS { get; set; }
     private Panel Tracking_Panel;
     private Panel ManDown_Panel;

@@ -9,41 +9,8 @@ namespace SatTerm
     /// documentation page, makes visible only the inputs and buttons it needs, sets their limits
     /// for the connected model and firmware, and stores the command text for sending.
     /// </summary>
-    public class TerminalScreen_Form : Form
+    public partial class TerminalScreen_Form : Form
     {
-        /// <summary>
-        /// Every method builds this from ATcommand_Path plus a "\\" separator, so ATcommand_Path is
-        /// expected without a trailing separator.
-        /// </summary>
-        private string address;     //the address of selected ATCommand's HTML file.
-
-        /// <summary>
-        /// Methods that take an argument store this ending in "=", so the chosen value still has to
-        /// go after it. Fixed commands such as "AT+CMOD=0" store the whole text.
-        /// </summary>
-        private string ATCommand_S;     //shows the execute ATCommand.
-        /// <summary>
-        /// Only methods that show the Test button set this. Other methods leave it unchanged, so it
-        /// keeps the text from the previously chosen command.
-        /// </summary>
-        private string ATCommand_Test;      //shows the ATCommad to USE Test.
-        /// <summary>
-        /// Only methods that show the Read button set this. Other methods leave it unchanged, so it
-        /// keeps the text from the previously chosen command.
-        /// </summary>
-        private string ATCommand_Read;      //shows the ATCommand to Read.
-        
-        public string ATcommand_Path;        //shows the ATCommand's HTML files path.
-        /// <summary>
-        /// Compared by exact, case-sensitive match against firmware names such as "AB1Q0" and
-        /// "G1TsMA".
-        /// </summary>
-        public string verType;
-        /// <summary>
-        /// Mostly compared by exact, case-sensitive match. AT+IPR also searches it for substrings,
-        /// so it must not be null when that method runs.
-        /// </summary>
-        public string modemType;
         public void ATTBREA_Function()   //AT^TBREA's function.
         {
             Program.ATHelpSend.Help_Form();

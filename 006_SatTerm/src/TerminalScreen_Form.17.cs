@@ -8,28 +8,6 @@ namespace SatTerm
 {
     public partial class TerminalScreen_Form : Form
     {
-        /// <summary>
-        /// Field kept on the form instance.
-        /// </summary>
-        Dictionary<string, string> pin;
-        
-        /// <summary>
-        /// Path of the help page for the most recently pressed command button. Each handler
-        /// rebuilds it from ATcommand_Path.
-        /// </summary>
-        string address;
-        /// <summary>
-        /// ATCommand_S is the send prefix, ATCommand_Test the "=?" query, and ATCommand_Read the
-        /// "?" query of the command currently shown.
-        /// </summary>
-        string ATCommand_S, ATCommand_Test, ATCommand_Read;
-        public string ATcommand_Path, Phone;
-        char c;
-
-        /// <summary>
-        /// Compared against "GSM1S0" and "GSM1S1" to choose which help page AT^TPE shows.
-        /// </summary>
-        public string verType;       
 
         //AT^TRKSMSII
         private void ATTRKSMSII_Button_Click(object sender, EventArgs e)

@@ -141,18 +141,12 @@ namespace SatTerm {
 
 		#region "Defines"
 		string DefaultCom = "USB";
-		public bool CommonAdmin = false;
 		string modTypeFromATComm = "";
-		string ATCommand_S = "";
-		string ATCommand_Test = "";
-		string ATCommand_Read = "";
 		int Enctimer = 10;
 		string inString = "";
 		string modemname = "";
-		bool TSCloseintroscreen = false;
 		StringBuilder SaveTexttoFile = new StringBuilder();
 		StringBuilder SaveTexttoFileOnce = new StringBuilder();
-		bool Optionflag = true;
 		/// <summary>
 		/// True only for the A3LAXGS model string; any other modemType, including an empty one,
 		/// gives false.
@@ -165,14 +159,9 @@ namespace SatTerm {
 		}
 		public string CommonPassword = "P";
 		public string CommonUsername = "U";
-		public string ATcommand_Path = "";
-		public string State = "";
 		bool EncryptionFormStatus = true;
-		public bool IsPortConnected;
 		string CurrentUSBPath = "";
 		string CurrentUSBName = "";
-		bool connectWhenPresentFlg = false;
-		bool Initial_Flg = false;
 		private Dictionary<string, Dictionary<string, string>> AtCommand = new Dictionary<string, Dictionary<string, string>>();
 		Dictionary<string, string> ToAddcommands = new Dictionary<string, string>();
 		public string command = "";
@@ -180,18 +169,11 @@ namespace SatTerm {
 		public string EXE_PATH = "";
 		public Dictionary<int, FMFile> CannedMessageList = new Dictionary<int, FMFile>();
 		public Dictionary<int, ABFile> AddressBookList = new Dictionary<int, ABFile>();
-		public List<string> ListOfFixedMessage;
 		public List<int> ListOfIndex = new List<int>();
 		string toprint = "";
-		public int timesToKeepTryingConfiguration;
 
 		private IxretecFile ixretec = new IxretecFile();
-		SMSMessageWindow_Form SMSMessageWindow;
 		public string modemType = "";
-		public Search_Command Search;
-		Session_Files Session;
-		private AddressForm Address_Book;
-		private Fixed_Message_Form FM;
 		string SimType = "";
 		string PhoneNumber = "";
 		string SatellitePhoneNumber = "";
@@ -206,59 +188,23 @@ namespace SatTerm {
 		string Phone1 = "";
 		string Country1 = "";
 
-		private LineLevel line_level;
-		private IntroScreen introscr;
 		string[] argsCopy = new string[100];
 
-		private IxretecUsbDeviceMonitor deviceMonitor = null;
 
 		string SessionFiletosave = "";
 
 		StringBuilder ToAddText = new StringBuilder();
 		string RingBuff = "";
-		System.Threading.Thread threadObj;
 
 		private BackgroundWorker filterPortsWorker = new BackgroundWorker();
 
-		bool CDLastValue;
-		bool CTSLastValue;
-		bool DSRLastValue;
 
 		public string ResendText = "";
 
-		public string Com_Port = "";
-		public string Settings = "";
-		public string Baudrate = "";
-		public string Parity = "";
-		public string Data_Bits = "";
-		public string Stop_Bits = "";
-		public string Handshake = "";
-		public string verType = "";
-		public string SessionCom_Port = "";
-		public string SessionmodemType = "";
-		public string SessioBT_Txt;
-		public string SessioBT_ID;
 
 		private List<string> Ports = new List<string>();
 		private List<string> SPorts = new List<string>();
-		public string CurrentCOMPort = "";
 
-		string Echo;
-		string immediateSMS;
-		string connectWhenPresent;
-		string webIPAddress;
-		int Ring_Count;
-		bool cts;
-		bool dsr;
-		bool cd;
-		bool dtr;
-		bool rts;
-		bool currentlyconnected;
-		public SortedDictionary<string, HelpStruct> helpDictionary;
-		bool IsDisconnectButtonPressed;
-		public bool DisplayMessageOpen;
-		bool Serialportscanned;
-		public bool IsUserFormOpen;
 
 		string modemconnected = "";
 		bool[] keys = new bool[1];
@@ -270,47 +216,7 @@ namespace SatTerm {
 		int WM_SETREDRAW = 11;
 		string numberOfPoints = "";
 
-		private static byte[] header;
 
-		public System.IO.Ports.SerialPort Display_SerialPort;
-		private ToolStripMenuItem ConnectToolStripMenuItem;
-		private ToolStripMenuItem DisconnectToolStripMenuItem;
-		private ToolStripMenuItem A3LA_ID_ToolStripMenuItem;
-		private ToolStripMenuItem A3LA_IG_DG_ToolStripMenuItem;
-		private ToolStripMenuItem Hawkeye_6500_1_0_ToolStripMenuItem;
-		private ToolStripMenuItem Hawkeye_7500_1_0_ToolStripMenuItem;
-		private ToolStripMenuItem M9601_D_ToolStripMenuItem;
-		private ToolStripMenuItem M9601_DG_ToolStripMenuItem;
-		private ToolStripMenuItem M9601_DGS_ToolStripMenuItem;
-		private ToolStripMenuItem M9601_DGS_LP_ToolStripMenuItem;
-		private ToolStripMenuItem answerImmediately_ToolStripMenuItem;
-		private ToolStripMenuItem CheckSMSAutomatically_ToolStripMenuItem;
-		private ToolStripMenuItem DisplaySMSImmediately_ToolStripMenuItem;
-		private ToolStripMenuItem EchoLocally_ToolStripMenuItem;
-		private ToolStripMenuItem Shout_ToolStripMenuItem;
-		private ToolStripMenuItem A3LA_XM_ToolStripMenuItem;
-		private ToolStripMenuItem A3LA_XGS_ToolStripMenuItem;
-		private ToolStripMenuItem A3LA_RS_ToolStripMenuItem;
-		private ToolStripMenuItem A3LA_XG_ToolStripMenuItem;
-		private ToolStripMenuItem Shout_1_0_ToolStripMenuItem;
-		private ToolStripMenuItem Shout_2_2_ToolStripMenuItem;
-		private ToolStripMenuItem M9602_LP_ToolStripMenuItem;
-		private ToolStripMenuItem SetWebService;
-		private ToolStripMenuItem M9602_LP_2_0_ToolStripMenuItem;
-		private ToolStripMenuItem TimeStamp_ToolStripMenuItem;
-		private ToolStripButton Property_Button;
-		private ToolStripButton Paste_Button;
-		private ToolStripButton Connect_SpeedButton;
-		private ToolStripButton Disconnect_SpeedButton;
-		private Label Usb_TextBox;
-		private ToolStripMenuItem M9603_AB_ToolStripMenuItem;
-		private ToolStripMenuItem AutoSave_ToolStripMenuItem;
-		private ToolStripMenuItem Diagnostics_ToolStripMenuItem;
-		public CheckBox connectWhenPresentCheckBox;
-		public ComboBox modemcomboBox;
-		public Label PortStatus_Text;
-		public Label DisconnectStatus_Text;
-		public RichTextBox Serial_TextBox;
 		#endregion
 
 		#region InitialSetup

@@ -501,7 +501,6 @@ namespace SatTerm
             }
 
         }
-        delegate void ConfigFile_Open();
         /// <summary>
         /// The completion event may arrive on a worker thread; the form must be created and shown
         /// on the UI thread, so the call is marshalled there.

@@ -13,36 +13,6 @@ namespace SatTerm
 
     public partial class TerminalScreen_Form : Form
     {
-        public int ModemVer = 0;
-        public int MVer = 0;
-        public bool ChangeIridiumForDiag = false;
-        public bool CurrentGForDiag = false;
-
-        public bool IsAddressWindowOpen = false;
-        public bool IsCannedMessageWindowOpen = false;
-        public bool configWindowclicked = false;
-        public bool IsDiagWindowOpen = false;
-        bool IsDatawindowOpen = false;
-        bool IsWaypointwindowOpen = false;
-        bool IsDataCountwindowOpen = false;
-        public bool IsGeofencwindowOpen = false;
-        public bool IOPinWindowOpen = false;
-        public bool IsConfigFormOpen = false;
-        public bool IsCalloutOpen = false;
-        public bool configFromWindow = false;
-        public bool configFromFile = false;
-        public bool IsPortConnected = false;
-        public bool IsPortDisConnected = false;
-
-        public Search_Command Search;
-        Session_Files Session;
-        Ixretec.UsbDeviceMonitor.IxretecUsbDeviceMonitor deviceMonitor;
-        public string Com_Port = "RS232";
-        bool IsSBDMessageWindowOpen = false;
-        bool IsSMSWindowOpen = false;       
-        public bool IsUserFormOpen = false;
-
-        bool LoadFrmfile_Addresbook = false;
         public void CloseDiagnostic_Close()
         {
             // Window state is restored before the flags are cleared, so the terminal controls are
@@ -94,7 +64,6 @@ namespace SatTerm
             }
             else { Program.Diagnostic.backtonormal(); }
         }
-        public string command = "";
 
         private void Copy_Button_Click(object sender, EventArgs e)
         {
@@ -559,7 +528,6 @@ namespace SatTerm
             }
         }
 
-        string SessionFiletosave;
         private void TerminalScreen_Form_Resize(object sender, EventArgs e)
         {
             // Child forms follow the main window: minimized with it, and restored when it goes

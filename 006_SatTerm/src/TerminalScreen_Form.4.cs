@@ -24,67 +24,6 @@ namespace SatTerm {
     /// </summary>
     public partial class TerminalScreen_Form :Form
     {
-        public SortedDictionary<string, HelpStruct> helpDictionary;
-        private ToolStripMenuItem EscplusB_ToolStripMenuItem;
-        private ToolStripMenuItem ALASH_ToolStripMenuItem;
-        private ToolStripMenuItem AT_ToolStripMenuItem;
-        private ToolStripMenuItem ATEN_ToolStripMenuItem;
-        private ToolStripMenuItem ATIN_ToolStripMenuItem;
-        private ToolStripMenuItem ATQN_ToolStripMenuItem;
-        private ToolStripMenuItem ATVN_ToolStripMenuItem;
-        private ToolStripMenuItem ATZN_ToolStripMenuItem;
-        private ToolStripMenuItem ATFn_ToolStripMenuItem;
-        private ToolStripMenuItem ATV_ToolStripMenuItem;
-        private ToolStripMenuItem ATampWN_ToolStripMenuItem;
-        private ToolStripMenuItem ATYN_ToolStripMenuItem;
-        private ToolStripMenuItem ATCGMI_ToolStripMenuItem;
-        private ToolStripMenuItem ATCGMM_ToolStripMenuItem;
-        private ToolStripMenuItem ATCGMR_ToolStripMenuItem;
-        private ToolStripMenuItem ATCGSN_ToolStripMenuItem;
-        private ToolStripMenuItem ATGMI_ToolStripMenuItem;
-        private ToolStripMenuItem ATGMM_ToolStripMenuItem;
-        private ToolStripMenuItem ATGMR_ToolStripMenuItem;
-        private ToolStripMenuItem ATGSN_ToolStripMenuItem;
-        private ToolStripMenuItem ATSTR_ToolStripMenuItem;
-        private ToolStripMenuItem ATTTKT_ToolStripMenuItem;
-        private ToolStripMenuItem ATID_ToolStripMenuItem;
-        private ToolStripMenuItem ATTBR_ToolStripMenuItem;
-        private ToolStripMenuItem ATKE_ToolStripMenuItem;
-        private ToolStripMenuItem ATKZ_ToolStripMenuItem;
-        private ToolStripMenuItem ATUE_ToolStripMenuItem;
-        private ToolStripMenuItem ATSSI_ToolStripMenuItem;
-        private ToolStripMenuItem ATTPN_ToolStripMenuItem;
-        private ToolStripMenuItem ATDLE_XGS_ToolStripMenuItem;
-        private ToolStripMenuItem ATDLR_XGS_ToolStripMenuItem;
-        private ToolStripMenuItem ATDLTRK_XGS_ToolStripMenuItem;
-        private ToolStripMenuItem ATSTARTN_ToolStripMenuItem;
-        private ToolStripMenuItem ATTRK_ToolStripMenuItem;
-        private ToolStripMenuItem ATampWT_ToolStripMenuItem;
-        private ToolStripMenuItem ATZT_ToolStripMenuItem;
-        private ToolStripMenuItem ATVT_ToolStripMenuItem;
-        private ToolStripMenuItem ATMSB_ToolStripMenuItem;
-        private ToolStripMenuItem ATMSE_ToolStripMenuItem;
-        private ToolStripMenuItem ATCCOP_ToolStripMenuItem;
-        private ToolStripMenuItem ATFTn_ToolStripMenuItem;
-        private ToolStripMenuItem ATTRKE_ToolStripMenuItem;
-        private ToolStripMenuItem ATECOM_ToolStripMenuItem;
-        private ToolStripMenuItem ATNAVPPS_ToolStripMenuItem;
-        private ToolStripMenuItem ATCOTG_ToolStripMenuItem;
-        private ToolStripMenuItem ATCOTT_ToolStripMenuItem;
-        private ToolStripMenuItem ATNAVC_ToolStripMenuItem;
-        private ToolStripMenuItem ATNAVPWR_ToolStripMenuItem;
-        private ToolStripMenuItem ATNAVS_ToolStripMenuItem;
-        private ToolStripMenuItem ATDISTCONFIG_ToolStripMenuItem;
-        private ToolStripMenuItem ATEXTGPS_ToolStripMenuItem;
-        private ToolStripMenuItem ATJAMCONFIG_ToolStripMenuItem;
-        private ToolStripMenuItem ATNAVSIM_ToolStripMenuItem;
-        private ToolStripMenuItem ATPNTMODE_ToolStripMenuItem;
-        private ToolStripMenuItem ATTHRESHOLD_ToolStripMenuItem;
-        private ToolStripMenuItem PANAV07_ToolStripMenuItem;
-        private ToolStripMenuItem PANAV08_ToolStripMenuItem;
-        private ToolStripMenuItem PANAV09_ToolStripMenuItem;
-        private ToolStripMenuItem PANAV10_ToolStripMenuItem;
-        private ToolStripMenuItem PANAV06_ToolStripMenuItem;
 
         /// <summary>
         /// Rebuilds the help list for the Sand Dollar model, pairing each command name with its

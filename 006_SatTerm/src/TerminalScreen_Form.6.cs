@@ -9,7 +9,6 @@ namespace SatTerm
 {
     public partial class TerminalScreen_Form : Form
     {
-        public SortedDictionary<string, TerminalScreen_Form.HelpStruct> helpDictionary = null;
 
         /// <summary>
         /// Refills the shared helpDictionary through SetHelpForShoutG1TsMa and returns its keys in
