@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Threading;
 using Ixretec.ConfigFromFile;
 using System.Timers;
-using Ixretec.Sms;
 using System.IO;
 using SatTerm;
 

@@ -2,9 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
 using System.Collections.Generic;
-using GMap.NET;
-using GMap.NET.WindowsForms;
-using SatTerm.GuiComponents; //for Spinedit numeric up/down
 
 namespace SatTerm
 {

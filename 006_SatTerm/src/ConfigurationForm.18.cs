@@ -1,8 +1,6 @@
 using ByteArrayUtility;
-using ConfigFromFile;
+using Ixretec.ConfigFromFile;
 using GuiComponents;
-using Ixretec.VersaConnect.Util;
-using ReadConfigFrmTxt;
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using GuiComponents;
-using Ixretec.Sms;
 using System.Xml.Linq;
 
 namespace SatTerm

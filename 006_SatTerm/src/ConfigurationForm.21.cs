@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using GuiComponents;
 using ByteArrayUtility;
-using ConfigFromFile;
+using Ixretec.ConfigFromFile;
 
 using Timer = System.Windows.Forms.Timer;
 

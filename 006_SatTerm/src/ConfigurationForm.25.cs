@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using SatTerm.Properties;
-using RockBLOCKClasses;
 
 namespace SatTerm
 {

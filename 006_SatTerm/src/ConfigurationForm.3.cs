@@ -2,32 +2,13 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using System.Resources;
-using Ixretec.USBDevice;
-using Ixretec.NWS;
-using LogFileCreating;
-using ConfigFromFileStructs;
 using Windows10Plugin;
 using System.Configuration.Install;
 using ByteArrayUtility;
-using Log_File_Fix;
-using WeekDayPicker;
-using Calendar_Fix;
 using Ixretec.ModemDetails;
-using Ixretec.FileOpSystem;
 using GuiComponents;
-using Message;
 using Ixretec.UsbDeviceMonitor;
-using Ixretec.WinSystemSleep;
-using Ixretec.Console;
-using Ixretec.FleetHandling;
-using Ixretec.TCPIP.GlobalSpace;
-using Ixretec.XMLcontrol;
-using Ixretec.NGreatQuestions;
-using Ixretec.Bluetooth;
 
-using Nordnav;
-using ChangeTextBox;
-using Ixretec.AtParserSing;
 
 
 

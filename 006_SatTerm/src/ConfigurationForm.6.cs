@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Diagnostics;
-using ModemDetails;
+using Ixretec.ModemDetails;
 using GuiComponents;
 
 namespace SatTerm

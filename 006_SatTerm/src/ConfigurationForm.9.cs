@@ -5,10 +5,8 @@ using System.Drawing.Text;
 using System.Net.NetworkInformation;
 using System.Threading;
 using System.Windows.Forms;
-using ModemDetails;
-using GMap.NET;
+using Ixretec.ModemDetails;
 using Windows10PluginInterface;
-using NwsWebServiceProxy;
 using System.Net.Http;
 
 namespace SatTerm

@@ -1,9 +1,7 @@
-using Ixretec.Controls;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Ixretec.Comm.Constants;
 namespace SatTerm
 {
     /// <summary>

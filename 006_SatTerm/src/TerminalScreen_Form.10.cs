@@ -1,7 +1,4 @@
-using Activator.Manager;
-using ActivityMonitor;
 using Ixretec.Usb;
-using Ixretec.Windows;
 using Ixretec.ConfigFromFile;
 using System;
 using System.Drawing.Imaging;
@@ -15,7 +12,6 @@ using System.Media;
 using System.Timers;
 using System.Windows.Forms;
 using Timer = System.Windows.Forms.Timer;
-using WorldTimeZone;
 
 namespace SatTerm
 {

@@ -3,18 +3,14 @@ using System.Windows.Forms;
 using System.Management;
 
 using GuiComponents;
-using ConfigFromFile;
-using XmlEncode;
+using Ixretec.ConfigFromFile;
 
-using Ixretec.Nws.Unp;
 
-using Ixretec.Png;
 using System.Drawing;
 
 
 
 using ByteArrayUtility;
-using IxretecPlatformApplicationProperties;
 using System.Collections.Generic;
 
 namespace SatTerm

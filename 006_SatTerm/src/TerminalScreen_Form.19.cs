@@ -3,15 +3,8 @@ using System.Drawing;
 using System.Security.Cryptography;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using Ixretec.USB;
 using System.Net.NetworkInformation;
 using System.Timers;
-using SatTerm.Properties;
-using static SatTerm.SwitchModem_Form;
-using static SatTerm.RockBlockMQSetup_Form;
-using Ixretec.USBDeviceMonitor;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
 
 namespace SatTerm
 {

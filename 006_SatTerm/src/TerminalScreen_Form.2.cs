@@ -9,7 +9,6 @@ using System.Threading;
 using System.Windows.Forms;
 
 using Ixretec.ConfigFromFile;
-using Ixretec.Sms;
 using Ixretec.Usb;
 using Ixretec.UsbDeviceMonitor;
 using System.IO.Ports;

@@ -5,14 +5,7 @@ using System.IO.Ports;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using Ixretec.AssistedGPS;
 using Ixretec.ConfigFromFile;
-using Ixretec.Nws;
-using Ixretec.Nws.Interface;
-using Ixretec.Sms;
-using Ixretec.Sms.File;
-using Ixretec.XmlInterface;
-using Ixretec.XmlInterface.XmlMessage;
 
 namespace SatTerm
 {

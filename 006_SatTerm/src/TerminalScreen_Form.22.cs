@@ -1,7 +1,4 @@
 using Microsoft.Win32;
-using SatTerm.Configurations;
-using SatTerm.Configurations.NEW;
-using SatTerm.PortConnect;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -13,14 +10,9 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Com.Pelnorix.Gui;
 using Ixretec.ConfigFromFile;
 using Ixretec.ModemDetails;
-using Ixretec.Nws.Devices;
 using SatTerm;
-using SatTerm.DeviceInfo;
-using SatTerm.Properties;
-using SatTerm.TerminalMain;
 using Constants = Ixretec.ConfigFromFile.Constants;
 
 namespace SatTerm

@@ -3,9 +3,6 @@ using System.IO.Ports;
 using System.Management;
 using System.Windows.Forms;
 using Ixretec.ConfigFromFile;
-using GMap.NET;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
 
 namespace SatTerm
 {

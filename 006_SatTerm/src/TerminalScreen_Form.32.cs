@@ -1,4 +1,4 @@
-using ConfigFromFile;
+using Ixretec.ConfigFromFile;
 using GuiComponents;
 using System;
 using System.Collections.Generic;

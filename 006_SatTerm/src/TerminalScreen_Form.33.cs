@@ -1,17 +1,12 @@
 using System;
 using System.Windows.Forms;
-using ConfigFromFile;
-using ModemDetails;
+using Ixretec.ConfigFromFile;
+using Ixretec.ModemDetails;
 using GuiComponents;
 using System.IO.Ports;
-using USB_Device_Monitor;
-using GMap.NET;
-using GMap.NET.MapProviders;
 using System.Collections.Generic;
 using System.Drawing.Drawing2D;
-using Windows10Win32Interface;
 using ByteArrayUtility;
-using Ixretec.Messaging;
 
 namespace SatTerm
 {

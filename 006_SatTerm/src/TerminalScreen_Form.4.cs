@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Ixretec.Sms;
 using System.IO.Ports;
 using System.Linq;
 using System.Management;
@@ -12,7 +11,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using System.Data.SqlTypes;
 using Ixretec.Nws.WebServiceProxy;
-using SatTerm.Tab_UserControls;
 
 namespace SatTerm {
     /// <summary>

@@ -1,7 +1,4 @@
-using Activation;
-using ConfigDictionary;
 using GuiComponents;
-using Sms;
 using Ixretec.CharUtilities;
 using Ixretec.UsbDeviceMonitor;
 using Ixretec.Usb;
@@ -10,12 +7,7 @@ using System.Collections.Generic;
 using System.IO.Ports;
 using System.Management;
 using System.Windows.Forms;
-using Win10Interface;
-using static SatTerm.Helpers;
-using static SatTerm.Helpers_Gin;
-using static SatTerm.MacrosDialog;
-using MenuAccessSupport;
-using static Ixretec.CharUtilities.Ixretec_CharUtilities;
+using static Ixretec.CharUtilities.CharUtilities;
 using System.Xml.Serialization;
 using System.Linq;
 

@@ -7,18 +7,11 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Ixretec.Sms;
 using Ixretec.ConfigFromFile;
-using Ixretec.PacketLogging;
-using Ixretec.MapUtils;
 using Ixretec.Usb;
-using Ixretec.Diagnostics.ModemDetails;
-using Ixretec.WebServices;
-using Ixretec.BluetoothLEUtils;
 using Windows10PluginInterface;
 using MessageBox = System.Windows.Forms.MessageBox;
 using GuiComponents;
-using GMap.NET.WindowsForms.Markers;
 
 namespace SatTerm
 {

@@ -1,7 +1,7 @@
 #region usings
 
 using GuiComponents;
-using ModemDetails;
+using Ixretec.ModemDetails;
 using Ixretec.ConfigFromFile;
 using Ixretec.UsbDeviceMonitor;
 using System;
@@ -18,9 +18,7 @@ using System.Management;
 using System.Windows.Forms;
 using Ixretec.Usb;
 using Timer = System.Timers.Timer;
-using GMap.NET.CacheProviders;
 using ByteArrayUtility;
-using Ixretec.Sms;
 using System.Threading.Tasks;
 
 #endregion usings

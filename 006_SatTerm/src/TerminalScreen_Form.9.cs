@@ -8,13 +8,8 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using Ixretec.Usb;
 using System.Management;
-using GMap.NET;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
-using GMap.NET.Projections;
 using Ixretec.UsbDeviceMonitor;
 using GuiComponents;
-using Ixretec.Sms;
 using Ixretec.CharUtilities;
 
 namespace SatTerm

@@ -1,14 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Ixretec.Nws.Proxy.GeoTrak;
 using Microsoft.Win32;
-using Ixretec.Communication;
-using CommonSatUI;
 using System.IO.Compression;
-using GMap.NET.MapProviders;
-using GeoTrakApp;
-using Ixretec.Configuration;
 using Ixretec.ModemDetails;
 
 namespace SatTerm
