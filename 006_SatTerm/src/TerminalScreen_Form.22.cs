@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using Ixretec.ConfigFromFile;
 using Ixretec.ModemDetails;
 using SatTerm;
-using Constants = Ixretec.ConfigFromFile.Constants;
 
 namespace SatTerm
 {
