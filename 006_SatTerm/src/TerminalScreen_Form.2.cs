@@ -72,7 +72,7 @@ namespace SatTerm {
 			return TSCloseintroscreen;
 		}
 		private void TerminalScreen_Form_Load( object sender, EventArgs e ) {
-			Sncf.GetSignature(header);
+			SecureConfigCodec.GetSignature(header);
 
 			// The model list must be filled before Initial_Setup, because the session settings it
 			// applies pick entries from this combo box.

@@ -26,9 +26,9 @@ namespace SatTerm
             // header checks below match. ModemVer then keeps whatever value it held before this
             // call.
             byte[] bytes = File.ReadAllBytes(Configure_OpenFileDialog.FileName);
-            if (Sncf.IsSecure(bytes))    //check for sncf format - 
+            if (SecureConfigCodec.IsSecure(bytes))    //check for sncf format - 
             {
-                contentsOfFile = Sncf.DecodeAsString(bytes, sncfPassword);
+                contentsOfFile = SecureConfigCodec.DecodeAsString(bytes, sncfPassword);
                 secure = true;
             }
             else

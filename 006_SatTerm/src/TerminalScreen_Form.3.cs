@@ -240,9 +240,13 @@ namespace SatTerm
                 {
                     this.Shout_ns_ToolStripMenuItem_Click(this, null);
                 }
-                else if (verType == "Nano100" ||  verType == "Nano200")
+                else if (verType == "Nano100")
                 {
                     this.Shout_nano100_ToolStripMenuItem_Click(this, null);
+                }
+                else if (verType == "Nano200")
+                {
+                    this.Shout_nano200_ToolStripMenuItem_Click(this, null);
                 }
                 else
                 {
@@ -498,7 +502,7 @@ namespace SatTerm
 		}
 		#endregion
 
-		public void UpdateMessage(string s, bool showdiag)
+		public void UpdateMessage(string s, bool showdiag = false)
 		{
 			// InvokeRequired required compares the thread ID of the
 			// calling thread to the thread ID of the creating thread.

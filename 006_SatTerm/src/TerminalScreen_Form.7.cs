@@ -962,30 +962,30 @@ namespace SatTerm
                 case "None":
                 case "N":
                 case "n":
-                    Display_SerialPort.Parity = Parity.None;
+                    Display_SerialPort.Parity = System.IO.Ports.Parity.None;
                     break;
                 case "Odd":
                 case "O":
                 case "o":
-                    Display_SerialPort.Parity = Parity.Odd;
+                    Display_SerialPort.Parity = System.IO.Ports.Parity.Odd;
                     break;
                 case "Even":
                 case "E":
                 case "e":
-                    Display_SerialPort.Parity = Parity.Even;
+                    Display_SerialPort.Parity = System.IO.Ports.Parity.Even;
                     break;
                 case "Mark":
                 case "M":
                 case "m":
-                    Display_SerialPort.Parity = Parity.Mark;
+                    Display_SerialPort.Parity = System.IO.Ports.Parity.Mark;
                     break;
                 case "Space":
                 case "S":
                 case "s":
-                    Display_SerialPort.Parity = Parity.Space;
+                    Display_SerialPort.Parity = System.IO.Ports.Parity.Space;
                     break;
                 default:
-                    Display_SerialPort.Parity = Parity.None;
+                    Display_SerialPort.Parity = System.IO.Ports.Parity.None;
                     break;
             }
 
@@ -1009,17 +1009,17 @@ namespace SatTerm
             switch (handshake)
             {
                 case "None":
-                    Display_SerialPort.Handshake = Handshake.None;
+                    Display_SerialPort.Handshake = System.IO.Ports.Handshake.None;
                     break;
                 case "XOnXOff":
-                    Display_SerialPort.Handshake = Handshake.XOnXOff;
+                    Display_SerialPort.Handshake = System.IO.Ports.Handshake.XOnXOff;
                     break;
                 case "Hardware":
                     // "Hardware" is the RTS/CTS handshake, and "Both" combines it with XOn/XOff.
-                    Display_SerialPort.Handshake = Handshake.RequestToSend;
+                    Display_SerialPort.Handshake = System.IO.Ports.Handshake.RequestToSend;
                     break;
                 case "Both":
-                    Display_SerialPort.Handshake = Handshake.RequestToSendXOnXOff;
+                    Display_SerialPort.Handshake = System.IO.Ports.Handshake.RequestToSendXOnXOff;
                     break;
             }
         }

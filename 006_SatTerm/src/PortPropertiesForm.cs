@@ -1,0 +1,317 @@
+using System;
+using System.ComponentModel;
+using System.IO.Ports;
+using System.Windows.Forms;
+using Ixretec.ConfigFromFile;
+
+namespace SatTerm
+{
+    /// <summary>
+    /// Raised by the Refresh button of the Port Properties window: the serial ports are to be
+    /// scanned again.
+    /// </summary>
+    public class RefreshClickedEventArgs : EventArgs
+    {
+    }
+
+    /// <summary>
+    /// The Port Properties window (Program.PortPropertiesForm): the port (a serial port, "USB"
+    /// for the Ixretec USB link or "BT"), the USB device, and the serial settings (baud rate, data
+    /// bits, parity, stop bits, handshake). OK hands the choice to the main window through
+    /// ValuesUpdated; the window is hidden, not closed, and used again.
+    /// </summary>
+    public class PortPropertiesForm : System.Windows.Forms.Form
+    {
+        /// <summary>Raised by OK with the chosen port and settings.</summary>
+        public event PortValuesUpdatedEventHandler ValuesUpdated;
+
+        /// <summary>Raised by Refresh; the main window scans the serial ports and calls EnableRefreshButton.</summary>
+        public event EventHandler<RefreshClickedEventArgs> RefreshPressed;
+
+        private IContainer components;
+        public System.Windows.Forms.ComboBox ComComboBox;
+        public System.Windows.Forms.ListBox UsbDevicesListBox;
+        public System.Windows.Forms.BindingSource UsbDevicesBindingSource;
+        private System.Windows.Forms.ComboBox Baud_ComboBox;
+        private System.Windows.Forms.ComboBox DataBits_ComboBox;
+        private System.Windows.Forms.ComboBox Parity_ComboBox;
+        private System.Windows.Forms.ComboBox StopBits_ComboBox;
+        private System.Windows.Forms.ComboBox Handshake_ComboBox;
+        private System.Windows.Forms.Label Port_Label;
+        private System.Windows.Forms.Label Usb_Label;
+        private System.Windows.Forms.Label Baud_Label;
+        private System.Windows.Forms.Label DataBits_Label;
+        private System.Windows.Forms.Label Parity_Label;
+        private System.Windows.Forms.Label StopBits_Label;
+        private System.Windows.Forms.Label Handshake_Label;
+        private System.Windows.Forms.Button OK_Button;
+        private System.Windows.Forms.Button Cancel_Button;
+        private System.Windows.Forms.Button Refresh_Button;
+
+        /// <summary>The PIN typed in the Key Pass window for pairing a Bluetooth modem.</summary>
+        private string pairingPin = "";
+
+        /// <summary>The handshake names as the session file stores them, in the order of Handshake_ComboBox.</summary>
+        private static readonly string[] HandshakeNames = { "None", "XOnXOff", "Hardware", "Both" };
+        private static readonly Handshake[] Handshakes = { Handshake.None, Handshake.XOnXOff, Handshake.RequestToSend, Handshake.RequestToSendXOnXOff };
+        private static readonly string[] StopBitsNames = { "1", "1.5", "2" };
+        private static readonly StopBits[] StopBitsValues = { StopBits.One, StopBits.OnePointFive, StopBits.Two };
+
+        public PortPropertiesForm()
+        {
+            InitializeComponent();
+        }
+
+        #region Public methods
+
+        /// <summary>
+        /// Shows the settings in use: the port, its serial settings and the USB device connected.
+        /// </summary>
+        public void SetupForm(StopBits stopBits, Handshake handshake, Parity parity, string dataBits, string baud, string port, string usbName)
+        {
+            ComComboBox.SelectedIndex = ComComboBox.Items.IndexOf(port);
+            if (ComComboBox.SelectedIndex == -1 && ComComboBox.Items.Count > 0)
+            {
+                ComComboBox.SelectedIndex = 0;
+            }
+            Baud_ComboBox.Text = baud;
+            DataBits_ComboBox.Text = dataBits;
+            Parity_ComboBox.SelectedItem = parity.ToString();
+            StopBits_ComboBox.SelectedIndex = Math.Max(0, Array.IndexOf(StopBitsValues, stopBits));
+            Handshake_ComboBox.SelectedIndex = Math.Max(0, Array.IndexOf(Handshakes, handshake));
+            for (int i = 0; i < UsbDevicesListBox.Items.Count; i++)
+            {
+                if (UsbDevicesListBox.Items[i].ToString() == usbName)
+                {
+                    UsbDevicesListBox.SelectedIndex = i;
+                }
+            }
+            ShowPortKind();
+        }
+
+        /// <summary>
+        /// Makes Refresh usable for the chosen device type, which the caption names.
+        /// </summary>
+        public void UpdateRefreshButton(string modemType, string verType)
+        {
+            Text = "Port Properties - " + modemType + " " + verType;
+            Refresh_Button.Enabled = true;
+        }
+
+        /// <summary>Makes Refresh usable again once a port scan has finished.</summary>
+        public void EnableRefreshButton()
+        {
+            Refresh_Button.Enabled = true;
+        }
+
+        /// <summary>Keeps the PIN typed in the Key Pass window.</summary>
+        public void setpin(string pin)
+        {
+            pairingPin = pin;
+        }
+
+        #endregion
+
+        #region Event Processing
+
+        private void ComComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowPortKind();
+        }
+
+        /// <summary>
+        /// The USB device list is shown for the USB link, the serial settings for serial ports.
+        /// </summary>
+        private void ShowPortKind()
+        {
+            bool usb = ComComboBox.Text == "USB";
+            bool serial = !usb && ComComboBox.Text != "BT";
+            Usb_Label.Visible = usb;
+            UsbDevicesListBox.Visible = usb;
+            Baud_ComboBox.Enabled = serial;
+            DataBits_ComboBox.Enabled = serial;
+            Parity_ComboBox.Enabled = serial;
+            StopBits_ComboBox.Enabled = serial;
+            Handshake_ComboBox.Enabled = serial;
+        }
+
+        private void OK_Button_Click(object sender, EventArgs e)
+        {
+            PortValuesUpdatedEventArgs values;
+            if (ComComboBox.Text == "BT")
+            {
+                values = PortValuesUpdatedEventArgs.BluetoothArgs;
+            }
+            else
+            {
+                int baud;
+                int dataBits;
+                if (!int.TryParse(Baud_ComboBox.Text, out baud) || baud <= 0)
+                {
+                    MessageBox.Show("Please enter a valid baud rate.", "Port Properties");
+                    return;
+                }
+                int.TryParse(DataBits_ComboBox.Text, out dataBits);
+                values = new PortValuesUpdatedEventArgs(ComComboBox.Text, baud, dataBits,
+                    (Parity)Enum.Parse(typeof(Parity), Parity_ComboBox.Text),
+                    StopBitsValues[StopBits_ComboBox.SelectedIndex],
+                    Handshakes[Handshake_ComboBox.SelectedIndex]);
+            }
+            // The window is hidden first: the main window connects to the chosen USB device only
+            // while this window is not showing.
+            Hide();
+            if (ValuesUpdated != null)
+            {
+                ValuesUpdated(this, values);
+            }
+        }
+
+        private void Cancel_Button_Click(object sender, EventArgs e)
+        {
+            Hide();
+            Program.terminalScreenForm.PortProperties_Cancel();
+        }
+
+        private void Refresh_Button_Click(object sender, EventArgs e)
+        {
+            Refresh_Button.Enabled = false;
+            if (RefreshPressed != null)
+            {
+                RefreshPressed(this, new RefreshClickedEventArgs());
+            }
+        }
+
+        /// <summary>
+        /// Closing the window by its close box counts as Cancel; the window is kept for next time.
+        /// </summary>
+        private void PortPropertiesForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                Cancel_Button_Click(this, EventArgs.Empty);
+            }
+        }
+
+        #endregion
+
+        #region Base implementation
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private static System.Windows.Forms.Label NewLabel(string name, string text, int y)
+        {
+            System.Windows.Forms.Label label = new System.Windows.Forms.Label();
+            label.AutoSize = true;
+            label.Location = new System.Drawing.Point(12, y + 3);
+            label.Name = name;
+            label.Text = text;
+            return label;
+        }
+
+        private static System.Windows.Forms.ComboBox NewComboBox(string name, int y, bool dropDownList, object[] items)
+        {
+            System.Windows.Forms.ComboBox comboBox = new System.Windows.Forms.ComboBox();
+            comboBox.DropDownStyle = dropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
+            comboBox.Location = new System.Drawing.Point(100, y);
+            comboBox.Name = name;
+            comboBox.Size = new System.Drawing.Size(150, 21);
+            comboBox.Items.AddRange(items);
+            return comboBox;
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new Container();
+            this.UsbDevicesBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.Port_Label = NewLabel("Port_Label", "Port:", 12);
+            this.ComComboBox = NewComboBox("ComComboBox", 12, true, new object[0]);
+            this.Usb_Label = NewLabel("Usb_Label", "USB device:", 40);
+            this.UsbDevicesListBox = new System.Windows.Forms.ListBox();
+            this.Baud_Label = NewLabel("Baud_Label", "Baud rate:", 112);
+            this.Baud_ComboBox = NewComboBox("Baud_ComboBox", 112, false, new object[] { "1200", "2400", "4800", "9600", "19200", "38400", "57600", "115200" });
+            this.DataBits_Label = NewLabel("DataBits_Label", "Data bits:", 140);
+            this.DataBits_ComboBox = NewComboBox("DataBits_ComboBox", 140, true, new object[] { "5", "6", "7", "8" });
+            this.Parity_Label = NewLabel("Parity_Label", "Parity:", 168);
+            this.Parity_ComboBox = NewComboBox("Parity_ComboBox", 168, true, Enum.GetNames(typeof(Parity)));
+            this.StopBits_Label = NewLabel("StopBits_Label", "Stop bits:", 196);
+            this.StopBits_ComboBox = NewComboBox("StopBits_ComboBox", 196, true, StopBitsNames);
+            this.Handshake_Label = NewLabel("Handshake_Label", "Handshake:", 224);
+            this.Handshake_ComboBox = NewComboBox("Handshake_ComboBox", 224, true, HandshakeNames);
+            this.OK_Button = new System.Windows.Forms.Button();
+            this.Cancel_Button = new System.Windows.Forms.Button();
+            this.Refresh_Button = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            // 
+            // ComComboBox
+            // 
+            this.ComComboBox.SelectedIndexChanged += new System.EventHandler(this.ComComboBox_SelectedIndexChanged);
+            // 
+            // UsbDevicesListBox
+            // 
+            this.UsbDevicesListBox.DataSource = this.UsbDevicesBindingSource;
+            this.UsbDevicesListBox.Location = new System.Drawing.Point(100, 40);
+            this.UsbDevicesListBox.Name = "UsbDevicesListBox";
+            this.UsbDevicesListBox.Size = new System.Drawing.Size(238, 56);
+            // 
+            // OK_Button
+            // 
+            this.OK_Button.Location = new System.Drawing.Point(100, 258);
+            this.OK_Button.Name = "OK_Button";
+            this.OK_Button.Size = new System.Drawing.Size(75, 23);
+            this.OK_Button.Text = "OK";
+            this.OK_Button.UseVisualStyleBackColor = true;
+            this.OK_Button.Click += new System.EventHandler(this.OK_Button_Click);
+            // 
+            // Cancel_Button
+            // 
+            this.Cancel_Button.Location = new System.Drawing.Point(181, 258);
+            this.Cancel_Button.Name = "Cancel_Button";
+            this.Cancel_Button.Size = new System.Drawing.Size(75, 23);
+            this.Cancel_Button.Text = "Cancel";
+            this.Cancel_Button.UseVisualStyleBackColor = true;
+            this.Cancel_Button.Click += new System.EventHandler(this.Cancel_Button_Click);
+            // 
+            // Refresh_Button
+            // 
+            this.Refresh_Button.Location = new System.Drawing.Point(263, 10);
+            this.Refresh_Button.Name = "Refresh_Button";
+            this.Refresh_Button.Size = new System.Drawing.Size(75, 23);
+            this.Refresh_Button.Text = "Refresh";
+            this.Refresh_Button.UseVisualStyleBackColor = true;
+            this.Refresh_Button.Click += new System.EventHandler(this.Refresh_Button_Click);
+            // 
+            // PortPropertiesForm
+            // 
+            this.AcceptButton = this.OK_Button;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.Cancel_Button;
+            this.ClientSize = new System.Drawing.Size(350, 293);
+            this.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.Port_Label, this.ComComboBox, this.Refresh_Button, this.Usb_Label, this.UsbDevicesListBox,
+                this.Baud_Label, this.Baud_ComboBox, this.DataBits_Label, this.DataBits_ComboBox,
+                this.Parity_Label, this.Parity_ComboBox, this.StopBits_Label, this.StopBits_ComboBox,
+                this.Handshake_Label, this.Handshake_ComboBox, this.OK_Button, this.Cancel_Button });
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "PortPropertiesForm";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Port Properties";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.PortPropertiesForm_FormClosing);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+    }
+}
