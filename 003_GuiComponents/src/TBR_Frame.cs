@@ -876,10 +876,12 @@ namespace GuiComponents
 			if (LoadValue == "0" || LoadValue == "0.0")
 			{
 				this.tbrContinuous_RadioButton.Checked = true;
+				return;
 			}
 			else if (LoadValue == "64801.0" || LoadValue == "64801")
 			{
 				this.tbrnever_RadioButton.Checked = true;
+				return;
 			}
 
 			ConvertToHrsMins(LoadValue); 
