@@ -145,7 +145,7 @@ namespace Windows10Plugin
                         length = 0;
                     }
 
-                    IBuffer buffer = CryptographicBuffer.ConvertStringToBinary(Encoding.UTF8.GetString(temp), BinaryStringEncoding.Utf8);
+                    IBuffer buffer = CryptographicBuffer.CreateFromByteArray(temp);
                     // WriteWithoutResponse means the status reflects only local acceptance, not
                     // that the device received the chunk.
                     status = await characteristic.WriteValueAsync(buffer, GattWriteOption.WriteWithoutResponse);
@@ -154,7 +154,7 @@ namespace Windows10Plugin
             }
             else
             {
-                IBuffer buffer = CryptographicBuffer.ConvertStringToBinary(Encoding.UTF8.GetString(data), BinaryStringEncoding.Utf8);
+                IBuffer buffer = CryptographicBuffer.CreateFromByteArray(data);
                 status = await characteristic.WriteValueAsync(buffer, GattWriteOption.WriteWithoutResponse);
             }
 

@@ -1,0 +1,10 @@
+// Stand-in for Windows.Security.Cryptography (Windows Runtime): CryptographicBuffer, as 007_Windows10Plugin uses it.
+using Windows.Storage.Streams;
+
+namespace Windows.Security.Cryptography
+{
+    public static class CryptographicBuffer
+    {
+        public static IBuffer CreateFromByteArray(byte[] value) => new ByteBuffer((byte[])value.Clone());
+    }
+}
