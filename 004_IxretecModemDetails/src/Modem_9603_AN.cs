@@ -1,6 +1,5 @@
 namespace Ixretec.ModemDetails {
     using System.Collections.Generic;
-    using Ixretec.ModemImplementations;
 
     /// <summary>
     /// Holds the command-name lists that decide which commands go into each named group for this
