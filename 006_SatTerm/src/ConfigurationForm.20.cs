@@ -519,7 +519,7 @@ namespace SatTerm
             DCD_Panel = new System.Windows.Forms.Panel();
             DCDestination_TextBox = new System.Windows.Forms.TextBox();
             textBox25 = new System.Windows.Forms.TextBox();
-            DataCaltex_Textbox = new System.Windows.Forms.TextBox();
+            DataDralavia_Textbox = new System.Windows.Forms.TextBox();
             SMSD_Panel = new System.Windows.Forms.Panel();
             Ph_EmailTextBox = new System.Windows.Forms.TextBox();
             LimPh_Email_TextBox = new System.Windows.Forms.TextBox();

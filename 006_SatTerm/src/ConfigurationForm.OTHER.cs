@@ -322,14 +322,14 @@ namespace SatTerm
 			PhCode_numericUpDown.Location = new Point(75,40);
 
 			textBox22.Visible = false;
-			DataCaltex_Textbox.Text = "SMS Phone";
-			DataCaltex_Textbox.Size = new Size(57,13);
+			DataDralavia_Textbox.Text = "SMS Phone";
+			DataDralavia_Textbox.Size = new Size(57,13);
 			PhEml_TextBox.Text = "SMS Email";
 
 			SmsPhone_RadioButton.Visible = false;
 			SmsEmail_RadioButton.Visible = false;
 
-			DataCaltex_Textbox.Location = new System.Drawing.Point(4 , 43);
+			DataDralavia_Textbox.Location = new System.Drawing.Point(4 , 43);
 			DCDestination_TextBox.Location = new Point(121, 39);
 			PhEml_TextBox.Location = new Point(3,16);
 			Ph_EmailTextBox.Location = new Point(121, 11);		
