@@ -554,6 +554,7 @@ namespace SatTerm{
 		}
 		private string FileSHOUT_nano100_V1_0_0()
 		{
+			string data = "";
 			generateGeneralProfile_SHOUT_nano100_V1_0_0();
 			data = data + GeneralProfToStore + "\r\n";
 			data = data + Idstring + "\r\n";
@@ -590,6 +591,7 @@ namespace SatTerm{
 		}
 		private string FileSHOUT_nano200_V1_0_0()
 		{
+			string data = "";
 			generateGeneralProfile_SHOUT_nano200_V1_0_0();
 			data = data + GeneralProfToStore + "\r\n";
 			data = data + Idstring + "\r\n";
@@ -626,6 +628,7 @@ namespace SatTerm{
 		}
 		private string FileSHOUT_Hawkeye_V1_1_0()
 		{
+			string data = "";
 			generateGeneralProfile_Hawkeye_V1_1_0();
 			data = data + GeneralProfToStore + "\r\n";
 			data = data + Idstring + "\r\n";

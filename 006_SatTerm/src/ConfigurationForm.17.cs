@@ -25,9 +25,7 @@ namespace SatTerm
 					// FormClosing cancels the close while this flag is true.
 					Config_Button.Enabled = false;
 					ConfiginProgress = true;
-					// Version 17 skips every branch below, yet the button stays disabled and
-					// ConfiginProgress stays true, so the window refuses to close until some other
-					// code clears the flag.
+					// Version 17 has no write of its own; the else at the end frees the button again.
 					if (ModemVerToProcess != 17)
 					{
 						if (ModemVerToProcess == 30)
@@ -354,6 +352,10 @@ namespace SatTerm
 							// not the send happened, so the user can correct the PINs and retry.
 							Config_Button.Enabled = true;
 						}
+					}
+					else
+					{
+						ConfigButtonUpdate();
 					}
 				}
 				else

@@ -227,7 +227,7 @@ namespace SatTerm
                     {
                         intervalState_PageControlNormal.calNo_RadioButton.Checked = true;
                     }
-                    if (LoadValue == "2")
+                    if (value == "2")
                     {
                         intervalState_PageControlNormal.calMoving_RadioButton.Checked = true;
                     }
@@ -470,7 +470,7 @@ namespace SatTerm
             }
             set
             {
-                if (LoadValue1 == "0")
+                if (value == "0")
                 {
                     LogFailedN_RadioButton.Checked = true;
                 }
@@ -497,7 +497,7 @@ namespace SatTerm
             }
             set
             {
-                if (LoadValue == "0")
+                if (value == "0")
                 {
                     LbrNo_RadioButton.Checked = true;
                 }
@@ -758,7 +758,7 @@ namespace SatTerm
             }
             set
             {
-                GeofenceTest_Frame.setTBRString(LoadValue);
+                GeofenceTest_Frame.setTBRString(value);
             }
         }
 
@@ -770,7 +770,7 @@ namespace SatTerm
             }
             set
             {
-                GeofenceEmer_Frame.setTBRString(LoadValue);
+                GeofenceEmer_Frame.setTBRString(value);
             }
         }
 

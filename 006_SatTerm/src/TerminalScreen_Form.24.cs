@@ -361,7 +361,7 @@ namespace SatTerm
         }
         // This runs for every edit-mode file, including one whose header matched no branch, so the
         // window opens with the last ModemVer.
-        CommonOpenwindow(ModemVer, configFromFile: false, configFromedit: true);
+        CommonOpenwindow(ModemVer, ConfigButton: false, Updateconfigcomp: true);
         }
         else
         {

@@ -653,7 +653,7 @@ namespace SatTerm
                         }
                         else
                         {
-                            toUseIfSingleFileIsChecked(FileToBeConfigured);
+                            toUseIfSingleFileIsChecked(contents);
                         }
                     }
                 }
