@@ -430,7 +430,7 @@ namespace SatTerm
             // 
             this.TextBox.Location = new System.Drawing.Point(88, 31);
             this.TextBox.Name = "TextBox";
-            this.TextBox.Size = new System.Drawing.Size(120, 20);
+            this.TextBox.Size = new System.Drawing.Size(95, 20);
             this.TextBox.TabIndex = 28;
             this.TextBox.Visible = false;
             // 
@@ -438,7 +438,7 @@ namespace SatTerm
             // 
             this.TextBox1.Location = new System.Drawing.Point(88, 57);
             this.TextBox1.Name = "TextBox1";
-            this.TextBox1.Size = new System.Drawing.Size(120, 20);
+            this.TextBox1.Size = new System.Drawing.Size(95, 20);
             this.TextBox1.TabIndex = 29;
             this.TextBox1.Visible = false;
             // 
@@ -836,13 +836,13 @@ namespace SatTerm
             // 
             // ATHelp_Form
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            // The help set-ups place the inputs at fixed pixel points, so the window is not scaled.
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(797, 394);
             this.Controls.Add(this.ATHelp_webBrowser);
             this.Controls.Add(this.Toolpanel);
             this.Name = "ATHelp_Form";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "AT Command Help";
             ((System.ComponentModel.ISupportInitialize)(this.ATValue_NumericUpDown)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ATvValue_NumericUpDown)).EndInit();
