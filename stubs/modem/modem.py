@@ -13,6 +13,12 @@ state is reachable from three sides at once:
              (bit 0 CTS, bit 1 DSR, bit 2 DCD, bit 3 RI),
   Bluetooth  a TCP byte stream on 127.0.0.1:<port>, listed in <dir>/bluetooth-devices.txt as
              "<device name>|127.0.0.1:<port>".
+Settings: AT<name>=<value> (^ and + names) sets a value in the active profile and saves it in the
+stored profile last chosen by Zn or &Wn (0 at start); AT<name>? answers "<name>:<value>". The dump
+AT&Y?&V answers "\r\n<&Y>\r\n", then the headers "ACTIVE PROFILE:", "STORED PROFILE 0:" and
+"STORED PROFILE 1:", each followed by a blank line and one line of NAME:VALUE items separated by
+spaces (the format the Modem_* parsers in 004 read). ^MABR/^MCMR list one "^MABR:<^MABM arguments>"
+("^MCMR:<^MCMM arguments>") line per stored entry, by short code.
 Events on request: SIGUSR1 sends RING; lines written to <dir>/modem-control are run and the file is
 removed: "RING", "SMS <from> <text>" (stores a received SMS, sends +CMTI), "SBD <text>" (queues a
 mobile-terminated SBD message, sends SBDRING). SMS and SBD messages the program sends are appended
@@ -97,7 +103,8 @@ class Modem:
             self.unsolicited("SBDRING")
 
     def dump(self, settings):
-        return "".join("%s:%s\r\n" % kv for kv in settings.items())
+        """A profile's entries: NAME:VALUE items on one line, separated by spaces."""
+        return " ".join("%s:%s" % kv for kv in settings.items())
 
 
 class Side:
@@ -214,7 +221,7 @@ class Side:
                 j += 1
             arg = body[i + 2:j].upper()
             if letter == "V" and arg == "":
-                self.info("ACTIVE PROFILE:\r\n\r\nE%d Q%d V%d %s\r\n%s\r\nSTORED PROFILE 0:\r\n\r\n%s\r\n"
+                self.info("ACTIVE PROFILE:\r\n\r\nE%d Q%d V%d %s %s\r\n\r\nSTORED PROFILE 0:\r\n\r\n%s\r\n\r\n"
                           "STORED PROFILE 1:\r\n\r\n%s" % (m.echo, m.quiet, m.verbose,
                           " ".join(k + v for k, v in m.star.items()), m.dump(m.active),
                           m.dump(m.stored[0]), m.dump(m.stored[1])))
