@@ -107,14 +107,13 @@ namespace SatTerm {
 
 			this.Focus();
 			Activate();
-			// Toggling ShowInTaskbar and TopMost forces the window in front of whatever took focus
-			// during the splash, then drops TopMost again so it behaves as a normal window.
-			ShowInTaskbar = false;
+			// Toggling TopMost forces the window in front of whatever took focus during the splash,
+			// then drops TopMost again so it behaves as a normal window. (ShowInTaskbar is not
+			// toggled: under Mono that recreates the window while it loads, which breaks it.)
 			this.BringToFront();
 			TopMost = true;
 			this.Focus();
 			Activate();
-			ShowInTaskbar = true;
 			TopMost = false;
 		}
 
