@@ -141,6 +141,10 @@ namespace SatTerm
             DisplayViewMessage = new DisplayMessage();
             DisplayProgressForm = new DisplayProgressForm();
             terminalScreenForm = new TerminalScreen_Form();
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                terminalScreenForm.PollSerialPort();
+            }
             dataSerializer = new DataSerializer(delegate (byte[] x) { terminalScreenForm.SendToUnitByte(x); }, terminalScreenForm);
         }
     }

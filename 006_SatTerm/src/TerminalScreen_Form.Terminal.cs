@@ -1,4 +1,6 @@
 using System;
+using System.IO.Ports;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace SatTerm
@@ -60,6 +62,63 @@ namespace SatTerm
             if (Program.DisplayViewMessage != null && !Program.DisplayViewMessage.IsDisposed)
             {
                 Program.DisplayViewMessage.Close();
+            }
+        }
+
+        #endregion
+
+        #region Serial port under Mono
+
+        /// <summary>Looks at the serial port where the runtime raises no serial port events.</summary>
+        private System.Windows.Forms.Timer SerialPoll_Timer;
+
+        /// <summary>The line states seen at the last look.</summary>
+        private bool polledCts, polledDsr, polledCD;
+
+        /// <summary>
+        /// Mono's SerialPort never raises DataReceived or PinChanged. There a timer looks at the
+        /// open port every 50 ms and runs the same handlers when bytes are waiting or a line has
+        /// changed.
+        /// </summary>
+        public void PollSerialPort()
+        {
+            SerialPoll_Timer = new System.Windows.Forms.Timer(components);
+            SerialPoll_Timer.Interval = 50;
+            SerialPoll_Timer.Tick += new EventHandler(SerialPoll_Timer_Tick);
+            SerialPoll_Timer.Enabled = true;
+        }
+
+        private void SerialPoll_Timer_Tick(object sender, EventArgs e)
+        {
+            if (!Display_SerialPort.IsOpen)
+            {
+                return;
+            }
+            try
+            {
+                if (Display_SerialPort.BytesToRead > 0)
+                {
+                    Display_SerialPort_DataReceived(Display_SerialPort, null);
+                }
+                PinPolled(ref polledCD, Display_SerialPort.CDHolding, SerialPinChange.CDChanged);
+                PinPolled(ref polledCts, Display_SerialPort.CtsHolding, SerialPinChange.CtsChanged);
+                PinPolled(ref polledDsr, Display_SerialPort.DsrHolding, SerialPinChange.DsrChanged);
+            }
+            catch (Exception)
+            {
+                // The port went away between the look and the read; the disconnect handles it.
+            }
+        }
+
+        private void PinPolled(ref bool last, bool now, SerialPinChange change)
+        {
+            if (last != now)
+            {
+                last = now;
+                // The event arguments have no public constructor; the runtime's own is used.
+                SerialPinChangedEventArgs args = (SerialPinChangedEventArgs)Activator.CreateInstance(typeof(SerialPinChangedEventArgs),
+                    BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { change }, null);
+                Display_SerialPort_PinChanged(Display_SerialPort, args);
             }
         }
 

@@ -452,7 +452,7 @@ namespace SatTerm
 			this.Serial_TextBox.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			this.Serial_TextBox.Cursor = System.Windows.Forms.Cursors.Default;
 			this.Serial_TextBox.Font = new System.Drawing.Font("Lucida Console", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.Serial_TextBox.ForeColor = System.Drawing.Color.Transparent;
+			this.Serial_TextBox.ForeColor = System.Drawing.Color.White;
 			this.Serial_TextBox.HideSelection = false;
 			this.Serial_TextBox.Location = new System.Drawing.Point(0, 57);
 			this.Serial_TextBox.Name = "Serial_TextBox";
