@@ -608,11 +608,13 @@ namespace SatTerm
 		#region building
 		/// <summary>
 		/// One setting as it goes into a command: "^TBR" and "60" give "^TBR=60"; a command that
-		/// carries its own separator, such as "+UPSD=0,1,", is followed by the value directly.
+		/// carries its own separator, such as "+UPSD=0,1,", and the single-letter "*" commands are
+		/// followed by the value directly.
 		/// </summary>
 		private static string FormatSetting(string command, string value)
 		{
-			if (command.EndsWith("=") || command.EndsWith(","))
+			// "*S" and "0" give "*S0"; so do commands that carry their own separator.
+			if (command.StartsWith("*") || command.EndsWith("=") || command.EndsWith(","))
 			{
 				return command + value;
 			}

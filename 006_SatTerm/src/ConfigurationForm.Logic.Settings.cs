@@ -15,6 +15,9 @@ namespace SatTerm
 	public partial class ConfigurationForm : System.Windows.Forms.Form
 	{
 		#region helpers
+		// The setters refuse (FormatException) a value their controls cannot show as it is, so
+		// the value is written back unchanged rather than as the control would read it.
+
 		private static string RadioGet(RadioButton yes)
 		{
 			return yes.Checked ? "1" : "0";
@@ -22,50 +25,62 @@ namespace SatTerm
 
 		private static void RadioSet(string value, RadioButton yes, RadioButton no)
 		{
-			if (value.Trim() == "1")
+			string code = value.Trim();
+			if (code == "1")
 			{
 				yes.Checked = true;
 			}
-			else
+			else if (code == "0")
 			{
 				no.Checked = true;
 			}
+			else
+			{
+				throw new FormatException(value);
+			}
 		}
 
-		/// <summary>
-		/// Numbers are shown clamped to the control's range.
-		/// </summary>
 		private static void NumberSet(NumericUpDown control, string value)
 		{
 			decimal number = Convert.ToDecimal(value.Trim(), CultureInfo.InvariantCulture);
-			if (number > control.Maximum)
+			if (number > control.Maximum || number < control.Minimum)
 			{
-				number = control.Maximum;
-			}
-			if (number < control.Minimum)
-			{
-				number = control.Minimum;
+				throw new FormatException(value);
 			}
 			control.Value = number;
 		}
 
 		private static string NumberGet(NumericUpDown control)
 		{
-			return Convert.ToInt64(control.Value).ToString(CultureInfo.InvariantCulture);
+			return control.Value.ToString(CultureInfo.InvariantCulture);
 		}
 
 		private static void IndexSet(ComboBox control, string value)
 		{
 			int index = Convert.ToInt32(value.Trim());
-			if (index >= 0 && index < control.Items.Count)
+			if (index < 0 || index >= control.Items.Count)
 			{
-				control.SelectedIndex = index;
+				throw new FormatException(value);
 			}
+			control.SelectedIndex = index;
 		}
 
 		private static string IndexGet(ComboBox control)
 		{
 			return (control.SelectedIndex < 0 ? 0 : control.SelectedIndex).ToString();
+		}
+
+		/// <summary>
+		/// The comma-separated fields of a value that has to have exactly count of them.
+		/// </summary>
+		private static string[] Fields(string value, int count)
+		{
+			string[] fields = value.Split(',');
+			if (fields.Length != count)
+			{
+				throw new FormatException(value);
+			}
+			return fields;
 		}
 
 		private static string Unquote(string value)
@@ -132,8 +147,8 @@ namespace SatTerm
 			}
 			set
 			{
-				string[] data = value.Split(',');
-				motionDetect_Frame_InConfiguration.MotionDetectSet(data[0], data.Length > 1 ? data[1] : "1");
+				string[] data = Fields(value, 2);
+				motionDetect_Frame_InConfiguration.MotionDetectSet(data[0], data[1]);
 			}
 		}
 
@@ -148,7 +163,7 @@ namespace SatTerm
 			}
 			set
 			{
-				motionDetect_Frame_InConfiguration.MotionSensorCalmSet(value.Trim());
+				NumberSet(motionDetect_Frame_InConfiguration.mseMin_CSpinEdit, value);
 			}
 		}
 
@@ -175,12 +190,9 @@ namespace SatTerm
 			}
 			set
 			{
-				string[] data = value.Split(',');
+				string[] data = Fields(value, 2);
 				IPAddress_TextBox.Text = Unquote(data[0]);
-				if (data.Length > 1)
-				{
-					NumberSet(Port_NumericUpDown, data[1]);
-				}
+				NumberSet(Port_NumericUpDown, data[1]);
 			}
 		}
 
@@ -247,10 +259,10 @@ namespace SatTerm
 			}
 			set
 			{
-				string[] data = value.Split(',');
+				string[] data = Fields(value, 3);
 				RadioSet(data[0], BlinkAwakeRadioButton, SteadyAwakeRadioButton);
-				if (data.Length > 1) RadioSet(data[1], BlinkGMRadioButton, SteadyGMRadioButton);
-				if (data.Length > 2) RadioSet(data[2], BlinkSleepRadioButton, SteadySleepRadioButton);
+				RadioSet(data[1], BlinkGMRadioButton, SteadyGMRadioButton);
+				RadioSet(data[2], BlinkSleepRadioButton, SteadySleepRadioButton);
 			}
 		}
 
@@ -267,10 +279,10 @@ namespace SatTerm
 			}
 			set
 			{
-				string[] data = value.Split(',');
+				string[] data = Fields(value, 5);
 				RadioButton[] on = { LEDSon_RadioButton, LEDGon_RadioButton, LEDIon_RadioButton, LEDPAon_RadioButton, LEDPSon_RadioButton };
 				RadioButton[] off = { LEDSoff_RadioButton, LEDGoff_RadioButton, LEDIoff_RadioButton, LEDPAoff_RadioButton, LEDPSoff_RadioButton };
-				for (int i = 0; i < data.Length && i < on.Length; i++)
+				for (int i = 0; i < on.Length; i++)
 				{
 					RadioSet(data[i], on[i], off[i]);
 				}
@@ -288,12 +300,9 @@ namespace SatTerm
 			}
 			set
 			{
-				LEDSValue = value;
-				string[] data = value.Split(',');
-				if (data.Length > 5)
-				{
-					RadioSet(data[5], LEDEon_RadioButton, LEDEoff_RadioButton);
-				}
+				string[] data = Fields(value, 6);
+				LEDSValue = string.Join(",", data, 0, 5);
+				RadioSet(data[5], LEDEon_RadioButton, LEDEoff_RadioButton);
 			}
 		}
 
@@ -317,6 +326,7 @@ namespace SatTerm
 			set
 			{
 				string code = value.Trim();
+				bool shown = false;
 				foreach (KeyValuePair<string, string> format in RemoteMessageFormats)
 				{
 					if (format.Value == code)
@@ -328,10 +338,15 @@ namespace SatTerm
 								if (combo.Items[i].ToString().StartsWith(format.Key))
 								{
 									combo.SelectedIndex = i;
+									shown = shown || combo == LP_RMF_ComboBox;
 								}
 							}
 						}
 					}
+				}
+				if (!shown)
+				{
+					throw new FormatException(value);
 				}
 			}
 		}
@@ -389,7 +404,12 @@ namespace SatTerm
 			set
 			{
 				decimal hours = Convert.ToDecimal(value.Trim(), CultureInfo.InvariantCulture);
-				TimeZoneComboBox.Text = hours.ToString("0.0", CultureInfo.InvariantCulture);
+				int index = TimeZoneComboBox.Items.IndexOf(hours.ToString("0.0", CultureInfo.InvariantCulture));
+				if (index == -1)
+				{
+					throw new FormatException(value);
+				}
+				TimeZoneComboBox.SelectedIndex = index;
 			}
 		}
 
@@ -442,9 +462,13 @@ namespace SatTerm
 				{
 					successfulSendReq_Frame_InConfiguration.ssr2_RadioButton.Checked = true;
 				}
-				else
+				else if (code == "0")
 				{
 					successfulSendReq_Frame_InConfiguration.ssr0_RadioButton.Checked = true;
+				}
+				else
+				{
+					throw new FormatException(value);
 				}
 			}
 		}
@@ -484,12 +508,9 @@ namespace SatTerm
 			}
 			set
 			{
-				string[] data = value.Split(',');
+				string[] data = Fields(value, 2);
 				NumberSet(Inactivity_NumericUpDown, data[0]);
-				if (data.Length > 1)
-				{
-					NumberSet(Closing_NumericUpDown, data[1]);
-				}
+				NumberSet(Closing_NumericUpDown, data[1]);
 			}
 		}
 
@@ -533,6 +554,7 @@ namespace SatTerm
 						return;
 					}
 				}
+				throw new FormatException(value);
 			}
 		}
 
@@ -568,12 +590,9 @@ namespace SatTerm
 			}
 			set
 			{
-				string[] data = value.Split(',');
+				string[] data = Fields(value, 2);
 				RadioSet(data[0], RptYStart_RadioButton, RptNStart_RadioButton);
-				if (data.Length > 1)
-				{
-					RadioSet(data[1], RptYStop_RadioButton, RptNStop_RadioButton);
-				}
+				RadioSet(data[1], RptYStop_RadioButton, RptNStop_RadioButton);
 			}
 		}
 
@@ -653,7 +672,12 @@ namespace SatTerm
 			}
 			set
 			{
-				intervalState_PageControlNormal.msa_CheckBox.Checked = value.Trim() == "1";
+				string code = value.Trim();
+				if (code != "0" && code != "1")
+				{
+					throw new FormatException(value);
+				}
+				intervalState_PageControlNormal.msa_CheckBox.Checked = code == "1";
 			}
 		}
 
@@ -853,13 +877,14 @@ namespace SatTerm
 			set
 			{
 				string[] fields = value.Split(',');
-				if (fields.Length >= 3)
+				if (fields.Length < 3)
 				{
-					SetCD_9602(fields[0]);
-					SetMode(fields[1]);
-					SetRate(fields[2]);
-					PG_SetMessage(fields);
+					throw new FormatException(value);
 				}
+				SetCD_9602(fields[0]);
+				SetMode(fields[1]);
+				SetRate(fields[2]);
+				PG_SetMessage(fields);
 			}
 		}
 		#endregion +PG
