@@ -466,17 +466,17 @@ namespace SatTerm
 		private void ShowOtherValues()
 		{
 			string value;
-			if (Other_Dict.TryGetValue("^RUP", out value))
+			if (Other_Dict.TryGetValue("^RUP", out value) && !TryShow(() => RUP = ReplyValue("^RUP", value)))
 			{
-				TryShow(() => RUP = ReplyValue("^RUP", value));
+				unshownSettings.Add("O^RUP");
 			}
-			if (Other_Dict.TryGetValue("^ID", out value))
+			if (Other_Dict.TryGetValue("^ID", out value) && !TryShow(() => IdentifierInReport = ReplyValue("^ID", value)))
 			{
-				TryShow(() => IdentifierInReport = ReplyValue("^ID", value));
+				unshownSettings.Add("O^ID");
 			}
-			if (Other_Dict.TryGetValue("^PUPD", out value))
+			if (Other_Dict.TryGetValue("^PUPD", out value) && !TryShow(() => PwrDly = ReplyValue("^PUPD", value)))
 			{
-				TryShow(() => PwrDly = ReplyValue("^PUPD", value));
+				unshownSettings.Add("O^PUPD");
 			}
 			if (UPSDUCSD_Dict.Count != 0)
 			{
@@ -505,15 +505,31 @@ namespace SatTerm
 			}
 		}
 
-		private static void TryShow(Action show)
+		private static bool TryShow(Action show)
 		{
 			try
 			{
 				show();
+				return true;
 			}
 			catch (Exception)
 			{
+				return false;
 			}
+		}
+
+		/// <summary>
+		/// A setting of the "Other" group as the window shows it, or as read when the window
+		/// could not show it.
+		/// </summary>
+		private string OtherValue(string command, Func<string> shown)
+		{
+			string value;
+			if (unshownSettings.Contains("O" + command) && Other_Dict.TryGetValue(command, out value))
+			{
+				return ReplyValue(command, value);
+			}
+			return shown();
 		}
 
 		/// <summary>
@@ -767,9 +783,9 @@ namespace SatTerm
 			string command = "AT";
 			if (Other_Dict.ContainsKey("^PUPD"))
 			{
-				command += FormatSetting("^PUPD", PwrDly);
+				command += FormatSetting("^PUPD", OtherValue("^PUPD", () => PwrDly));
 			}
-			command += FormatSetting("^RUP", RUP);
+			command += FormatSetting("^RUP", OtherValue("^RUP", () => RUP));
 			foreach (string other in new string[] { "^GNSS", "^SUBN" })
 			{
 				string value;
@@ -783,12 +799,13 @@ namespace SatTerm
 
 		/// <summary>
 		/// The identifier goes into both general profiles; Z0 then recalls profile 0, whose lines
-		/// follow. The file reader finds the end of this part by its closing "&amp;W1Z0.
+		/// follow. The file readers find the end of this part by its closing "&amp;W1Z0 (the
+		/// identifier's text is quoted).
 		/// </summary>
 		private string BuildIdLine()
 		{
-			string id = IdentifierInReport;
-			return "ATZ0^ID=\"" + id + "\"&W0Z1^ID=\"" + id + "\"&W1Z0";
+			string id = OtherValue("^ID", () => IdentifierInReport);
+			return "ATZ0^ID=" + id + "&W0Z1^ID=" + id + "&W1Z0";
 		}
 
 		/// <summary>

@@ -113,26 +113,24 @@ namespace SatTerm
 
 		#region general settings
 		/// <summary>
-		/// Identifier in reports, quoted in the command. "Not Included" sends an empty identifier.
+		/// Identifier in reports as "included,\"text\"", e.g. 1,"Truck 7"; 0 leaves it out of the
+		/// reports.
 		/// </summary>
 		public string IdentifierInReport
 		{
 			get
 			{
-				return ID_Inclu_RadioButton.Checked ? ID_Edit.Text : "";
+				return (ID_Inclu_RadioButton.Checked ? "1" : "0") + ",\"" + ID_Edit.Text + "\"";
 			}
 			set
 			{
-				string id = Unquote(value);
-				ID_Edit.Text = id;
-				if (id != "")
+				int comma = value.IndexOf(',');
+				if (comma == -1)
 				{
-					ID_Inclu_RadioButton.Checked = true;
+					throw new FormatException(value);
 				}
-				else
-				{
-					ID_Notinclu_RadioButton.Checked = true;
-				}
+				RadioSet(value.Substring(0, comma), ID_Inclu_RadioButton, ID_Notinclu_RadioButton);
+				ID_Edit.Text = Unquote(value.Substring(comma + 1));
 			}
 		}
 
@@ -180,18 +178,22 @@ namespace SatTerm
 		}
 
 		/// <summary>
-		/// TCP destination as "\"address\",port".
+		/// TCP destination as "\"address:port\"".
 		/// </summary>
 		public string GSMTCPDest
 		{
 			get
 			{
-				return to_return = "\"" + IPAddress_TextBox.Text.Trim() + "\"," + NumberGet(Port_NumericUpDown);
+				return to_return = "\"" + IPAddress_TextBox.Text.Trim() + ":" + NumberGet(Port_NumericUpDown) + "\"";
 			}
 			set
 			{
-				string[] data = Fields(value, 2);
-				IPAddress_TextBox.Text = Unquote(data[0]);
+				string[] data = Unquote(value).Split(':');
+				if (data.Length != 2)
+				{
+					throw new FormatException(value);
+				}
+				IPAddress_TextBox.Text = data[0];
 				NumberSet(Port_NumericUpDown, data[1]);
 			}
 		}
