@@ -6,6 +6,7 @@ using System.Timers;
 using System.Linq;
 using System.ComponentModel;
 using Ixretec.ConfigFromFile;
+using Sncf = Ixretec.ConfigFromFile.SecureConfigCodec;
 
 namespace SatTerm
 {
