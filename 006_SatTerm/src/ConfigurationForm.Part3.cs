@@ -567,6 +567,7 @@ namespace SatTerm
             // 
             // Link_Tab
             // 
+            this.Link_Tab.AutoScroll = true;
             this.Link_Tab.Controls.Add(this.AudioMute_Panel);
             this.Link_Tab.Controls.Add(this.Mute_Panel);
             this.Link_Tab.Controls.Add(this.SftKeyPanel);
@@ -880,6 +881,7 @@ namespace SatTerm
             // 
             // Geofence_Tab
             // 
+            this.Geofence_Tab.AutoScroll = true;
             this.Geofence_Tab.Controls.Add(this.GeofenceCFNormal_Frame);
             this.Geofence_Tab.Controls.Add(this.Pwrupdelay_frame);
             this.Geofence_Tab.Controls.Add(this.GeofenceEmer_Frame);
@@ -901,7 +903,7 @@ namespace SatTerm
             this.GeofenceCFNormal_Frame.Controls.Add(this.textBox75);
             this.GeofenceCFNormal_Frame.Location = new System.Drawing.Point(3, 107);
             this.GeofenceCFNormal_Frame.Name = "GeofenceCFNormal_Frame";
-            this.GeofenceCFNormal_Frame.Size = new System.Drawing.Size(347, 30);
+            this.GeofenceCFNormal_Frame.Size = new System.Drawing.Size(300, 30);
             this.GeofenceCFNormal_Frame.TabIndex = 1;
             // 
             // textBox74
@@ -1028,6 +1030,7 @@ namespace SatTerm
             // 
             // IO_Tab
             // 
+            this.IO_Tab.AutoScroll = true;
             this.IO_Tab.Controls.Add(this.S_3Gpanel);
             this.IO_Tab.Controls.Add(this.EmerOutputPin_Panel);
             this.IO_Tab.Controls.Add(this.S3_Panel);
