@@ -1070,10 +1070,10 @@ namespace SatTerm
             // Configuration_TabControl
             // 
             Configuration_TabControl.AccessibleName = "Configuration_TabControl";
-            Configuration_TabControl.Controls.Add(this.Misc_Tab);
             Configuration_TabControl.Controls.Add(this.Interval_Tab);
             Configuration_TabControl.Controls.Add(this.Motion_Tab);
             Configuration_TabControl.Controls.Add(this.Encryption_Tab);
+            Configuration_TabControl.Controls.Add(this.Misc_Tab);
             Configuration_TabControl.Controls.Add(this.Display_Tab);
             Configuration_TabControl.Controls.Add(this.Tracking_Tab);
             Configuration_TabControl.Controls.Add(this.MPT_Tab);

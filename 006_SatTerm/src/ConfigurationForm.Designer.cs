@@ -53,6 +53,9 @@ partial class ConfigurationForm
         ERF_Panel.Size = new System.Drawing.Size(330, 36);
         NTEState_PageControl.Visible = true;
         NTEState_PageControl.TabPages.RemoveAt(1);
+        Configuration_TabControl.TabPages.RemoveAt(15);
+        Configuration_TabControl.TabPages.RemoveAt(14);
+        Configuration_TabControl.TabPages.RemoveAt(13);
         Configuration_TabControl.TabPages.RemoveAt(12);
         Configuration_TabControl.TabPages.RemoveAt(11);
         Configuration_TabControl.TabPages.RemoveAt(10);

@@ -134,8 +134,10 @@ namespace SatTerm
       Configuration_TabControl.TabPages[4].Text = "Interface";
       // Pages are removed from the highest index down, so each removal leaves the lower indices
       // still to be removed unchanged. Removing in ascending order would shift the pages and take
-      // the wrong ones. RemoveAt(12) needs at least 13 pages, or it throws
+      // the wrong ones. RemoveAt(15) needs all 16 pages, or it throws
       // ArgumentOutOfRangeException.
+      Configuration_TabControl.TabPages.RemoveAt(15);
+      Configuration_TabControl.TabPages.RemoveAt(14);
       Configuration_TabControl.TabPages.RemoveAt(12);
       Configuration_TabControl.TabPages.RemoveAt(11);
       Configuration_TabControl.TabPages.RemoveAt(10);
