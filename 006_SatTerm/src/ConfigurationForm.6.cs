@@ -308,7 +308,7 @@ namespace SatTerm
             {
                 SP2to7_9603_AB_V1_0_0();
             }
-            if (ModemVerToProcess == 50)
+            if (ModemVerToProcess == 50 || ModemVerToProcess == 51)
             {
                 SP2to7_Hawkeye();
             }

@@ -391,7 +391,7 @@ namespace SatTerm
 			{
 				SP0to1_MODEM_SARLINK();
 			}
-			if(ModemVerToProcess== 17 || ModemVerToProcess== 51) //MODEM_9602_LP_V2_0_0, MODEM_9602_LP_V3_0_0
+			if(ModemVerToProcess== 17) //MODEM_9602_LP_V2_0_0
 			{
 				SP0to1_MODEM_9602_LP_V2_0_0();
 			}
@@ -411,7 +411,7 @@ namespace SatTerm
 			{
 				SP0to1_MODEM_SHOUTnano200_V1_0_0();
 			}
-			if(ModemVerToProcess== 50) //MODEM_Hawkeye_V1_1_0, MODEM_Hawkeye_V1_3_0
+			if(ModemVerToProcess== 50 || ModemVerToProcess== 51) //MODEM_Hawkeye_V1_1_0, MODEM_Hawkeye_V1_3_0
 			{
 				SP0to1_MODEM_Hawkeye_V1_1_0();
 			}
