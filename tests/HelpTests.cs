@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Threading.Tasks;
+using Windows10PluginInterface;
+using Xunit;
+
+namespace SatTerm.Tests
+{
+    public class HelpTests
+    {
+        // The modem link as the main window writes to it when connected over Bluetooth.
+        private class Link : IBluetoothLEDevice
+        {
+            public readonly List<string> Written = new List<string>();
+            public event EventHandler<DataReceivedEventArgs> DataReceived { add { } remove { } }
+            public string Id { get { return "link"; } }
+            public Task ConnectAsync() { return Task.CompletedTask; }
+            public Task DisconnectAsync() { return Task.CompletedTask; }
+            public Task<BluetoothWriteResult> WriteAsync(byte[] data)
+            {
+                Written.Add(Encoding.UTF8.GetString(data));
+                return Task.FromResult(BluetoothWriteResult.Success);
+            }
+        }
+
+        private static TerminalScreen_Form MainWindow(Link link)
+        {
+            var main = new TerminalScreen_Form();
+            Program.terminalScreenForm = main;
+            main.ATcommand_Path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ATCommands");
+            main.helpDictionary = new SortedDictionary<string, TerminalScreen_Form.HelpStruct>();
+            main.Com_Port = "BT";
+            main.NotificationFlg = true;
+            main.UpdateCurrentBtDevice(link);
+            return main;
+        }
+
+        // A help entry shows its inputs and page; Send puts the command with the chosen value on the
+        // link, Read and Test their stored forms.
+        [Fact]
+        public void HelpEntryShowsInputsAndPageAndSendsTheChosenValue()
+        {
+            var link = new Link();
+            TerminalScreen_Form main = MainWindow(link);
+            main.modemType = "9602_LP";
+            main.ATTBR_Function();
+            ATHelp_Form help = Program.ATHelpForm;
+            Assert.True(help.decimalDown.Visible && help.Never_CheckBox.Visible && !help.ATValue_NumericUpDown.Visible);
+            Assert.Equal(10080, help.decimalDown.Maximum);
+            Assert.Contains("AT^TBR: Time Between Reports", help.ATHelp_webBrowser.Text);
+
+            help.decimalDown.Value = 30.5m;
+            help.Send_Button.PerformClick();
+            help.Never_CheckBox.Checked = true;
+            help.Send_Button.PerformClick();
+            help.Read_Button.PerformClick();
+            help.Test_Button.PerformClick();
+            Assert.Equal(new[] { "AT^TBR=30.5\r", "AT^TBR=0\r", "AT^TBR?\r", "AT^TBR=?\r" }, link.Written);
+
+            // The next entry starts from a clean window: only its own inputs show.
+            main.ATGSNB_Function();
+            Assert.False(help.decimalDown.Visible || help.Read_Button.Visible);
+            help.Send_Button.PerformClick();
+            Assert.Equal("AT+GSN\r", link.Written[4]);
+        }
+
+        // Search lists the model's commands holding the text typed, none for an unknown one, and opens
+        // the chosen one as its menu entry does.
+        [Fact]
+        public void SearchFindsCommandsByTextAndOpensTheChosenOne()
+        {
+            TerminalScreen_Form main = MainWindow(new Link());
+            main.modemType = "Shout";
+            main.verType = "G1Tssa";
+            main.Helpmenu_Helper(main.modemType);
+            var search = new Search_Command();
+            search.Show(main);
+
+            search.Search_TextBox.Text = "at^tbr";
+            search.Search_Button.PerformClick();
+            Assert.Contains("AT^TBR", search.Commands_ListBox.Items.Cast<string>());
+
+            search.Commands_ListBox.SelectedItem = "AT^TBRE";
+            search.Open_Button.PerformClick();
+            Assert.Contains("AT^TBRE: Emergency Time Between Reports", Program.ATHelpForm.ATHelp_webBrowser.Text);
+
+            search.Search_TextBox.Text = "AT+NOPE";
+            search.Search_Button.PerformClick();
+            Assert.Empty(search.Commands_ListBox.Items);
+            Assert.Equal("No command found", search.Result_Label.Text);
+        }
+    }
+}
