@@ -64,7 +64,12 @@ namespace SatTerm
             designerState.Add(() =>
             {
                 c.Visible = false;
-                c.Enabled = true;
+                // The buttons keep their state: the main window turns them off while another
+                // window owns the modem link (CommonBeforeOpeningWindow / CommonAfterClosingWindow).
+                if (!(c is Button))
+                {
+                    c.Enabled = true;
+                }
                 c.Location = location;
                 c.Size = size;
                 if (!(c is NumericUpDown || c is ComboBox))
