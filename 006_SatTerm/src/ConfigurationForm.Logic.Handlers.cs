@@ -227,7 +227,8 @@ namespace SatTerm
 		private void WriteConfigurationFile(string fileName, string text)
 		{
 			string contents = ModemFileName() + "\r\n" + text;
-			if (SaveAs_ComboBox.Visible && SaveAs_ComboBox.SelectedIndex == 1)
+			// Only the models that offer "Secure" show the list; the others leave it unselected.
+			if (SaveAs_ComboBox.SelectedIndex == 1)
 			{
 				File.WriteAllBytes(fileName, SecureConfigCodec.Encode(contents, "<NANO_V1_5_CONFIG_KEY>"));
 			}

@@ -166,11 +166,13 @@ namespace SatTerm
 		private Dictionary<string, SettingAccessor> TrackingSettingMap(char state)
 		{
 			Dictionary<string, SettingAccessor> m = new Dictionary<string, SettingAccessor>();
+			// The Test and Emergency pages show the geofence check as one interval; a value with a
+			// check count ("count,interval") is written back as read.
 			if (state == 'T')
 			{
 				Bind(m, "^TBR", () => TBRTest, v => TBRTest = v);
 				Bind(m, "^TTKT", () => TTKTTest, v => TTKTTest = v);
-				Bind(m, "^GFCF", () => GeofencChkTest, v => GeofencChkTest = v);
+				Bind(m, "^GFCF", () => GeofencChkTest, v => GeofencChkTest = SingleInterval(v));
 				Bind(m, "^CAL", () => CallableTest, v => CallableTest = v);
 				return m;
 			}
@@ -178,7 +180,7 @@ namespace SatTerm
 			{
 				Bind(m, "^TBR", () => TBREmer, v => TBREmer = v);
 				Bind(m, "^TTKT", () => TTKTEmer, v => TTKTEmer = v);
-				Bind(m, "^GFCF", () => GeofencChkEmer, v => GeofencChkEmer = v);
+				Bind(m, "^GFCF", () => GeofencChkEmer, v => GeofencChkEmer = SingleInterval(v));
 				Bind(m, "^CAL", () => CallableEmer, v => CallableEmer = v);
 				return m;
 			}
@@ -226,6 +228,14 @@ namespace SatTerm
 			Bind(m, "^UAMS", () => UAMS, v => UAMS = v);
 			Bind(m, "^CAL", () => CallableNormal, v => CallableNormal = v);
 			return m;
+		}
+		private static string SingleInterval(string value)
+		{
+			if (value.IndexOf(',') != -1)
+			{
+				throw new FormatException(value);
+			}
+			return value;
 		}
 		#endregion setting maps
 
@@ -393,12 +403,22 @@ namespace SatTerm
 			int test = ProfileNumber(T_TrackingProfile);
 			int emer = ProfileNumber(E_TrackingProfile);
 			int normal = ProfileNumber(N_TrackingProfile);
+			// A profile without a callable setting is shown on its page's standard frames, which
+			// the interval getters read when "Yes" is chosen.
 			if (test != -1 && General0_Dict.ContainsKey("^TPT"))
 			{
+				if (!TrkDict(test).ContainsKey("^CAL"))
+				{
+					intervalState_PageControlTest.calYes_RadioButton.Checked = true;
+				}
 				ShowValues(TrkDict(test), TrackingSettingMap('T'), "T");
 			}
 			if (emer != -1)
 			{
+				if (!TrkDict(emer).ContainsKey("^CAL"))
+				{
+					intervalState_PageControlEmer.calYes_RadioButton.Checked = true;
+				}
 				ShowValues(TrkDict(emer), TrackingSettingMap('E'), "E");
 			}
 			ShowValues(TrkDict(normal == -1 ? 0 : normal), TrackingSettingMap('N'), "N");
