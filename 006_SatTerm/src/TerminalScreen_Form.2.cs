@@ -107,14 +107,13 @@ namespace SatTerm {
 
 			this.Focus();
 			Activate();
-			// Toggling ShowInTaskbar and TopMost forces the window in front of whatever took focus
-			// during the splash, then drops TopMost again so it behaves as a normal window.
-			ShowInTaskbar = false;
+			// Toggling TopMost forces the window in front of whatever took focus during the splash,
+			// then drops TopMost again so it behaves as a normal window. (ShowInTaskbar is not
+			// toggled: under Mono that recreates the window while it loads, which breaks it.)
 			this.BringToFront();
 			TopMost = true;
 			this.Focus();
 			Activate();
-			ShowInTaskbar = true;
 			TopMost = false;
 		}
 
@@ -631,9 +630,9 @@ namespace SatTerm {
 			DisplaySerialPortSettingChanged( Baudrate , Data_Bits , Parity , Stop_Bits , Handshake );
 			SimType = Session.get_sim_type();
 			LandOrSat = Session.get_num_type();
-			// With the "State" number type the stored call string is taken whole as a satellite
-			// number and is not parsed.
-			if ( LandOrSat == "State" ) {
+			// With the "Sate" (satellite) number type the stored call string is taken whole as a
+			// satellite number and is not parsed.
+			if ( LandOrSat == "Sate" ) {
 				SatellitePhoneNumber = Session.get_call_type();
 			} else {
 				CallType = Session.get_call_type();
