@@ -94,7 +94,7 @@ namespace SatTerm
 					MessageBox.Show(messageString, "Error", MessageBoxButtons.OK);
 				}
 			}
-			else if (e.TransactionID == "end")
+			else if (e.Result == 0 && e.TransactionID == "end")
 			{
 				MessageBox.Show("Crypto Officer Password changed", "Success", MessageBoxButtons.OK);
 				this.Close();

@@ -285,7 +285,7 @@ namespace SatTerm
             // The handler unsubscribes on the first completion, so each Zeroize click handles one
             // reply.
             Program.dataSerializer.TransactionCompleted -= OnDataSerializerTransactionCompleted_Z_KEY;
-            if (e.Result != 1)
+            if (e.Result == 0)
             {
 
                 if (e.TransactionID == "end")
@@ -1532,7 +1532,7 @@ namespace SatTerm
             {
                 if (TempKey != '\0')
                 {
-                    encryptionKey2_MaskEdit.Text = Convert.ToString(TempKey);
+                    e.Handled = true; // Enter keeps the key typed so far
                 }
 
             }
@@ -1550,7 +1550,7 @@ namespace SatTerm
             {
                 if (TempKey != '\0')
                 {
-                    decryptionKey1_MaskEdit.Text = Convert.ToString(TempKey);
+                    e.Handled = true; // Enter keeps the key typed so far
                 }
 
             }
@@ -1567,7 +1567,7 @@ namespace SatTerm
             {
                 if (TempKey != '\0')
                 {
-                    decryptionKey2_MaskEdit.Text = Convert.ToString(TempKey);
+                    e.Handled = true; // Enter keeps the key typed so far
                 }
 
             }
@@ -1847,7 +1847,7 @@ namespace SatTerm
             {
                 if (TempKey != '\0')
                 {
-                    encryptionKey1_MaskEdit.Text = Convert.ToString(TempKey);
+                    e.Handled = true; // Enter keeps the key typed so far
                 }
 
             }

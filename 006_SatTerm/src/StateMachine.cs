@@ -95,6 +95,8 @@ namespace SatTerm
             command = "+++AT\rAT\r";
             // convert to byte()
             asciiEnc = new ASCIIEncoding();
+            imageIndex = 0;
+            dataFromRead = "";
             iconState = IconLoadState.SearchCommandMode;
             SendToUnitByte(asciiEnc.GetBytes(command));
             

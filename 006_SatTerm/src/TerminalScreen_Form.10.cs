@@ -889,9 +889,9 @@ namespace SatTerm
             // taken instead. If neither is found, the result is an empty string.
             if (output.IndexOf("ATE1V1Q0I3") != -1)
             {
-                int test = "ATE1V1Q0I3".Length;
-                // The search for " V" starts at the echo's length, not at the echo's position, so
-                // the model name is only cut out correctly when the echoed command opens the log.
+                // The model name starts right after the echoed command, wherever the echo stands
+                // (the "+++" of the escape may come before it).
+                int test = output.IndexOf("ATE1V1Q0I3") + "ATE1V1Q0I3".Length;
                 int indexofVast = output.IndexOf(" V", test);
                 // If no " V" follows the echo, IndexOf returns -1, the length goes negative and
                 // Substring throws.

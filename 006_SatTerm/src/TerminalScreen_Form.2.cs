@@ -631,9 +631,9 @@ namespace SatTerm {
 			DisplaySerialPortSettingChanged( Baudrate , Data_Bits , Parity , Stop_Bits , Handshake );
 			SimType = Session.get_sim_type();
 			LandOrSat = Session.get_num_type();
-			// With the "State" number type the stored call string is taken whole as a satellite
-			// number and is not parsed.
-			if ( LandOrSat == "State" ) {
+			// With the "Sate" number type (as saved) the stored call string is taken whole as a
+			// satellite number and is not parsed.
+			if ( LandOrSat == "Sate" ) {
 				SatellitePhoneNumber = Session.get_call_type();
 			} else {
 				CallType = Session.get_call_type();

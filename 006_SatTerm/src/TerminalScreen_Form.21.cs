@@ -678,11 +678,10 @@ namespace SatTerm
 
                     case "HCount":
                         Datacount = Ixretec.ModemDetails.ProcessingData.Lookforform("?", e.Log);
-                        // e.Log is still the raw reply here, not the value Lookforform returned;
-                        // only a reply that parses whole as an integer opens the count window, and
-                        // anything else re-sends AT^DIAGLR? with a 9 second timeout, with no limit
-                        // on repeats.
-                        if (int.TryParse(e.Log, out int HStates))
+                        // Only a count that parses as an integer (the text after "^DIAGLR:") opens
+                        // the count window; anything else re-sends AT^DIAGLR? with a 9 second
+                        // timeout, with no limit on repeats.
+                        if (int.TryParse(Datacount.Substring(Datacount.IndexOf(":") + 1), out int HStates))
                         {
 
                             DataLog_CountShow();
@@ -700,9 +699,9 @@ namespace SatTerm
 
                     case "Count":
                         Datacount = Ixretec.ModemDetails.ProcessingData.Lookforform("?", e.Log);
-                        // Same rule as the Hawkeye path: the raw reply must parse as an integer,
+                        // Same rule as the Hawkeye path: the count must parse as an integer,
                         // otherwise AT^DLR? is sent again with no cap on how often this loops.
-                        if (int.TryParse(e.Log, out int states))
+                        if (int.TryParse(Datacount.Substring(Datacount.IndexOf(":") + 1), out int states))
                         {
 
                             DataLog_CountShow();

@@ -888,7 +888,7 @@ namespace SatTerm
 		private void Opendialogue1()
 		{
 			Program.DisplayProgressForm = new DisplayProgressForm();
-			Program.DisplayProgressForm.ChangeTimerState(isEnabled: false);
+			Program.DisplayProgressForm.ChangeTimerState(false);
 			Program.DisplayProgressForm.ChangeText("Retrieving data, please wait ....");
 			Program.DisplayProgressForm.TopMost = true;
 			Program.DisplayProgressForm.ShowDialog();
@@ -914,7 +914,7 @@ namespace SatTerm
 		private void Opendialogue2()
 		{
 			Program.DisplayProgressForm = new DisplayProgressForm();
-			Program.DisplayProgressForm.ChangeTimerState(isEnabled: false);
+			Program.DisplayProgressForm.ChangeTimerState(false);
 			Program.DisplayProgressForm.ChangeText("Data retrieved, Loading form. Please wait ....");
 			Program.DisplayProgressForm.TopMost = true;
 			Program.DisplayProgressForm.ShowDialog();

@@ -242,10 +242,10 @@ namespace SatTerm
           if(n==211){ code = "41"; }
           if(n==212){ code = "963"; }
           if(n==213){ code = "886"; }
-          if(n==214){ code = "7"; }
-          if(n==215){ code = "255"; }
-          if(n==216){ code = "66"; }
-          if(n==217){ code = "670"; }
+          if(n==214){ code = "670"; }
+          if(n==215){ code = "7"; }
+          if(n==216){ code = "255"; }
+          if(n==217){ code = "66"; }
           if(n==218){ code = "228"; }
           if(n==219){ code = "690"; }
           if(n==220){ code = "676"; }
@@ -264,7 +264,7 @@ namespace SatTerm
           if(n==233){ code = "598"; }
           if(n==234){ code = "7"; }
           if(n==235){ code = "678"; }
-          if(n==236){ code = "376"; }
+          if(n==236){ code = "379"; }
           if(n==237){ code = "58"; }
           if(n==238){ code = "84"; }
           if(n==239){ code = "808"; }
