@@ -15,6 +15,9 @@ namespace SatTerm
 	public partial class ConfigurationForm : System.Windows.Forms.Form
 	{
 		#region helpers
+		// The setters refuse (FormatException) a value their controls cannot show as it is, so
+		// the value is written back unchanged rather than as the control would read it.
+
 		private static string RadioGet(RadioButton yes)
 		{
 			return yes.Checked ? "1" : "0";
@@ -22,50 +25,62 @@ namespace SatTerm
 
 		private static void RadioSet(string value, RadioButton yes, RadioButton no)
 		{
-			if (value.Trim() == "1")
+			string code = value.Trim();
+			if (code == "1")
 			{
 				yes.Checked = true;
 			}
-			else
+			else if (code == "0")
 			{
 				no.Checked = true;
 			}
+			else
+			{
+				throw new FormatException(value);
+			}
 		}
 
-		/// <summary>
-		/// Numbers are shown clamped to the control's range.
-		/// </summary>
 		private static void NumberSet(NumericUpDown control, string value)
 		{
 			decimal number = Convert.ToDecimal(value.Trim(), CultureInfo.InvariantCulture);
-			if (number > control.Maximum)
+			if (number > control.Maximum || number < control.Minimum)
 			{
-				number = control.Maximum;
-			}
-			if (number < control.Minimum)
-			{
-				number = control.Minimum;
+				throw new FormatException(value);
 			}
 			control.Value = number;
 		}
 
 		private static string NumberGet(NumericUpDown control)
 		{
-			return Convert.ToInt64(control.Value).ToString(CultureInfo.InvariantCulture);
+			return control.Value.ToString(CultureInfo.InvariantCulture);
 		}
 
 		private static void IndexSet(ComboBox control, string value)
 		{
 			int index = Convert.ToInt32(value.Trim());
-			if (index >= 0 && index < control.Items.Count)
+			if (index < 0 || index >= control.Items.Count)
 			{
-				control.SelectedIndex = index;
+				throw new FormatException(value);
 			}
+			control.SelectedIndex = index;
 		}
 
 		private static string IndexGet(ComboBox control)
 		{
 			return (control.SelectedIndex < 0 ? 0 : control.SelectedIndex).ToString();
+		}
+
+		/// <summary>
+		/// The comma-separated fields of a value that has to have exactly count of them.
+		/// </summary>
+		private static string[] Fields(string value, int count)
+		{
+			string[] fields = value.Split(',');
+			if (fields.Length != count)
+			{
+				throw new FormatException(value);
+			}
+			return fields;
 		}
 
 		private static string Unquote(string value)
@@ -98,26 +113,24 @@ namespace SatTerm
 
 		#region general settings
 		/// <summary>
-		/// Identifier in reports, quoted in the command. "Not Included" sends an empty identifier.
+		/// Identifier in reports as "included,\"text\"", e.g. 1,"Truck 7"; 0 leaves it out of the
+		/// reports.
 		/// </summary>
 		public string IdentifierInReport
 		{
 			get
 			{
-				return ID_Inclu_RadioButton.Checked ? ID_Edit.Text : "";
+				return (ID_Inclu_RadioButton.Checked ? "1" : "0") + ",\"" + ID_Edit.Text + "\"";
 			}
 			set
 			{
-				string id = Unquote(value);
-				ID_Edit.Text = id;
-				if (id != "")
+				int comma = value.IndexOf(',');
+				if (comma == -1)
 				{
-					ID_Inclu_RadioButton.Checked = true;
+					throw new FormatException(value);
 				}
-				else
-				{
-					ID_Notinclu_RadioButton.Checked = true;
-				}
+				RadioSet(value.Substring(0, comma), ID_Inclu_RadioButton, ID_Notinclu_RadioButton);
+				ID_Edit.Text = Unquote(value.Substring(comma + 1));
 			}
 		}
 
@@ -132,8 +145,8 @@ namespace SatTerm
 			}
 			set
 			{
-				string[] data = value.Split(',');
-				motionDetect_Frame_InConfiguration.MotionDetectSet(data[0], data.Length > 1 ? data[1] : "1");
+				string[] data = Fields(value, 2);
+				motionDetect_Frame_InConfiguration.MotionDetectSet(data[0], data[1]);
 			}
 		}
 
@@ -148,7 +161,7 @@ namespace SatTerm
 			}
 			set
 			{
-				motionDetect_Frame_InConfiguration.MotionSensorCalmSet(value.Trim());
+				NumberSet(motionDetect_Frame_InConfiguration.mseMin_CSpinEdit, value);
 			}
 		}
 
@@ -165,22 +178,23 @@ namespace SatTerm
 		}
 
 		/// <summary>
-		/// TCP destination as "\"address\",port".
+		/// TCP destination as "\"address:port\"".
 		/// </summary>
 		public string GSMTCPDest
 		{
 			get
 			{
-				return to_return = "\"" + IPAddress_TextBox.Text.Trim() + "\"," + NumberGet(Port_NumericUpDown);
+				return to_return = "\"" + IPAddress_TextBox.Text.Trim() + ":" + NumberGet(Port_NumericUpDown) + "\"";
 			}
 			set
 			{
-				string[] data = value.Split(',');
-				IPAddress_TextBox.Text = Unquote(data[0]);
-				if (data.Length > 1)
+				string[] data = Unquote(value).Split(':');
+				if (data.Length != 2)
 				{
-					NumberSet(Port_NumericUpDown, data[1]);
+					throw new FormatException(value);
 				}
+				IPAddress_TextBox.Text = data[0];
+				NumberSet(Port_NumericUpDown, data[1]);
 			}
 		}
 
@@ -247,10 +261,10 @@ namespace SatTerm
 			}
 			set
 			{
-				string[] data = value.Split(',');
+				string[] data = Fields(value, 3);
 				RadioSet(data[0], BlinkAwakeRadioButton, SteadyAwakeRadioButton);
-				if (data.Length > 1) RadioSet(data[1], BlinkGMRadioButton, SteadyGMRadioButton);
-				if (data.Length > 2) RadioSet(data[2], BlinkSleepRadioButton, SteadySleepRadioButton);
+				RadioSet(data[1], BlinkGMRadioButton, SteadyGMRadioButton);
+				RadioSet(data[2], BlinkSleepRadioButton, SteadySleepRadioButton);
 			}
 		}
 
@@ -267,10 +281,10 @@ namespace SatTerm
 			}
 			set
 			{
-				string[] data = value.Split(',');
+				string[] data = Fields(value, 5);
 				RadioButton[] on = { LEDSon_RadioButton, LEDGon_RadioButton, LEDIon_RadioButton, LEDPAon_RadioButton, LEDPSon_RadioButton };
 				RadioButton[] off = { LEDSoff_RadioButton, LEDGoff_RadioButton, LEDIoff_RadioButton, LEDPAoff_RadioButton, LEDPSoff_RadioButton };
-				for (int i = 0; i < data.Length && i < on.Length; i++)
+				for (int i = 0; i < on.Length; i++)
 				{
 					RadioSet(data[i], on[i], off[i]);
 				}
@@ -288,12 +302,9 @@ namespace SatTerm
 			}
 			set
 			{
-				LEDSValue = value;
-				string[] data = value.Split(',');
-				if (data.Length > 5)
-				{
-					RadioSet(data[5], LEDEon_RadioButton, LEDEoff_RadioButton);
-				}
+				string[] data = Fields(value, 6);
+				LEDSValue = string.Join(",", data, 0, 5);
+				RadioSet(data[5], LEDEon_RadioButton, LEDEoff_RadioButton);
 			}
 		}
 
@@ -317,6 +328,7 @@ namespace SatTerm
 			set
 			{
 				string code = value.Trim();
+				bool shown = false;
 				foreach (KeyValuePair<string, string> format in RemoteMessageFormats)
 				{
 					if (format.Value == code)
@@ -328,10 +340,15 @@ namespace SatTerm
 								if (combo.Items[i].ToString().StartsWith(format.Key))
 								{
 									combo.SelectedIndex = i;
+									shown = shown || combo == LP_RMF_ComboBox;
 								}
 							}
 						}
 					}
+				}
+				if (!shown)
+				{
+					throw new FormatException(value);
 				}
 			}
 		}
@@ -389,7 +406,12 @@ namespace SatTerm
 			set
 			{
 				decimal hours = Convert.ToDecimal(value.Trim(), CultureInfo.InvariantCulture);
-				TimeZoneComboBox.Text = hours.ToString("0.0", CultureInfo.InvariantCulture);
+				int index = TimeZoneComboBox.Items.IndexOf(hours.ToString("0.0", CultureInfo.InvariantCulture));
+				if (index == -1)
+				{
+					throw new FormatException(value);
+				}
+				TimeZoneComboBox.SelectedIndex = index;
 			}
 		}
 
@@ -442,9 +464,13 @@ namespace SatTerm
 				{
 					successfulSendReq_Frame_InConfiguration.ssr2_RadioButton.Checked = true;
 				}
-				else
+				else if (code == "0")
 				{
 					successfulSendReq_Frame_InConfiguration.ssr0_RadioButton.Checked = true;
+				}
+				else
+				{
+					throw new FormatException(value);
 				}
 			}
 		}
@@ -484,12 +510,9 @@ namespace SatTerm
 			}
 			set
 			{
-				string[] data = value.Split(',');
+				string[] data = Fields(value, 2);
 				NumberSet(Inactivity_NumericUpDown, data[0]);
-				if (data.Length > 1)
-				{
-					NumberSet(Closing_NumericUpDown, data[1]);
-				}
+				NumberSet(Closing_NumericUpDown, data[1]);
 			}
 		}
 
@@ -533,6 +556,7 @@ namespace SatTerm
 						return;
 					}
 				}
+				throw new FormatException(value);
 			}
 		}
 
@@ -568,12 +592,9 @@ namespace SatTerm
 			}
 			set
 			{
-				string[] data = value.Split(',');
+				string[] data = Fields(value, 2);
 				RadioSet(data[0], RptYStart_RadioButton, RptNStart_RadioButton);
-				if (data.Length > 1)
-				{
-					RadioSet(data[1], RptYStop_RadioButton, RptNStop_RadioButton);
-				}
+				RadioSet(data[1], RptYStop_RadioButton, RptNStop_RadioButton);
 			}
 		}
 
@@ -653,7 +674,12 @@ namespace SatTerm
 			}
 			set
 			{
-				intervalState_PageControlNormal.msa_CheckBox.Checked = value.Trim() == "1";
+				string code = value.Trim();
+				if (code != "0" && code != "1")
+				{
+					throw new FormatException(value);
+				}
+				intervalState_PageControlNormal.msa_CheckBox.Checked = code == "1";
 			}
 		}
 
@@ -853,13 +879,14 @@ namespace SatTerm
 			set
 			{
 				string[] fields = value.Split(',');
-				if (fields.Length >= 3)
+				if (fields.Length < 3)
 				{
-					SetCD_9602(fields[0]);
-					SetMode(fields[1]);
-					SetRate(fields[2]);
-					PG_SetMessage(fields);
+					throw new FormatException(value);
 				}
+				SetCD_9602(fields[0]);
+				SetMode(fields[1]);
+				SetRate(fields[2]);
+				PG_SetMessage(fields);
 			}
 		}
 		#endregion +PG

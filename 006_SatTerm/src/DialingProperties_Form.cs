@@ -1,103 +1,185 @@
 using System;
-using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace SatTerm
 {
     /// <summary>
-    /// Options > Properties > Set Dialing Properties: the SIM type (civil or government), whether
-    /// calls go to a land line or a satellite phone, the country code and numbers. OK hands the
-    /// values to the main window, which keeps them in the session file; the call string is
-    /// "+" country code and phone number, for example "+1(000)000-0000".
+    /// Dialing properties: the SIM type (commercial "CIV" or government "GOV") and the number the
+    /// modem dials. A commercial SIM calls a land number, kept as "+country(number)" in CallType,
+    /// or a satellite phone number (LandOrSat "Land" or "Sate"). A government SIM calls through
+    /// the gateway's dialing sequences; the dialing hint window (DialingHint_Form) collects the
+    /// parts and this window puts the sequence's prefix in front (00696 DSN, 00697 FTS, 00698 ILD
+    /// and INMARSAT, 00 Iridium to Iridium, 00699 local PSTN and toll-free). The hint window also
+    /// looks up the country code of a land number.
     /// </summary>
-    public class DialingProperties_Form : System.Windows.Forms.Form
+    public class DialingProperties_Form : Form
     {
-        public delegate void OnDialingPropertiesChangeHandler(Object parentForm, TransferDialingProperties tdp);
-        public delegate void OnDialingPropertiesClosed(Object parentForm, FormClosedEventArgs e);
+        public delegate void OnDialingPropertiesChangeHandler(object parentForm, TransferDialingProperties tdp);
 
-        /// <summary>Raised by OK with the values entered.</summary>
+        public delegate void OnDialingPropertiesClosed(object parentForm, FormClosedEventArgs e);
+
+        /// <summary>Raised with every value when OK is pressed with valid input.</summary>
         public event OnDialingPropertiesChangeHandler OnUpdateDialingProperties;
 
-        /// <summary>Raised when the window has closed.</summary>
         public event OnDialingPropertiesClosed OnUpdateDialingPropertiesClosed;
 
-        private IContainer components;
-        private System.Windows.Forms.Label SimType_Label;
-        private System.Windows.Forms.ComboBox SimType_ComboBox;
-        private System.Windows.Forms.RadioButton Land_RadioButton;
-        private System.Windows.Forms.RadioButton Satellite_RadioButton;
-        private System.Windows.Forms.Label CountryCode_Label;
-        private System.Windows.Forms.TextBox CountryCode_TextBox;
-        private System.Windows.Forms.Button CountryHint_Button;
-        private System.Windows.Forms.Label Phone_Label;
-        private System.Windows.Forms.TextBox Phone_TextBox;
-        private System.Windows.Forms.Label Satellite_Label;
-        private System.Windows.Forms.TextBox Satellite_TextBox;
-        private System.Windows.Forms.Label Gov_Label;
-        private System.Windows.Forms.TextBox Gov_TextBox;
-        private System.Windows.Forms.Button OK_Button;
-        private System.Windows.Forms.Button Cancel_Button;
+        private System.ComponentModel.IContainer components;
+        private GroupBox Sim_GroupBox;
+        private RadioButton CIV_RadioButton;
+        private RadioButton GOV_RadioButton;
+        private GroupBox Civil_GroupBox;
+        private RadioButton Land_RadioButton;
+        private RadioButton Sat_RadioButton;
+        private Label Country_Label;
+        private TextBox CountryCode_TextBox;
+        private Button FindCountry_Button;
+        private Label Phone_Label;
+        private TextBox Phone_TextBox;
+        private Label Satellite_Label;
+        private TextBox Satellite_TextBox;
+        private GroupBox Gov_GroupBox;
+        private Label CallType_Label;
+        private ComboBox GovCallType_ComboBox;
+        private Button Hint_Button;
+        private Label GovNumber_Label;
+        private TextBox GovNumber_TextBox;
+        private Button OK_Button;
+        private Button Cancel_Button;
 
-        public DialingProperties_Form(string simType, string phoneNumber, string satellitePhoneNumber, string govDialingNum,
-                                      string landOrSat, string countryCode, string callType)
+        /// <summary>The gateway prefix of each government call type, in GovCallType_ComboBox order
+        /// (the hint window's call types 1 to 7).</summary>
+        private static readonly string[] GovPrefixes = { "00696", "00697", "00698", "00", "00698", "00699", "006991800" };
+        /// <summary>The most digits the modem dials, the prefix included.</summary>
+        private const int MaxDigits = 20;
+
+        public DialingProperties_Form(string SimType, string PhoneNumber, string SatellitePhoneNumber, string GovDialingNum,
+                                      string LandOrSat, string CountryCode, string CallType)
         {
             InitializeComponent();
-            SimType_ComboBox.SelectedItem = simType == "GOV" ? "GOV" : "CIV";
-            Land_RadioButton.Checked = landOrSat != "Sate";
-            Satellite_RadioButton.Checked = landOrSat == "Sate";
-            CountryCode_TextBox.Text = countryCode;
-            Phone_TextBox.Text = phoneNumber;
-            Satellite_TextBox.Text = satellitePhoneNumber;
-            Gov_TextBox.Text = govDialingNum;
-            ShowChoices();
+            GOV_RadioButton.Checked = SimType == "GOV";
+            CIV_RadioButton.Checked = !GOV_RadioButton.Checked;
+            Sat_RadioButton.Checked = LandOrSat == "Sate";
+            Land_RadioButton.Checked = !Sat_RadioButton.Checked;
+            CountryCode_TextBox.Text = CountryCode;
+            Phone_TextBox.Text = PhoneNumber;
+            Satellite_TextBox.Text = SatellitePhoneNumber;
+            GovNumber_TextBox.Text = GovDialingNum;
+            GovCallType_ComboBox.SelectedIndex = 0;
+            UpdateEnabled();
         }
 
-        #region Event Processing
-
-        private void Choice_Changed(object sender, EventArgs e)
-        {
-            ShowChoices();
-        }
+        #region Checks
 
         /// <summary>
-        /// The land line entries are used for land calls, the satellite number for satellite calls,
-        /// and the government dialing number only with a government SIM.
+        /// The values OK reports, or an error text. A land number needs a country code of 1 to 3
+        /// digits and a number of 4 to 15 digits (spaces, '(', ')' and '-' allowed between them);
+        /// a satellite number 8 to 15 digits after an optional '+'; a government number only
+        /// digits, 3 to 20 of them.
         /// </summary>
-        private void ShowChoices()
+        internal string CheckInput(out TransferDialingProperties values)
         {
-            CountryCode_TextBox.Enabled = Land_RadioButton.Checked;
-            CountryHint_Button.Enabled = Land_RadioButton.Checked;
-            Phone_TextBox.Enabled = Land_RadioButton.Checked;
-            Satellite_TextBox.Enabled = Satellite_RadioButton.Checked;
-            Gov_TextBox.Enabled = (string)SimType_ComboBox.SelectedItem == "GOV";
-        }
+            values = null;
+            string simType = GOV_RadioButton.Checked ? "GOV" : "CIV";
+            string landOrSat = Sat_RadioButton.Checked ? "Sate" : "Land";
+            string countryCode = CountryCode_TextBox.Text.Trim();
+            string phone = Phone_TextBox.Text.Trim();
+            string satellite = Satellite_TextBox.Text.Trim();
+            string gov = GovNumber_TextBox.Text.Trim();
+            string callType = "+" + countryCode + phone;
 
-        /// <summary>
-        /// Opens the dialing hint on its country list; the code chosen there fills the country code.
-        /// </summary>
-        private void CountryHint_Button_Click(object sender, EventArgs e)
-        {
-            DialingHint_Form hint = new DialingHint_Form(0);
-            hint.CountryCodeValueUpdated += delegate (object s, CountryCodeValueUpdatedEventArgs a)
+            if (simType == "GOV")
             {
-                if (!string.IsNullOrEmpty(a.NewCountryCode))
-                {
-                    CountryCode_TextBox.Text = a.NewCountryCode;
-                }
-            };
-            hint.ShowDialog(this);
+                if (gov.Length < 3 || gov.Length > MaxDigits || !gov.All(char.IsDigit))
+                    return "The government dialing number must be 3 to " + MaxDigits + " digits.";
+            }
+            else if (landOrSat == "Land")
+            {
+                if (countryCode.Length < 1 || countryCode.Length > 3 || !countryCode.All(char.IsDigit))
+                    return "The country code must be 1 to 3 digits.";
+                int digits = phone.Count(char.IsDigit);
+                if (digits < 4 || digits > 15 || !phone.All(c => char.IsDigit(c) || " ()-".IndexOf(c) != -1))
+                    return "The phone number must be 4 to 15 digits; spaces, brackets and '-' may separate them.";
+            }
+            else
+            {
+                string digits = satellite.StartsWith("+") ? satellite.Substring(1) : satellite;
+                if (digits.Length < 8 || digits.Length > 15 || !digits.All(char.IsDigit))
+                    return "The satellite phone number must be 8 to 15 digits.";
+            }
+            values = new TransferDialingProperties(simType, phone, satellite, gov, landOrSat, countryCode, callType);
+            return "";
+        }
+
+        private void UpdateEnabled()
+        {
+            Civil_GroupBox.Enabled = CIV_RadioButton.Checked;
+            Gov_GroupBox.Enabled = GOV_RadioButton.Checked;
+            CountryCode_TextBox.Enabled = Land_RadioButton.Checked;
+            FindCountry_Button.Enabled = Land_RadioButton.Checked;
+            Phone_TextBox.Enabled = Land_RadioButton.Checked;
+            Satellite_TextBox.Enabled = Sat_RadioButton.Checked;
+        }
+
+        #endregion
+
+        #region Dialing hint
+
+        /// <summary>Opens the hint window for a call type: 0 the country list, 1 to 7 the government ones.</summary>
+        private void ShowHint(int callType)
+        {
+            DialingHint_Form hint = new DialingHint_Form(callType);
+            if (callType == 0)
+                hint.CountryCodeValueUpdated += Hint_CountryCodeValueUpdated;
+            else
+                hint.CountryCodeValueUpdated += Hint_GovNumberValueUpdated;
+            hint.Show(this);
+        }
+
+        private void Hint_CountryCodeValueUpdated(object sender, CountryCodeValueUpdatedEventArgs e)
+        {
+            if (!string.IsNullOrEmpty(e.NewCountryCode))
+                CountryCode_TextBox.Text = e.NewCountryCode;
+        }
+
+        /// <summary>The gateway prefix, then the parts the hint window collected in dialing order.</summary>
+        private void Hint_GovNumberValueUpdated(object sender, CountryCodeValueUpdatedEventArgs e)
+        {
+            GovNumber_TextBox.Text = GovPrefixes[GovCallType_ComboBox.SelectedIndex]
+                + e.NewCountryCode + e.NewAreaCode + e.NewCityNumber + e.NewPhNumber;
+        }
+
+        #endregion
+
+        #region Form Events
+
+        private void Radio_CheckedChanged(object sender, EventArgs e)
+        {
+            UpdateEnabled();
+        }
+
+        private void FindCountry_Button_Click(object sender, EventArgs e)
+        {
+            ShowHint(0);
+        }
+
+        private void Hint_Button_Click(object sender, EventArgs e)
+        {
+            ShowHint(GovCallType_ComboBox.SelectedIndex + 1);
         }
 
         private void OK_Button_Click(object sender, EventArgs e)
         {
-            string countryCode = CountryCode_TextBox.Text.Trim();
-            string phoneNumber = Phone_TextBox.Text.Trim();
-            if (OnUpdateDialingProperties != null)
+            TransferDialingProperties values;
+            string error = CheckInput(out values);
+            if (error != "")
             {
-                OnUpdateDialingProperties(this, new TransferDialingProperties((string)SimType_ComboBox.SelectedItem, phoneNumber,
-                    Satellite_TextBox.Text.Trim(), Gov_TextBox.Text.Trim(), Land_RadioButton.Checked ? "Land" : "Sate",
-                    countryCode, "+" + countryCode + phoneNumber));
+                MessageBox.Show(error, "Error");
+                return;
             }
+            if (OnUpdateDialingProperties != null)
+                OnUpdateDialingProperties(this, values);
             Close();
         }
 
@@ -109,9 +191,7 @@ namespace SatTerm
         private void DialingProperties_Form_FormClosed(object sender, FormClosedEventArgs e)
         {
             if (OnUpdateDialingPropertiesClosed != null)
-            {
                 OnUpdateDialingPropertiesClosed(this, e);
-            }
         }
 
         #endregion
@@ -121,122 +201,176 @@ namespace SatTerm
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
-            {
                 components.Dispose();
-            }
             base.Dispose(disposing);
-        }
-
-        private static System.Windows.Forms.Label NewLabel(string name, string text, int y)
-        {
-            System.Windows.Forms.Label label = new System.Windows.Forms.Label();
-            label.AutoSize = true;
-            label.Location = new System.Drawing.Point(12, y + 3);
-            label.Name = name;
-            label.Text = text;
-            return label;
-        }
-
-        private static System.Windows.Forms.TextBox NewTextBox(string name, int y, int width)
-        {
-            System.Windows.Forms.TextBox textBox = new System.Windows.Forms.TextBox();
-            textBox.Location = new System.Drawing.Point(150, y);
-            textBox.Name = name;
-            textBox.Size = new System.Drawing.Size(width, 20);
-            return textBox;
         }
 
         private void InitializeComponent()
         {
-            this.components = new Container();
-            this.SimType_Label = NewLabel("SimType_Label", "SIM type:", 12);
-            this.SimType_ComboBox = new System.Windows.Forms.ComboBox();
-            this.Land_RadioButton = new System.Windows.Forms.RadioButton();
-            this.Satellite_RadioButton = new System.Windows.Forms.RadioButton();
-            this.CountryCode_Label = NewLabel("CountryCode_Label", "Country code:", 68);
-            this.CountryCode_TextBox = NewTextBox("CountryCode_TextBox", 68, 60);
-            this.CountryHint_Button = new System.Windows.Forms.Button();
-            this.Phone_Label = NewLabel("Phone_Label", "Phone number:", 96);
-            this.Phone_TextBox = NewTextBox("Phone_TextBox", 96, 150);
-            this.Satellite_Label = NewLabel("Satellite_Label", "Satellite phone number:", 124);
-            this.Satellite_TextBox = NewTextBox("Satellite_TextBox", 124, 150);
-            this.Gov_Label = NewLabel("Gov_Label", "Government dialing number:", 152);
-            this.Gov_TextBox = NewTextBox("Gov_TextBox", 152, 150);
-            this.OK_Button = new System.Windows.Forms.Button();
-            this.Cancel_Button = new System.Windows.Forms.Button();
+            this.components = new System.ComponentModel.Container();
+            this.Sim_GroupBox = new GroupBox();
+            this.CIV_RadioButton = new RadioButton();
+            this.GOV_RadioButton = new RadioButton();
+            this.Civil_GroupBox = new GroupBox();
+            this.Land_RadioButton = new RadioButton();
+            this.Sat_RadioButton = new RadioButton();
+            this.Country_Label = new Label();
+            this.CountryCode_TextBox = new TextBox();
+            this.FindCountry_Button = new Button();
+            this.Phone_Label = new Label();
+            this.Phone_TextBox = new TextBox();
+            this.Satellite_Label = new Label();
+            this.Satellite_TextBox = new TextBox();
+            this.Gov_GroupBox = new GroupBox();
+            this.CallType_Label = new Label();
+            this.GovCallType_ComboBox = new ComboBox();
+            this.Hint_Button = new Button();
+            this.GovNumber_Label = new Label();
+            this.GovNumber_TextBox = new TextBox();
+            this.OK_Button = new Button();
+            this.Cancel_Button = new Button();
+            this.Sim_GroupBox.SuspendLayout();
+            this.Civil_GroupBox.SuspendLayout();
+            this.Gov_GroupBox.SuspendLayout();
             this.SuspendLayout();
-            // 
-            // SimType_ComboBox
-            // 
-            this.SimType_ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.SimType_ComboBox.Items.AddRange(new object[] { "CIV", "GOV" });
-            this.SimType_ComboBox.Location = new System.Drawing.Point(150, 12);
-            this.SimType_ComboBox.Name = "SimType_ComboBox";
-            this.SimType_ComboBox.Size = new System.Drawing.Size(80, 21);
-            this.SimType_ComboBox.SelectedIndexChanged += new System.EventHandler(this.Choice_Changed);
-            // 
-            // Land_RadioButton
-            // 
+            // Sim_GroupBox
+            this.CIV_RadioButton.AutoSize = true;
+            this.CIV_RadioButton.Location = new Point(10, 20);
+            this.CIV_RadioButton.Name = "CIV_RadioButton";
+            this.CIV_RadioButton.Text = "Commercial (CIV)";
+            this.CIV_RadioButton.CheckedChanged += new EventHandler(this.Radio_CheckedChanged);
+            this.GOV_RadioButton.AutoSize = true;
+            this.GOV_RadioButton.Location = new Point(160, 20);
+            this.GOV_RadioButton.Name = "GOV_RadioButton";
+            this.GOV_RadioButton.Text = "Government (GOV)";
+            this.GOV_RadioButton.CheckedChanged += new EventHandler(this.Radio_CheckedChanged);
+            this.Sim_GroupBox.Controls.Add(this.CIV_RadioButton);
+            this.Sim_GroupBox.Controls.Add(this.GOV_RadioButton);
+            this.Sim_GroupBox.Location = new Point(8, 8);
+            this.Sim_GroupBox.Name = "Sim_GroupBox";
+            this.Sim_GroupBox.Size = new Size(340, 48);
+            this.Sim_GroupBox.Text = "SIM Type";
+            // Civil_GroupBox
             this.Land_RadioButton.AutoSize = true;
-            this.Land_RadioButton.Location = new System.Drawing.Point(15, 42);
+            this.Land_RadioButton.Location = new Point(10, 20);
             this.Land_RadioButton.Name = "Land_RadioButton";
-            this.Land_RadioButton.Text = "Land line";
-            this.Land_RadioButton.CheckedChanged += new System.EventHandler(this.Choice_Changed);
-            // 
-            // Satellite_RadioButton
-            // 
-            this.Satellite_RadioButton.AutoSize = true;
-            this.Satellite_RadioButton.Location = new System.Drawing.Point(150, 42);
-            this.Satellite_RadioButton.Name = "Satellite_RadioButton";
-            this.Satellite_RadioButton.Text = "Satellite phone";
-            this.Satellite_RadioButton.CheckedChanged += new System.EventHandler(this.Choice_Changed);
-            // 
-            // CountryHint_Button
-            // 
-            this.CountryHint_Button.Location = new System.Drawing.Point(215, 67);
-            this.CountryHint_Button.Name = "CountryHint_Button";
-            this.CountryHint_Button.Size = new System.Drawing.Size(30, 22);
-            this.CountryHint_Button.Text = "...";
-            this.CountryHint_Button.UseVisualStyleBackColor = true;
-            this.CountryHint_Button.Click += new System.EventHandler(this.CountryHint_Button_Click);
-            // 
+            this.Land_RadioButton.Text = "Land number";
+            this.Land_RadioButton.CheckedChanged += new EventHandler(this.Radio_CheckedChanged);
+            this.Sat_RadioButton.AutoSize = true;
+            this.Sat_RadioButton.Location = new Point(160, 20);
+            this.Sat_RadioButton.Name = "Sat_RadioButton";
+            this.Sat_RadioButton.Text = "Satellite phone number";
+            this.Sat_RadioButton.CheckedChanged += new EventHandler(this.Radio_CheckedChanged);
+            this.Country_Label.AutoSize = true;
+            this.Country_Label.Location = new Point(10, 50);
+            this.Country_Label.Name = "Country_Label";
+            this.Country_Label.Text = "Country code: +";
+            this.CountryCode_TextBox.Location = new Point(110, 47);
+            this.CountryCode_TextBox.MaxLength = 3;
+            this.CountryCode_TextBox.Name = "CountryCode_TextBox";
+            this.CountryCode_TextBox.Size = new Size(40, 20);
+            this.FindCountry_Button.Location = new Point(160, 45);
+            this.FindCountry_Button.Name = "FindCountry_Button";
+            this.FindCountry_Button.Size = new Size(90, 23);
+            this.FindCountry_Button.Text = "Find Country...";
+            this.FindCountry_Button.Click += new EventHandler(this.FindCountry_Button_Click);
+            this.Phone_Label.AutoSize = true;
+            this.Phone_Label.Location = new Point(10, 78);
+            this.Phone_Label.Name = "Phone_Label";
+            this.Phone_Label.Text = "Phone number:";
+            this.Phone_TextBox.Location = new Point(110, 75);
+            this.Phone_TextBox.MaxLength = 24;
+            this.Phone_TextBox.Name = "Phone_TextBox";
+            this.Phone_TextBox.Size = new Size(140, 20);
+            this.Satellite_Label.AutoSize = true;
+            this.Satellite_Label.Location = new Point(10, 106);
+            this.Satellite_Label.Name = "Satellite_Label";
+            this.Satellite_Label.Text = "Satellite number:";
+            this.Satellite_TextBox.Location = new Point(110, 103);
+            this.Satellite_TextBox.MaxLength = 16;
+            this.Satellite_TextBox.Name = "Satellite_TextBox";
+            this.Satellite_TextBox.Size = new Size(140, 20);
+            this.Civil_GroupBox.Controls.Add(this.Land_RadioButton);
+            this.Civil_GroupBox.Controls.Add(this.Sat_RadioButton);
+            this.Civil_GroupBox.Controls.Add(this.Country_Label);
+            this.Civil_GroupBox.Controls.Add(this.CountryCode_TextBox);
+            this.Civil_GroupBox.Controls.Add(this.FindCountry_Button);
+            this.Civil_GroupBox.Controls.Add(this.Phone_Label);
+            this.Civil_GroupBox.Controls.Add(this.Phone_TextBox);
+            this.Civil_GroupBox.Controls.Add(this.Satellite_Label);
+            this.Civil_GroupBox.Controls.Add(this.Satellite_TextBox);
+            this.Civil_GroupBox.Location = new Point(8, 62);
+            this.Civil_GroupBox.Name = "Civil_GroupBox";
+            this.Civil_GroupBox.Size = new Size(340, 134);
+            this.Civil_GroupBox.Text = "Commercial Number";
+            // Gov_GroupBox
+            this.CallType_Label.AutoSize = true;
+            this.CallType_Label.Location = new Point(10, 23);
+            this.CallType_Label.Name = "CallType_Label";
+            this.CallType_Label.Text = "Call type:";
+            this.GovCallType_ComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.GovCallType_ComboBox.Items.AddRange(new object[] { "DSN", "FTS", "ILD", "ISU to ISU", "ISU to INMARSAT", "Local PSTN", "Toll-free" });
+            this.GovCallType_ComboBox.Location = new Point(110, 20);
+            this.GovCallType_ComboBox.Name = "GovCallType_ComboBox";
+            this.GovCallType_ComboBox.Size = new Size(120, 21);
+            this.Hint_Button.Location = new Point(236, 18);
+            this.Hint_Button.Name = "Hint_Button";
+            this.Hint_Button.Size = new Size(95, 23);
+            this.Hint_Button.Text = "Dialing Hint...";
+            this.Hint_Button.Click += new EventHandler(this.Hint_Button_Click);
+            this.GovNumber_Label.AutoSize = true;
+            this.GovNumber_Label.Location = new Point(10, 52);
+            this.GovNumber_Label.Name = "GovNumber_Label";
+            this.GovNumber_Label.Text = "Dialing number:";
+            this.GovNumber_TextBox.Location = new Point(110, 49);
+            this.GovNumber_TextBox.MaxLength = MaxDigits;
+            this.GovNumber_TextBox.Name = "GovNumber_TextBox";
+            this.GovNumber_TextBox.Size = new Size(160, 20);
+            this.Gov_GroupBox.Controls.Add(this.CallType_Label);
+            this.Gov_GroupBox.Controls.Add(this.GovCallType_ComboBox);
+            this.Gov_GroupBox.Controls.Add(this.Hint_Button);
+            this.Gov_GroupBox.Controls.Add(this.GovNumber_Label);
+            this.Gov_GroupBox.Controls.Add(this.GovNumber_TextBox);
+            this.Gov_GroupBox.Location = new Point(8, 202);
+            this.Gov_GroupBox.Name = "Gov_GroupBox";
+            this.Gov_GroupBox.Size = new Size(340, 80);
+            this.Gov_GroupBox.Text = "Government Number";
             // OK_Button
-            // 
-            this.OK_Button.Location = new System.Drawing.Point(144, 186);
+            this.OK_Button.Location = new Point(192, 290);
             this.OK_Button.Name = "OK_Button";
-            this.OK_Button.Size = new System.Drawing.Size(75, 23);
+            this.OK_Button.Size = new Size(75, 23);
             this.OK_Button.Text = "OK";
-            this.OK_Button.UseVisualStyleBackColor = true;
-            this.OK_Button.Click += new System.EventHandler(this.OK_Button_Click);
-            // 
+            this.OK_Button.Click += new EventHandler(this.OK_Button_Click);
             // Cancel_Button
-            // 
-            this.Cancel_Button.Location = new System.Drawing.Point(225, 186);
+            this.Cancel_Button.Location = new Point(273, 290);
             this.Cancel_Button.Name = "Cancel_Button";
-            this.Cancel_Button.Size = new System.Drawing.Size(75, 23);
+            this.Cancel_Button.Size = new Size(75, 23);
             this.Cancel_Button.Text = "Cancel";
-            this.Cancel_Button.UseVisualStyleBackColor = true;
-            this.Cancel_Button.Click += new System.EventHandler(this.Cancel_Button_Click);
-            // 
+            this.Cancel_Button.Click += new EventHandler(this.Cancel_Button_Click);
             // DialingProperties_Form
-            // 
             this.AcceptButton = this.OK_Button;
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
             this.CancelButton = this.Cancel_Button;
-            this.ClientSize = new System.Drawing.Size(312, 221);
-            this.Controls.AddRange(new System.Windows.Forms.Control[] {
-                this.SimType_Label, this.SimType_ComboBox, this.Land_RadioButton, this.Satellite_RadioButton,
-                this.CountryCode_Label, this.CountryCode_TextBox, this.CountryHint_Button, this.Phone_Label, this.Phone_TextBox,
-                this.Satellite_Label, this.Satellite_TextBox, this.Gov_Label, this.Gov_TextBox, this.OK_Button, this.Cancel_Button });
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.ClientSize = new Size(356, 321);
+            this.Controls.Add(this.Sim_GroupBox);
+            this.Controls.Add(this.Civil_GroupBox);
+            this.Controls.Add(this.Gov_GroupBox);
+            this.Controls.Add(this.OK_Button);
+            this.Controls.Add(this.Cancel_Button);
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "DialingProperties_Form";
-            this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "Dialing Properties";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.DialingProperties_Form_FormClosed);
+            this.FormClosed += new FormClosedEventHandler(this.DialingProperties_Form_FormClosed);
+            this.Sim_GroupBox.ResumeLayout(false);
+            this.Sim_GroupBox.PerformLayout();
+            this.Civil_GroupBox.ResumeLayout(false);
+            this.Civil_GroupBox.PerformLayout();
+            this.Gov_GroupBox.ResumeLayout(false);
+            this.Gov_GroupBox.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
         }

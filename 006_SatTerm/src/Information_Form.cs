@@ -1,27 +1,32 @@
 using System;
-using System.ComponentModel;
+using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace SatTerm
 {
     /// <summary>
-    /// Help > About SatTerm: the program's name and version. The main window opens it once at a
-    /// time (InfoFormVisible); closing it clears that flag again.
+    /// Help → About SatTerm: the program's name, version and copyright. The main window shows one
+    /// at a time (InfoFormVisible); closing it clears that flag.
     /// </summary>
-    public class Information_Form : System.Windows.Forms.Form
+    public class Information_Form : Form
     {
-        private IContainer components;
-        private System.Windows.Forms.Label Name_Label;
-        private System.Windows.Forms.Label Version_Label;
-        private System.Windows.Forms.Button OK_Button;
+        private System.ComponentModel.IContainer components;
+        private Label Product_Label;
+        private Label Version_Label;
+        private Label Copyright_Label;
+        private Button OK_Button;
 
         public Information_Form()
         {
             InitializeComponent();
-            Version_Label.Text = Program.CommonSat.CurrentVer();
+            Assembly assembly = typeof(Information_Form).Assembly;
+            Version_Label.Text = "Version " + assembly.GetName().Version;
+            object[] copyright = assembly.GetCustomAttributes(typeof(AssemblyCopyrightAttribute), false);
+            Copyright_Label.Text = copyright.Length > 0 ? ((AssemblyCopyrightAttribute)copyright[0]).Copyright : "";
         }
 
-        #region Event Processing
+        #region Form Events
 
         private void OK_Button_Click(object sender, EventArgs e)
         {
@@ -32,9 +37,7 @@ namespace SatTerm
         {
             TerminalScreen_Form main = Owner as TerminalScreen_Form;
             if (main != null)
-            {
                 main.InfoFormVisible = false;
-            }
         }
 
         #endregion
@@ -44,64 +47,57 @@ namespace SatTerm
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
-            {
                 components.Dispose();
-            }
             base.Dispose(disposing);
         }
 
         private void InitializeComponent()
         {
-            this.components = new Container();
-            this.Name_Label = new System.Windows.Forms.Label();
-            this.Version_Label = new System.Windows.Forms.Label();
-            this.OK_Button = new System.Windows.Forms.Button();
+            this.components = new System.ComponentModel.Container();
+            this.Product_Label = new Label();
+            this.Version_Label = new Label();
+            this.Copyright_Label = new Label();
+            this.OK_Button = new Button();
             this.SuspendLayout();
-            // 
-            // Name_Label
-            // 
-            this.Name_Label.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
-            this.Name_Label.Location = new System.Drawing.Point(12, 15);
-            this.Name_Label.Name = "Name_Label";
-            this.Name_Label.Size = new System.Drawing.Size(256, 24);
-            this.Name_Label.Text = "SatTerm";
-            this.Name_Label.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
+            // Product_Label
+            this.Product_Label.AutoSize = true;
+            this.Product_Label.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Bold);
+            this.Product_Label.Location = new Point(12, 12);
+            this.Product_Label.Name = "Product_Label";
+            this.Product_Label.Text = "SatTerm";
             // Version_Label
-            // 
-            this.Version_Label.Location = new System.Drawing.Point(12, 45);
+            this.Version_Label.AutoSize = true;
+            this.Version_Label.Location = new Point(14, 42);
             this.Version_Label.Name = "Version_Label";
-            this.Version_Label.Size = new System.Drawing.Size(256, 20);
-            this.Version_Label.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
+            // Copyright_Label
+            this.Copyright_Label.AutoSize = true;
+            this.Copyright_Label.Location = new Point(14, 62);
+            this.Copyright_Label.Name = "Copyright_Label";
             // OK_Button
-            // 
-            this.OK_Button.Location = new System.Drawing.Point(102, 78);
+            this.OK_Button.Location = new Point(177, 90);
             this.OK_Button.Name = "OK_Button";
-            this.OK_Button.Size = new System.Drawing.Size(75, 23);
+            this.OK_Button.Size = new Size(75, 23);
             this.OK_Button.TabIndex = 0;
             this.OK_Button.Text = "OK";
-            this.OK_Button.UseVisualStyleBackColor = true;
-            this.OK_Button.Click += new System.EventHandler(this.OK_Button_Click);
-            // 
+            this.OK_Button.Click += new EventHandler(this.OK_Button_Click);
             // Information_Form
-            // 
             this.AcceptButton = this.OK_Button;
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(280, 113);
-            this.Controls.Add(this.Name_Label);
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(264, 125);
+            this.Controls.Add(this.Product_Label);
             this.Controls.Add(this.Version_Label);
+            this.Controls.Add(this.Copyright_Label);
             this.Controls.Add(this.OK_Button);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "Information_Form";
-            this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "About SatTerm";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Information_Form_FormClosed);
+            this.FormClosed += new FormClosedEventHandler(this.Information_Form_FormClosed);
             this.ResumeLayout(false);
+            this.PerformLayout();
         }
 
         #endregion
