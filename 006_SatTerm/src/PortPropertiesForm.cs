@@ -79,6 +79,8 @@ namespace SatTerm
             Parity_ComboBox.SelectedItem = parity.ToString();
             StopBits_ComboBox.SelectedIndex = Math.Max(0, Array.IndexOf(StopBitsValues, stopBits));
             Handshake_ComboBox.SelectedIndex = Math.Max(0, Array.IndexOf(Handshakes, handshake));
+            // The USB devices present now, with the one connected selected.
+            Program.terminalScreenForm.LoadProduct_ListBox();
             for (int i = 0; i < UsbDevicesListBox.Items.Count; i++)
             {
                 if (UsbDevicesListBox.Items[i].ToString() == usbName)
