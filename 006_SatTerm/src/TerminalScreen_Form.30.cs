@@ -84,7 +84,8 @@ namespace SatTerm
 
         public void Select_Function()
         {
-            Serial_TextBox.SelectAll();
+            // Select rather than SelectAll: Mono's RichTextBox.SelectAll selects nothing.
+            Serial_TextBox.Select(0, Serial_TextBox.TextLength);
         }
 
         private void Paste_Function()

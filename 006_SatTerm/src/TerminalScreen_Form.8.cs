@@ -194,8 +194,9 @@ namespace SatTerm
                             {
                                 // The port is closed only when no unread data is pending.
                                 // Otherwise IsPortDisConnected is left unchanged, so the controls
-                                // stay connected.
-                                if (Display_SerialPort.ReadExisting() == "")
+                                // stay connected. (BytesToRead, not ReadExisting: Mono's
+                                // ReadExisting waits for data when none is pending.)
+                                if (Display_SerialPort.BytesToRead == 0)
                                 {
                                     Display_SerialPort.Close();
                                     IsPortDisConnected = true;
@@ -269,7 +270,7 @@ namespace SatTerm
             }
             else if (Display_SerialPort.IsOpen == true)
             {
-                if (Display_SerialPort.ReadExisting() == "")
+                if (Display_SerialPort.BytesToRead == 0)
                 {
                     Display_SerialPort.Close();
                     IsPortDisConnected = true;
