@@ -512,7 +512,7 @@ namespace SatTerm {
 		/// <param name="parentForm"></param>
 		/// <param name="transferText"></param>
 		private void SMSMessageWindow_OnUpdateDisplayMessage( object parentForm , TransferText transferText ) {
-			UpdateMessage( transferText.ToString(), false );
+			UpdateMessage( transferText.myText, false );
 		}
 		public void initialize_property_without_session_file() {
 			Com_Port = "USB";

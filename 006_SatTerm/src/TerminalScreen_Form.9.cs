@@ -624,8 +624,6 @@ namespace SatTerm
                 else
                     WriteDataSerial(System.Text.Encoding.UTF8.GetBytes("+++"));
 
-            // The timer is never disabled in its Tick handler, so "ATH0" keeps being sent on every
-            // tick until something else stops it.
             Disconnect_Timer.Enabled = true;
         }
 
@@ -1053,6 +1051,7 @@ namespace SatTerm
 
         private void Disconnect_Timer_Tick(System.Object sender, EventArgs e)
         {
+                Disconnect_Timer.Enabled = false;
                 if (Com_Port == "USB")
                     WriteDataUSB("ATH0\r");
                 else if (Com_Port == "BT")
