@@ -166,11 +166,13 @@ namespace SatTerm
 		private Dictionary<string, SettingAccessor> TrackingSettingMap(char state)
 		{
 			Dictionary<string, SettingAccessor> m = new Dictionary<string, SettingAccessor>();
+			// The Test and Emergency pages show the geofence check as one interval; a value with a
+			// check count ("count,interval") is written back as read.
 			if (state == 'T')
 			{
 				Bind(m, "^TBR", () => TBRTest, v => TBRTest = v);
 				Bind(m, "^TTKT", () => TTKTTest, v => TTKTTest = v);
-				Bind(m, "^GFCF", () => GeofencChkTest, v => GeofencChkTest = v);
+				Bind(m, "^GFCF", () => GeofencChkTest, v => GeofencChkTest = SingleInterval(v));
 				Bind(m, "^CAL", () => CallableTest, v => CallableTest = v);
 				return m;
 			}
@@ -178,7 +180,7 @@ namespace SatTerm
 			{
 				Bind(m, "^TBR", () => TBREmer, v => TBREmer = v);
 				Bind(m, "^TTKT", () => TTKTEmer, v => TTKTEmer = v);
-				Bind(m, "^GFCF", () => GeofencChkEmer, v => GeofencChkEmer = v);
+				Bind(m, "^GFCF", () => GeofencChkEmer, v => GeofencChkEmer = SingleInterval(v));
 				Bind(m, "^CAL", () => CallableEmer, v => CallableEmer = v);
 				return m;
 			}
@@ -226,6 +228,14 @@ namespace SatTerm
 			Bind(m, "^UAMS", () => UAMS, v => UAMS = v);
 			Bind(m, "^CAL", () => CallableNormal, v => CallableNormal = v);
 			return m;
+		}
+		private static string SingleInterval(string value)
+		{
+			if (value.IndexOf(',') != -1)
+			{
+				throw new FormatException(value);
+			}
+			return value;
 		}
 		#endregion setting maps
 
@@ -393,12 +403,22 @@ namespace SatTerm
 			int test = ProfileNumber(T_TrackingProfile);
 			int emer = ProfileNumber(E_TrackingProfile);
 			int normal = ProfileNumber(N_TrackingProfile);
+			// A profile without a callable setting is shown on its page's standard frames, which
+			// the interval getters read when "Yes" is chosen.
 			if (test != -1 && General0_Dict.ContainsKey("^TPT"))
 			{
+				if (!TrkDict(test).ContainsKey("^CAL"))
+				{
+					intervalState_PageControlTest.calYes_RadioButton.Checked = true;
+				}
 				ShowValues(TrkDict(test), TrackingSettingMap('T'), "T");
 			}
 			if (emer != -1)
 			{
+				if (!TrkDict(emer).ContainsKey("^CAL"))
+				{
+					intervalState_PageControlEmer.calYes_RadioButton.Checked = true;
+				}
 				ShowValues(TrkDict(emer), TrackingSettingMap('E'), "E");
 			}
 			ShowValues(TrkDict(normal == -1 ? 0 : normal), TrackingSettingMap('N'), "N");
@@ -466,17 +486,17 @@ namespace SatTerm
 		private void ShowOtherValues()
 		{
 			string value;
-			if (Other_Dict.TryGetValue("^RUP", out value))
+			if (Other_Dict.TryGetValue("^RUP", out value) && !TryShow(() => RUP = ReplyValue("^RUP", value)))
 			{
-				TryShow(() => RUP = ReplyValue("^RUP", value));
+				unshownSettings.Add("O^RUP");
 			}
-			if (Other_Dict.TryGetValue("^ID", out value))
+			if (Other_Dict.TryGetValue("^ID", out value) && !TryShow(() => IdentifierInReport = ReplyValue("^ID", value)))
 			{
-				TryShow(() => IdentifierInReport = ReplyValue("^ID", value));
+				unshownSettings.Add("O^ID");
 			}
-			if (Other_Dict.TryGetValue("^PUPD", out value))
+			if (Other_Dict.TryGetValue("^PUPD", out value) && !TryShow(() => PwrDly = ReplyValue("^PUPD", value)))
 			{
-				TryShow(() => PwrDly = ReplyValue("^PUPD", value));
+				unshownSettings.Add("O^PUPD");
 			}
 			if (UPSDUCSD_Dict.Count != 0)
 			{
@@ -505,15 +525,31 @@ namespace SatTerm
 			}
 		}
 
-		private static void TryShow(Action show)
+		private static bool TryShow(Action show)
 		{
 			try
 			{
 				show();
+				return true;
 			}
 			catch (Exception)
 			{
+				return false;
 			}
+		}
+
+		/// <summary>
+		/// A setting of the "Other" group as the window shows it, or as read when the window
+		/// could not show it.
+		/// </summary>
+		private string OtherValue(string command, Func<string> shown)
+		{
+			string value;
+			if (unshownSettings.Contains("O" + command) && Other_Dict.TryGetValue(command, out value))
+			{
+				return ReplyValue(command, value);
+			}
+			return shown();
 		}
 
 		/// <summary>
@@ -608,11 +644,13 @@ namespace SatTerm
 		#region building
 		/// <summary>
 		/// One setting as it goes into a command: "^TBR" and "60" give "^TBR=60"; a command that
-		/// carries its own separator, such as "+UPSD=0,1,", is followed by the value directly.
+		/// carries its own separator, such as "+UPSD=0,1,", and the single-letter "*" commands are
+		/// followed by the value directly.
 		/// </summary>
 		private static string FormatSetting(string command, string value)
 		{
-			if (command.EndsWith("=") || command.EndsWith(","))
+			// "*S" and "0" give "*S0"; so do commands that carry their own separator.
+			if (command.StartsWith("*") || command.EndsWith("=") || command.EndsWith(","))
 			{
 				return command + value;
 			}
@@ -765,9 +803,9 @@ namespace SatTerm
 			string command = "AT";
 			if (Other_Dict.ContainsKey("^PUPD"))
 			{
-				command += FormatSetting("^PUPD", PwrDly);
+				command += FormatSetting("^PUPD", OtherValue("^PUPD", () => PwrDly));
 			}
-			command += FormatSetting("^RUP", RUP);
+			command += FormatSetting("^RUP", OtherValue("^RUP", () => RUP));
 			foreach (string other in new string[] { "^GNSS", "^SUBN" })
 			{
 				string value;
@@ -781,12 +819,13 @@ namespace SatTerm
 
 		/// <summary>
 		/// The identifier goes into both general profiles; Z0 then recalls profile 0, whose lines
-		/// follow. The file reader finds the end of this part by its closing "&amp;W1Z0.
+		/// follow. The file readers find the end of this part by its closing "&amp;W1Z0 (the
+		/// identifier's text is quoted).
 		/// </summary>
 		private string BuildIdLine()
 		{
-			string id = IdentifierInReport;
-			return "ATZ0^ID=\"" + id + "\"&W0Z1^ID=\"" + id + "\"&W1Z0";
+			string id = OtherValue("^ID", () => IdentifierInReport);
+			return "ATZ0^ID=" + id + "&W0Z1^ID=" + id + "&W1Z0";
 		}
 
 		/// <summary>

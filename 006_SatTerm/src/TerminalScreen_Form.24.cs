@@ -6,6 +6,7 @@ using System.Timers;
 using System.Linq;
 using System.ComponentModel;
 using Ixretec.ConfigFromFile;
+using Sncf = Ixretec.ConfigFromFile.SecureConfigCodec;
 
 namespace SatTerm
 {
@@ -26,9 +27,9 @@ namespace SatTerm
             // header checks below match. ModemVer then keeps whatever value it held before this
             // call.
             byte[] bytes = File.ReadAllBytes(Configure_OpenFileDialog.FileName);
-            if (Sncf.IsSecure(bytes))    //check for sncf format - 
+            if (SecureConfigCodec.IsSecure(bytes))    //check for sncf format - 
             {
-                contentsOfFile = Sncf.DecodeAsString(bytes, sncfPassword);
+                contentsOfFile = SecureConfigCodec.DecodeAsString(bytes, sncfPassword);
                 secure = true;
             }
             else

@@ -624,6 +624,7 @@ namespace SatTerm
                 else
                     WriteDataSerial(System.Text.Encoding.UTF8.GetBytes("+++"));
 
+            // The timer sends "ATH0" once, on its first tick.
             Disconnect_Timer.Enabled = true;
         }
 
