@@ -1,0 +1,230 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using Ixretec.ConfigFromFile;
+using Ixretec.ModemDetails;
+using Xunit;
+
+namespace SatTerm.Tests
+{
+    /// <summary>
+    /// The configuration window's jobs through the program's own classes: the modem's settings
+    /// read into the window for its model and written back, saved to a file and configured from
+    /// it, and the refusals on the way. The modem answers through the program's DataSerializer.
+    /// </summary>
+    [Collection("WinForms")]
+    public class ConfigurationTests : IDisposable
+    {
+        private readonly List<string> sent = new List<string>();
+        private readonly Control sync = new Control();
+        private string answer = "OK";
+
+        public ConfigurationTests()
+        {
+            sync.CreateControl();
+            Program.terminalScreenForm = new TerminalScreen_Form();
+            if (Program.DisplayViewMessage == null)
+            {
+                Program.DisplayViewMessage = new DisplayMessage();
+            }
+            Program.terminalScreenForm.IsPortConnected = true;
+            Program.terminalScreenForm.configFromWindow = true;
+            Program.dataSerializer = new DataSerializer(b => sent.Add(Encoding.GetEncoding(1252).GetString(b)), sync);
+            SecureConfigCodec.GetSignature(new byte[] { 0x73, 0x6E, 0x63, 0x66 });
+        }
+
+        public void Dispose()
+        {
+            sync.Dispose();
+        }
+
+        /// <summary>The modem echoes each command and answers it, until the write has ended.</summary>
+        private void ModemAnswers()
+        {
+            for (int i = 0; i < sent.Count; i++)
+            {
+                Program.dataSerializer.ProcessReceivedData(sent[i] + "\r\n" + answer + "\r\n");
+            }
+        }
+
+        private static string Profile(int n, string entries)
+        {
+            return "\r\nSTORED PROFILE " + n + ":\r\n\r\n" + entries + "\r\n";
+        }
+
+        private static ConfigurationForm Open(int modemVer, Dictionary<string, Dictionary<string, string>> groups)
+        {
+            ConfigurationForm form = new ConfigurationForm();
+            Program.configuration = form;
+            form.ValueUpdateFromTerminScr_Dict(modemVer, groups);
+            form.changeFormForVersion(true);
+            form.configureButtonState(true);
+            form.LoadConfigureForm();
+            return form;
+        }
+
+        private static object Call(ConfigurationForm form, string method, params object[] args)
+        {
+            return typeof(ConfigurationForm).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
+        }
+
+        private static T Control<T>(ConfigurationForm form, string name)
+        {
+            return (T)typeof(ConfigurationForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        private List<string> Configure(ConfigurationForm form)
+        {
+            sent.Clear();
+            Call(form, "Config_Button_Click", form, EventArgs.Empty);
+            ModemAnswers();
+            return sent.ToList();
+        }
+
+        /// <summary>SHOUT ts V1.0: one stored profile, read from AT&amp;V.</summary>
+        private static ConfigurationForm OpenShoutTS1()
+        {
+            string dump = "AT&V\r\r\nACTIVE PROFILE:\r\n\r\nE1 Q0 V1 *S0 *G0\r\n"
+                + Profile(0, "^TBR:15.0 ^TTKT:5 ^TBRE:5.0 ^TTKTE:5 +PG:0 ^MSB:0 ^ERF:0 ^MSA:0 ^TBRA:15.0 ^TTKTA:5 ^TBREA:5.0 ^TTKTEA:5 ^MSE:0"
+                    + " ^SPSR:0 ^SPSRE:0 ^BIGR:0 ^MSW:0 ^MSWE:0 ^TZ:0 ^MBXCHK:0 ^LCC:0 ^LEDS:1 ^DLTRK:0 ^CAL:0 ^CALE:0 ^DF:0 ^TF:0 ^LCB:0 ^IGPS:0")
+                + Profile(1, "^TBR:15.0") + "\r\nOK\r\n";
+            return Open(16, new Modem_ShoutTS1().GetATCommandList(dump));
+        }
+
+        /// <summary>SHOUT ts V2.0: two general and twelve tracking profiles, read from AT&amp;Y?&amp;V&amp;VT,
+        /// and the identifier and remote update as the terminal window stores their replies.</summary>
+        private static ConfigurationForm OpenShoutTS2()
+        {
+            string general = "^GAO:0 ^START:0 ^DF:0 ^TF:0 ^LCB:0 ^TRKE:1 ^MSB:5,10 ^MSE:5 ^TPN:2 ^TPE:3 +PG:0,1,5 ^DLTRK:0 ^ERQM:10 ^LEDS:1,1,1"
+                + " ^SSR:0 ^SSI:1 ^TZ:0 ^MBXCHK:0 ^MBXCHKE:0 ^LCC:50 ^MSR:0,0 ^RMF:5 ^MNDN:0,30,0 ^MNDNTD:30 ^MNDNA:0 ^RUTC:0 ^ICV:0 +PNAV:0";
+            string dump = "AT&Y?&V&VT\r\r\n1\r\n\r\nACTIVE PROFILE:\r\n\r\n^GAO:0\r\n" + Profile(0, general) + Profile(1, general)
+                + "\r\nACTIVE PROFILE:\r\n\r\n^TBR:15.0\r\n";
+            for (int n = 0; n < 12; n++)
+            {
+                dump += Profile(n, "^TBR:15.0 ^TTKT:0,5 ^TBRA:15.0 ^TTKTA:0,5 ^BIGR:0 ^MSA:0 ^RF:0 ^ERQ:0,0 ^SPSR:0 ^LNK:0 ^GFCF:0,0 ^DFR:0 ^DFRA:0 ^UAMS:0");
+            }
+            Dictionary<string, Dictionary<string, string>> groups = new Modem_ShoutTS2().GetATCommandList_tsone(dump + "\r\nOK\r\n");
+            groups.Add("Other", new Dictionary<string, string>
+            {
+                { "^ID", "AT^ID?\r\r\n^ID:1,\"TRUCK 7\"\r\n\r\nOK" },
+                { "^RUP", "AT^RUP?\r\r\n^RUP:12345678\r\n\r\nOK" },
+            });
+            return Open(22, groups);
+        }
+
+        [Fact]
+        public void WritesTheSettingsChosenForASingleProfileModel()
+        {
+            ConfigurationForm form = OpenShoutTS1();
+            Control<ComboBox>(form, "DateFormatComboBox").SelectedIndex = 2;
+            Control<RadioButton>(form, "HoursRadioButton").Checked = true;
+
+            List<string> commands = Configure(form);
+
+            Assert.Equal(5, commands.Count);
+            Assert.Equal("AT^TBR=15.0^TTKT=5^TBRE=5.0^TTKTE=5+PG=0^MSB=0\r", commands[0]);
+            Assert.Equal("AT^CAL=0^CALE=0^DF=2^TF=1^LCB=0^IGPS=0&W0\r", commands[4]);
+            Assert.False(form.ConfiginProgress);
+            Assert.True(form.Config_Button.Enabled);
+        }
+
+        [Fact]
+        public void WritesTheSettingsChosenForAModelWithGeneralAndTrackingProfiles()
+        {
+            ConfigurationForm form = OpenShoutTS2();
+            Control<RadioButton>(form, "LP_GAO_Radio_Yes").Checked = true;
+            // Delayed first report of the normal state's tracking profile (^TPN:2).
+            Control<RadioButton>(form, "DFREnab_RadioButton").Checked = true;
+
+            List<string> commands = Configure(form);
+
+            Assert.Equal(35, commands.Count);
+            Assert.Equal("AT^RUP='12345678'\r", commands[0]);
+            Assert.Equal("ATZ0^ID=1,\"TRUCK 7\"&W0Z1^ID=1,\"TRUCK 7\"&W1Z0\r", commands[1]);
+            // Both stored general profiles take the window's settings.
+            Assert.Equal(2, commands.Count(c => c == "AT^GAO=1^START=0^DF=0^TF=0^LCB=0^TRKE=1\r"));
+            Assert.Equal("AT^LNK=0^GFCF=0,0^DFR=1^DFRA=0^UAMS=0&WT2\r", commands[10 + 2 * 2 + 1]);
+            Assert.Equal("AT^LNK=0^GFCF=0,0^DFR=0^DFRA=0^UAMS=0&WT5\r", commands[10 + 2 * 5 + 1]);
+            // The emergency state's profile (^TPE:3) goes through the window's Emergency page.
+            Assert.Equal("AT^TBR=15.0^TTKT=0,5^TBRA=15.0^TTKTA=0,5^BIGR=0^MSA=0^RF=0^ERQ=0,0^SPSR=0\r", commands[10 + 2 * 3]);
+            Assert.Equal("AT^LNK=0^GFCF=0,0^DFR=0^DFRA=0^UAMS=0&WT3\r", commands[10 + 2 * 3 + 1]);
+            Assert.Equal("AT&Y1\r", commands[34]);
+        }
+
+        /// <summary>
+        /// A saved file, normal or secure, read back by Configure from File writes what the
+        /// window's Configure writes (the file keeps no power-up profile).
+        /// </summary>
+        [Theory]
+        [InlineData(22, false)]
+        [InlineData(28, true)]
+        public void SavedFileConfiguresTheModemAsTheWindowDoes(int modemVer, bool secure)
+        {
+            ConfigurationForm form;
+            if (secure)
+            {
+                string dump = Profile(0, "^TBR:15.0 ^TTKT:5 +PG:0 ^MBXCHK:0 ^LCC:0 ^ERF:0 ^SFTKY:0 ^AUDM:0 ^DLTRK:0 ^SPSR:0 ^BIGR:0 ^LEDS:1 ^TZ:0 ^CAL:0 ^DF:0 ^TF:0 ^LCB:0")
+                    + Profile(1, "") + "\r\nOK\r\n";
+                form = Open(28, new Modem_ShoutNanoTs().GetATCommandList(dump));
+                form.UpdatePins(new Dictionary<string, string> { { "^CPASS", "'conf1234'" }, { "^LOCKPIN", "'1234'" }, { "^ACLPIN", "'5678'" } });
+                Control<ComboBox>(form, "SaveAs_ComboBox").SelectedIndex = 1;
+            }
+            else
+            {
+                form = OpenShoutTS2();
+            }
+            List<string> fromWindow = Configure(form);
+            if (!secure)
+            {
+                fromWindow.RemoveAt(fromWindow.Count - 1);
+            }
+            string path = Path.GetTempFileName();
+            try
+            {
+                Assert.True((bool)Call(form, "SaveConfigurationFile", path));
+                byte[] bytes = File.ReadAllBytes(path);
+                Assert.Equal(secure, SecureConfigCodec.IsSecure(bytes));
+
+                IxretecFile ixretec = new IxretecFile();
+                string contents = ixretec.checkBytesSecure(bytes, ixretec.findModemName(ixretec.convertBytetoString(bytes)));
+                sent.Clear();
+                Assert.Equal(0, Program.configuration.configureFileInitial(contents, modemVer, ixretec.getTypeForNum(modemVer)));
+                ModemAnswers();
+                Assert.Equal(fromWindow, sent);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void RefusesAFileOfAnotherModelAndStopsAtTheModemsError()
+        {
+            ConfigurationForm form = OpenShoutTS2();
+            string path = Path.GetTempFileName();
+            try
+            {
+                Call(form, "SaveConfigurationFile", path);
+                sent.Clear();
+                Assert.Equal(-1, form.configureFileInitial(File.ReadAllText(path), 16, "SHOUT ts V1_0"));
+                Assert.Empty(sent);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+
+            form = OpenShoutTS1();
+            answer = "ERROR";
+            List<string> commands = Configure(form);
+            Assert.Single(commands);
+            Assert.False(form.ConfiginProgress);
+            Assert.True(form.Config_Button.Enabled);
+        }
+    }
+}
