@@ -85,6 +85,11 @@ namespace SatTerm.Tests
                     var modem = new Modem();
                     var main = new TerminalScreen_Form();
                     Program.terminalScreenForm = main;
+                    // The splash closes as Load closes it; its own message loop would take X events.
+                    var intro = (Form)typeof(TerminalScreen_Form).GetField("introscr", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+                    typeof(TerminalScreen_Form).GetField("TSCloseintroscreen", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(main, true);
+                    SpinWait.SpinUntil(() => intro.IsHandleCreated, 10000);
+                    intro.Invoke(new MethodInvoker(intro.Close));
                     IntPtr handle = main.Handle;
                     main.Com_Port = "BT";
                     main.NotificationFlg = true;
