@@ -23,6 +23,8 @@ Events on request: SIGUSR1 sends RING; lines written to <dir>/modem-control are 
 removed: "RING", "SMS <from> <text>" (stores a received SMS, sends +CMTI), "SBD <text>" (queues a
 mobile-terminated SBD message, sends SBDRING). SMS and SBD messages the program sends are appended
 to <dir>/modem-sent.txt as "SMS|<number>|<text>" and "SBD|<text>" (or "SBD-HEX|<hex>").
+The tracking commands (data log, waypoints, geofences and icons, call-outs, pin reports, cell
+information, crypto officer password) are answered in tracking.py; --ident plays another model.
 Python 3 standard library only.
 """
 import argparse
@@ -35,6 +37,8 @@ import socket
 import struct
 import time
 import tty
+
+import tracking
 
 IDENT = "SHOUT ts V1.0.0"
 MODEL = "SHOUT ts"
@@ -72,6 +76,7 @@ class Modem:
         self.mo, self.mt, self.momsn, self.mtmsn, self.mt_queue = b"", b"", 0, 0, []
         self.sms, self.sms_mode, self.sms_ref = {}, "1", 0
         self.address, self.canned = {}, {}
+        self.tracking = tracking.Tracking()
         self.ringing = False
         self.sides = []
 
@@ -101,6 +106,8 @@ class Modem:
         elif word == "SBD":
             self.mt_queue.append(rest.encode("latin-1"))
             self.unsolicited("SBDRING")
+        else:
+            self.tracking.control(self, word, rest)
 
     def dump(self, settings):
         """A profile's entries: NAME:VALUE items on one line, separated by spaces."""
@@ -140,7 +147,10 @@ class Side:
     def feed(self, data):
         m = self.modem
         for b in data:
-            if self.mode == "binary":
+            if self.mode == "icon":
+                self.data.append(b)
+                m.tracking.icon_byte(self)
+            elif self.mode == "binary":
                 self.data.append(b)
                 if len(self.data) == self.need + 2:
                     self.end_binary()
@@ -279,6 +289,9 @@ class Side:
     def extended(self, name, kind, arg):
         """One ^ or + command; True when it succeeded (or left a prompt open)."""
         m = self.modem
+        done = m.tracking.command(self, MODEL, name, kind, arg)
+        if done is not None:
+            return done
         if name in ("+GSN", "+CGSN"):
             self.info(IMEI)
         elif name in ("+GMI", "+CGMI"):
@@ -511,7 +524,10 @@ def main():
     parser.add_argument("--usb-product", default=MODEL, help="USB product name (default: %s)" % MODEL)
     parser.add_argument("--bt-port", type=int, default=5517, help="Bluetooth TCP port, 0 for none (default: 5517)")
     parser.add_argument("--bt-name", default=MODEL, help="Bluetooth device name (default: %s)" % MODEL)
+    parser.add_argument("--ident", default=IDENT, help="model and firmware ATI3 gives (default: %s); "
+                        "e.g. 'ALTM Gen2 V1.0.0' for the data log export, 'A3LA-RM V1.0.0' for encryption" % IDENT)
     args = parser.parse_args()
+    globals().update(IDENT=args.ident, MODEL=args.ident.split(" V")[0])
     folder = os.path.abspath(args.dir)
     modem = Modem(folder)
     listed = []
