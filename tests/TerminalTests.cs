@@ -10,6 +10,10 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
+// The windows share Program's objects, so no two tests may run at once. (tests/MessagingTests.cs
+// carries the same line; the assembly may hold it once.)
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace SatTerm.Tests
 {
     // The modem stand-in (stubs/modem/modem.py) for the tests: its serial side linked as COM7 in the
@@ -47,25 +51,65 @@ namespace SatTerm.Tests
         private static readonly Thread ui = StartUi();
         private static Thread StartUi()
         {
-            var t = new Thread(() => { foreach (Action a in work.GetConsumingEnumerable()) a(); }) { IsBackground = true };
+            var t = new Thread(() =>
+            {
+                var target = new Control();
+                target.CreateControl();
+                uiContext = new UiContext(target);
+                // Between tests the thread keeps handling its messages: under Mono the WinForms
+                // synchronization context posts every thread's work to the first thread that made a
+                // control, which may be this one.
+                while (true)
+                {
+                    Action a;
+                    if (work.TryTake(out a, 20))
+                        a();
+                    else
+                        Application.DoEvents();
+                }
+            }) { IsBackground = true };
             t.SetApartmentState(ApartmentState.STA);
             t.Start();
             return t;
         }
 
+        // Work the window posts to its thread (a BackgroundWorker's completion) comes to this
+        // thread, not to the first thread that made a control, which Mono's WinForms context uses.
+        private static SynchronizationContext uiContext;
+        private class UiContext : SynchronizationContext
+        {
+            private readonly Control target;
+            public UiContext(Control target) { this.target = target; }
+            public override void Post(SendOrPostCallback d, object state) { target.BeginInvoke(d, state); }
+            public override void Send(SendOrPostCallback d, object state) { target.Invoke(d, state); }
+        }
+
+        // A message box the program shows is answered with its first button; its text is reported
+        // with a failure.
         private static void OnUi(Action test)
         {
             Exception failure = null;
+            var messages = new System.Collections.Generic.List<string>();
             var done = new ManualResetEventSlim();
             work.Add(() =>
             {
+                var dismiss = new System.Windows.Forms.Timer { Interval = 100 };
+                dismiss.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        messages.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                        f.Controls.OfType<Button>().First().PerformClick();
+                    }
+                };
+                dismiss.Start();
                 try { test(); }
                 catch (Exception e) { failure = e; }
-                finally { done.Set(); }
+                finally { dismiss.Stop(); done.Set(); }
             });
             done.Wait();
             if (failure != null)
-                throw new Exception(failure.Message, failure);
+                throw new Exception(failure.Message + " " + string.Join("; ", messages), failure);
         }
 
         // The main window as Main creates it, loaded; the default session of an earlier test is removed.
@@ -85,10 +129,14 @@ namespace SatTerm.Tests
 
         private static void Close(TerminalScreen_Form main)
         {
-            Get<ToolStripMenuItem>(main, "AutoSave_ToolStripMenuItem").Checked = false;
-            main.Close();
-            // The program has one main window for its life; here the next test's window is to get
-            // the USB link's packets alone.
+            if (!main.IsDisposed)
+            {
+                Get<ToolStripMenuItem>(main, "AutoSave_ToolStripMenuItem").Checked = false;
+                main.Close();
+            }
+            // The program has one main window for its life: closing it marks the program as
+            // exiting, and the USB link's packets are for it alone. The next window starts afresh.
+            Program.exitApplication = false;
             Program.ixretec_usb.PacketReadCompleted -= (Ixretec.Usb.PacketReadCompletedEventHandler)Delegate.CreateDelegate(
                 typeof(Ixretec.Usb.PacketReadCompletedEventHandler), main, "OnIxretecUsbPacketReadCompleted");
         }
@@ -133,6 +181,7 @@ namespace SatTerm.Tests
         // Options > Properties > Set Port Properties: the port and settings chosen there.
         private static void ChoosePort(TerminalScreen_Form main, string port, Action<PortPropertiesForm> settings = null)
         {
+            SynchronizationContext.SetSynchronizationContext(uiContext);
             Menu(main, "SetPortProperties_Click");
             PortPropertiesForm form = Program.PortPropertiesForm;
             form.ComComboBox.SelectedItem = port;
@@ -370,7 +419,7 @@ namespace SatTerm.Tests
                 Assert.True(main.IsDisposed);
                 Assert.False(main.Display_SerialPort.IsOpen);
                 Assert.True(Program.exitApplication);
-                Program.exitApplication = false;
+                Close(main);
                 var session = new Session_Files();
                 Assert.Equal(1, session.ReadSessionFileContent(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Session", "default.ssf")));
                 Assert.Equal("Hawkeye", session.getModemType());
