@@ -81,7 +81,7 @@ namespace SatTerm.Tests
 
             search.Search_TextBox.Text = "at^tbr";
             search.Search_Button.PerformClick();
-            Assert.Contains("AT^TBR", search.Commands_ListBox.Items.Cast<string>());
+            Assert.Contains("AT^TBR", search.Commands_ListBox.Items.Cast<string>().ToArray());
 
             search.Commands_ListBox.SelectedItem = "AT^TBRE";
             search.Open_Button.PerformClick();
@@ -89,7 +89,7 @@ namespace SatTerm.Tests
 
             search.Search_TextBox.Text = "AT+NOPE";
             search.Search_Button.PerformClick();
-            Assert.Empty(search.Commands_ListBox.Items);
+            Assert.Empty(search.Commands_ListBox.Items.Cast<string>().ToArray());
             Assert.Equal("No command found", search.Result_Label.Text);
         }
     }
