@@ -382,9 +382,11 @@ namespace SatTerm
 				{
 					continue;
 				}
+				// A value the terminal window stored as the modem's whole reply gives its value line.
+				string value = kvp.Value.IndexOf('\n') != -1 ? ReplyValue(kvp.Key, kvp.Value) : kvp.Value;
 				try
 				{
-					accessor.Set(kvp.Value);
+					accessor.Set(value);
 					unshownSettings.Remove(tag + kvp.Key);
 				}
 				catch (Exception)
