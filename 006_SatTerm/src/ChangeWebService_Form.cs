@@ -16,7 +16,7 @@ namespace SatTerm
 
 		private System.Windows.Forms.Label WebService_Label;
 		public System.Windows.Forms.TextBox WebService_TextBox;
-		private System.Windows.Forms.Button OK_Button;
+		public System.Windows.Forms.Button OK_Button;
 		private System.Windows.Forms.Button Default_Button;
 		private System.Windows.Forms.Button Cancel_Button;
 

@@ -15,8 +15,8 @@ namespace SatTerm
 		public event OnDisconnectSelected OnSelectingDisconnect;
 
 		private System.Windows.Forms.Label Ring_Label;
-		private System.Windows.Forms.Button Disconnect_Button;
-		private System.Windows.Forms.Button Close_Button;
+		public System.Windows.Forms.Button Disconnect_Button;
+		public System.Windows.Forms.Button Close_Button;
 
 		public Ring_Form()
 		{

@@ -39,6 +39,7 @@ namespace SatTerm
 		private static readonly Regex NewMessage = new Regex("\\+CMTI:\\s*\"[^\"]*\",\\s*(\\d+)\\r\\n");
 		private static readonly Regex FinalResult = new Regex("\\r\\n(OK|ERROR|\\+CMS ERROR:[^\\r]*)\\r\\n");
 		private static readonly Regex MessageHeader = new Regex("^\\+CMG[RL]:\\s*(?:(?<index>\\d+),)?\"(?<stat>[^\"]*)\",\"(?<from>[^\"]*)\"(?:,[^,]*,\"(?<time>[^\"]*)\")?");
+		private static readonly Regex EchoedCommand = new Regex("AT\\+CMG[A-Z]");
 		private static readonly Regex PhoneNumber = new Regex("^\\+?[0-9]{3,20}$");
 
 		public bool CTSHolding { get; set; }
@@ -50,6 +51,8 @@ namespace SatTerm
 		private bool sendPending;
 		private bool listRequested;
 		private int requestedIndex = NoMessage;
+		// The echo of the command whose reply is waited for.
+		private string waitingFor = "";
 		private string messageString = "";
 		private StringBuilder received = new StringBuilder();
 		// From and time of each message read so far, by SIM index.
@@ -123,6 +126,7 @@ namespace SatTerm
 			sendPending = false;
 			listRequested = false;
 			requestedIndex = NoMessage;
+			waitingFor = "";
 			RequestSMS_Timer.Enabled = autoSMS;
 		}
 
@@ -167,16 +171,33 @@ namespace SatTerm
 				indication = NewMessage.Match(received.ToString());
 			}
 
-			string text = received.ToString();
-			Match final = FinalResult.Match(text);
-			if (!final.Success)
+			Match final = FinalResult.Match(received.ToString());
+			while (final.Success)
 			{
-				return messageNumber;
+				string reply = received.ToString(0, final.Index);
+				bool ok = final.Groups[1].Value == "OK";
+				received.Remove(0, final.Index + final.Length);
+				// A reply that echoes another command (the AT+CMGF sent on opening, say) is not
+				// the one waited for.
+				Match echo = EchoedCommand.Match(reply);
+				if (!echo.Success || echo.Value == waitingFor)
+				{
+					bool correct;
+					int number = HandleReply(reply, ok, out correct);
+					if (number != NoMessage)
+						messageNumber = number;
+					correctSMSIndex |= correct;
+				}
+				final = FinalResult.Match(received.ToString());
 			}
-			string reply = text.Substring(0, final.Index);
-			bool ok = final.Groups[1].Value == "OK";
-			received.Remove(0, final.Index + final.Length);
+			return messageNumber;
+		}
 
+		private int HandleReply(string reply, bool ok, out bool correctSMSIndex)
+		{
+			correctSMSIndex = false;
+			int messageNumber = NoMessage;
+			waitingFor = "";
 			if (sendPending)
 			{
 				sendPending = false;
@@ -321,6 +342,7 @@ namespace SatTerm
 		{
 			received.Length = 0;
 			requestedIndex = index;
+			waitingFor = "AT+CMGR";
 			if (OnUpdateDisplayMessage != null)
 			{
 				OnUpdateDisplayMessage(this, new TransferText("Reading SMS message " + index + "\nSMS"));
@@ -334,6 +356,7 @@ namespace SatTerm
 			sendPending = false;
 			requestedIndex = NoMessage;
 			listRequested = true;
+			waitingFor = "AT+CMGL";
 			Status_Label.Text = "Checking for messages...";
 			SendToModem("AT+CMGL=\"" + (ForceAllRel_CheckBox.Checked ? "ALL" : "REC UNREAD") + "\"\r");
 		}
@@ -375,6 +398,7 @@ namespace SatTerm
 				listRequested = false;
 				requestedIndex = NoMessage;
 				sendPending = true;
+				waitingFor = "AT+CMGS";
 				Status_Label.Text = "Sending message to " + number + "...";
 				SendToModem("AT+CMGS=\"" + number + "\"\r" + Message_TextBox.Text + "\x1A");
 			}

@@ -137,10 +137,10 @@ namespace SatTerm
                         break;
 
                     case "Imei":
-                        // The trimmed AT+GSN reply is passed on as the IMEI. The handler is
+                        // The IMEI read from the AT+GSN reply is passed on. The handler is
                         // removed after the window opens, so later transactions no longer drive
                         // this sequence.
-                        Fixed_MessageShow(e.Log.ToString().Trim());
+                        Fixed_MessageShow(ReadIMEINumber(e.Log.ToString()));
                         Program.dataSerializer.TransactionCompleted -= OnDataSerializerTransactionCompleted_OpenCannedMessage;
                         break;
                     case "Imeitry":
@@ -343,7 +343,7 @@ namespace SatTerm
                         break;
 
                     case "Imei":
-                        AddressBookWindow(e.Log.ToString().Trim());
+                        AddressBookWindow(ReadIMEINumber(e.Log.ToString()));
                         Program.dataSerializer.TransactionCompleted -= OnDataSerializerTransactionCompleted_OpenAddressBook;
                         break;
                     case "Imeitry":
