@@ -18,7 +18,7 @@ stored profile last chosen by Zn or &Wn (0 at start); AT<name>? answers "<name>:
 AT&Y?&V answers "\r\n<&Y>\r\n", then the headers "ACTIVE PROFILE:", "STORED PROFILE 0:" and
 "STORED PROFILE 1:", each followed by a blank line and one line of NAME:VALUE items separated by
 spaces (the format the Modem_* parsers in 004 read). ^MABR/^MCMR list one "^MABR:<^MABM arguments>"
-("^MCMR:<^MCMM arguments>") line per stored entry, by short code.
+("^MCMR:<^MCMM arguments>") line per stored entry, by short code (canned messages: by index).
 Events on request: SIGUSR1 sends RING; lines written to <dir>/modem-control are run and the file is
 removed: "RING", "SMS <from> <text>" (stores a received SMS, sends +CMTI), "SBD <text>" (queues a
 mobile-terminated SBD message, sends SBDRING). SMS and SBD messages the program sends are appended
@@ -302,7 +302,9 @@ class Side:
                 self.info("%s:%s" % (name, m.pins.get(name, "0")))
         elif name in ("^MABM", "^MCMM") and kind == "set":
             book = m.address if name == "^MABM" else m.canned
-            book[int(arg.split(",")[0])] = arg
+            # An address is stored under its short code, a canned message under its index
+            # (^MCMM=<short code>,<index>,...: short code 0, "none", may repeat).
+            book[int(arg.split(",")[0 if name == "^MABM" else 1])] = arg
         elif name in ("^MABR", "^MCMR") and kind == "action":
             book = m.address if name == "^MABR" else m.canned
             for code in sorted(book):
