@@ -716,11 +716,11 @@ namespace SatTerm
         /// </summary>
         public void addSBDMessageWindowBytes(Object parentForm, TransferBytes tb)
         {
-            // Bytes go to USB as UTF-8 text, to Bluetooth and serial as raw bytes. This relies on
-            // Com_Port being exactly "USB" or "BT".
+            // Bytes go to USB as code-page 1252 text (WriteDataUSB makes the same bytes of it),
+            // to Bluetooth and serial as raw bytes. This relies on Com_Port being exactly "USB" or "BT".
             if (Com_Port == "USB")
             {
-                WriteDataUSB(Encoding.UTF8.GetString(tb.b));
+                WriteDataUSB(Encoding.GetEncoding(1252).GetString(tb.b));
             }
             else if (Com_Port == "BT")
             {
