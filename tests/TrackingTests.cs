@@ -15,6 +15,11 @@ using Xunit;
 
 namespace SatTerm.Tests
 {
+    // The windows run on their own thread; other window tests must not run beside them.
+    [CollectionDefinition("Tracking windows", DisableParallelization = true)]
+    public class TrackingWindows { }
+
+    [Collection("Tracking windows")]
     public class TrackingTests
     {
         // The modem on the main window's Bluetooth link: each command line written gets its
@@ -41,11 +46,18 @@ namespace SatTerm.Tests
                 return Task.FromResult(BluetoothWriteResult.Success);
             }
             public void Send(string text) { pending.Enqueue(text); }
-            public void Pump()
+            public void Pump(Func<bool> until = null)
             {
-                for (int i = 0; i < 200; i++)
+                // As under Application.Run, awaits in the windows come back to this thread (Mono's
+                // own context posts to the thread that first made one, which may be another test's).
+                SynchronizationContext.SetSynchronizationContext(new UiContext());
+                for (int i = 0; i < 200 || until != null && !until() && i < 2000; i++)
                 {
                     Application.DoEvents();
+                    Action posted;
+                    while (UiContext.Posted.TryDequeue(out posted))
+                        posted();
+                    Thread.Sleep(5);
                     if (pending.Count > 0)
                         DataReceived?.Invoke(this, new DataReceivedEventArgs(Encoding.GetEncoding(1252).GetBytes(pending.Dequeue())));
                 }
@@ -62,6 +74,12 @@ namespace SatTerm.Tests
             t.Start();
             return t;
         }
+        private class UiContext : SynchronizationContext
+        {
+            public static readonly ConcurrentQueue<Action> Posted = new ConcurrentQueue<Action>();
+            public override void Post(SendOrPostCallback d, object state) { Posted.Enqueue(() => d(state)); }
+        }
+
         private static void OnUi(Action<Modem, TerminalScreen_Form, List<string>> test)
         {
             Exception failure = null;
@@ -116,27 +134,27 @@ namespace SatTerm.Tests
 
         private const string Ident = "SHOUT ts V1.0.0";
 
-        // Data log: the count window opens with the modem's count; OK reads that many points and
-        // shows them, one row a record.
+        // Data log: the count window opens with the modem's count and, for an ALTM model, its
+        // sources; OK reads that many points of the chosen source and shows them, a row a record.
         [Fact]
         public void DataLogIsReadAndShown()
         {
             OnUi((modem, main, messages) =>
             {
-                modem.Replies["ATE1V1Q0I3"] = Ident;
+                modem.Replies["ATE1V1Q0I3"] = "ALTM Gen2 V1.0.0";
+                modem.Replies["AT^UE?"] = "^UE:0";
                 modem.Replies["AT^DLR?"] = "^DLR:2";
-                modem.Replies["AT^DLR=2"] = "^DLR:1,,Normal,10:00:00,01/02/24,GPS,45.1,-75.2,100,3,0,Valid,8,1.1,1.5,101,01,No,No,1,2,3,1\r\n"
-                    + "^DLR:2,,Normal,10:05:00,01/02/24,GPS,45.2,-75.3,101,3,0,Valid,8,1.1,1.5,101,01,No,No,1,2,3,1";
+                modem.Replies["AT^DLR=2,0,2"] = "^DLR:01/02/24,10:00:00,45.1,-75.2,1,8,100,0.5,90\r\n^DLR:01/02/24,10:05:00,45.2,-75.3,1,7,101,0.4,91";
                 Menu(main, "DataLog_ToolStripMenuItem_Click");
                 modem.Pump();
                 Assert.True(Program.DataCount.Visible);
                 Assert.Equal(2, Find<NumericUpDown>(Program.DataCount, "Points_NumericUpDown").Value);
+                Find<ComboBox>(Program.DataCount, "Source_ComboBox").SelectedItem = "GPS";
                 Click(Program.DataCount, "OK_Button");
-                modem.Pump();
+                modem.Pump(() => Program.Datalog != null && Program.Datalog.Visible);
                 DataGridView grid = (DataGridView)Find<TabControl>(Program.Datalog, "Log_TabControl").TabPages[0].Controls[0];
                 Assert.Equal(2, grid.Rows.Count);
-                Assert.Equal("-75.3", grid.Rows[1].Cells["Longitude"].Value);
-                Assert.Contains("AT^DLR=2\r", modem.Written);
+                Assert.Equal("-75.3", grid.Rows[1].Cells["Lng"].Value);
                 Program.Datalog.Close();
                 Assert.Null(Program.Datalog);
             });

@@ -639,9 +639,9 @@ namespace SatTerm
                     }
                     else
                     {
-                        // The first non-blank line of the ATI3 reply is taken as the model name,
-                        // e.g. "\r\n Hawkeye X\r\nOK" gives "Hawkeye X".
-                        Program.DataCount.ModemUsed(e.Log.ToString().TrimStart(new char[] { '\r', '\n', ' ' }).Split(new char[] { '\r' })[0]);
+                        // The first non-blank line of the ATI3 reply after the echoed command is
+                        // taken as the model name, e.g. "\r\n Hawkeye X\r\nOK" gives "Hawkeye X".
+                        Program.DataCount.ModemUsed(e.Log.ToString().Replace("ATE1V1Q0I3", "").TrimStart(new char[] { '\r', '\n', ' ' }).Split(new char[] { '\r' })[0]);
                         modTypeFromATComm = e.Log.ToString();
                         // The model string picks the count command: these three families first
                         // check AT^UE? for an encrypted log, Hawkeye models use AT^DIAGLR?, and
