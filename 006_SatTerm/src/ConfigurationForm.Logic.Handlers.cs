@@ -370,49 +370,35 @@ namespace SatTerm
 		}
 
 		/// <summary>
-		/// The first click opens the Lock PIN for editing, the second takes it.
+		/// The Lock PIN (4 digits) and the configuration password (8 characters) are changed in
+		/// the PasswordPinControl dialog, which reports the old and the new value.
 		/// </summary>
 		private void LockpinChange_Button_Click(object sender, EventArgs e)
 		{
-			if (LockPin_Edit.ReadOnly)
-			{
-				LockPin_Edit.ReadOnly = false;
-				LockPin_Edit.Text = "";
-				LockpinChange_Button.Text = "OK";
-				LockPin_Edit.Focus();
-				return;
-			}
-			if (!IsPin(LockPin_Edit.Text))
-			{
-				MessageBox.Show("Lock PIN has to be 4 digits.", "Error");
-				return;
-			}
-			newLocpin = LockPin_Edit.Text;
-			LockPin_Edit.ReadOnly = true;
-			LockpinChange_Button.Text = "Change";
+			ShowPasswordPinControl(new PasswordPinControl(4, "Lockpin", oldLockpin, newLocpin));
 		}
 
-		/// <summary>
-		/// Same two steps for the configuration password, which may not be empty.
-		/// </summary>
 		private void CpassChange_Button_Click(object sender, EventArgs e)
 		{
-			if (CPassword_Edit.ReadOnly)
+			ShowPasswordPinControl(new PasswordPinControl(8, "Cpass", oldcpass, newcpass));
+		}
+
+		private void ShowPasswordPinControl(PasswordPinControl dialog)
+		{
+			dialog.OnPasswordchange = (type, oldValue, newValue) =>
 			{
-				CPassword_Edit.ReadOnly = false;
-				CPassword_Edit.Text = "";
-				CpassChange_Button.Text = "OK";
-				CPassword_Edit.Focus();
-				return;
-			}
-			if (CPassword_Edit.Text == "" || CPassword_Edit.Text.IndexOf('\'') != -1)
-			{
-				MessageBox.Show("Enter a Configuration Password without quotes.", "Error");
-				return;
-			}
-			newcpass = CPassword_Edit.Text;
-			CPassword_Edit.ReadOnly = true;
-			CpassChange_Button.Text = "Change";
+				if (type == "Lockpin")
+				{
+					oldLockpin = oldValue;
+					LockPin_Edit.Text = newLocpin = newValue;
+				}
+				else
+				{
+					oldcpass = oldValue;
+					CPassword_Edit.Text = newcpass = newValue;
+				}
+			};
+			dialog.ShowDialog(this);
 		}
 
 		private static bool IsPin(string text)
