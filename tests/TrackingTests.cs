@@ -15,11 +15,6 @@ using Xunit;
 
 namespace SatTerm.Tests
 {
-    // The windows run on their own thread; other window tests must not run beside them.
-    [CollectionDefinition("Tracking windows", DisableParallelization = true)]
-    public class TrackingWindows { }
-
-    [Collection("Tracking windows")]
     public class TrackingTests
     {
         // The modem on the main window's Bluetooth link: each command line written gets its
@@ -115,6 +110,12 @@ namespace SatTerm.Tests
                     main.IsPortConnected = true;
                     Program.dataSerializer = new DataSerializer(x => main.WriteBT_APPData(x), main);
                     test(modem, main, messages);
+                    // The shared windows stay for the next test; the rest goes with the main window.
+                    foreach (Form f in main.OwnedForms)
+                        f.Owner = null;
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                        f.Hide();
+                    main.Dispose();
                 }
                 catch (Exception e) { failure = e; }
                 finally { dismiss.Stop(); done.Set(); }
