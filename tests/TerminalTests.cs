@@ -10,10 +10,6 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
-// The windows share Program's objects, so no two tests may run at once. (tests/MessagingTests.cs
-// carries the same line; the assembly may hold it once.)
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace SatTerm.Tests
 {
     // The modem stand-in (stubs/modem/modem.py) for the tests: its serial side linked as COM7 in the
