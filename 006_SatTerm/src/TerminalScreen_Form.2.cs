@@ -30,13 +30,6 @@ namespace SatTerm {
 			introscr = new IntroScreen();
 			introscr.AbruptStopCompleteUpdated += new IntroScreen.AbruptStopEventCompletHandler(introscr_AbruptStopCompleteUpdated);
 			introscr.TSCloseForm += new IntroScreen.FormCloseDelegate(introClosereason);
-			// Under Mono the splash is shown on this thread: Mono's X11 driver shares one display
-			// connection among UI threads, and a window scrolling on one of them can wait forever
-			// for an X event that another UI thread has taken.
-			if ( Type.GetType( "Mono.Runtime" ) != null ) {
-				introscr.Show();
-				return;
-			}
 			// The splash dialog runs its own message loop on a background thread so the main form
 			// can load meanwhile; IsBackground keeps that thread from holding the process open
 			// after the main form exits.
