@@ -27,6 +27,14 @@ namespace SatTerm.Tests
         }
 
         [Fact]
+        public void KnowsTheLastModelsTheProgramNumbers()
+        {
+            IxretecFile f = new IxretecFile();
+            Assert.Equal(1, f.checkFileToModUsed("SHOUT nano 200 V1_0", 52));
+            Assert.Equal(-1, f.checkFileToModUsed("SHOUT ts V1_0", 50));
+        }
+
+        [Fact]
         public void EncodesAndDecodesAnSncfFile()
         {
             SecureConfigCodec.GetSignature(Sncf);

@@ -131,12 +131,6 @@ namespace SatTerm
 		/// </summary>
 		private string ModemFileName()
 		{
-			switch (ModemVerToProcess)
-			{
-				case 50: return "Hawkeye 6500";
-				case 51: return "Hawkeye 7500";
-				case 52: return "SHOUT nano 200 V1_0";
-			}
 			return new IxretecFile().getTypeForNum(ModemVerToProcess);
 		}
 
