@@ -583,9 +583,11 @@ def main():
                 modem.ring()
             if os.path.exists(control):
                 with open(control, encoding="latin-1") as f:
-                    commands = f.read().splitlines()
+                    commands = f.read()
+                if not commands.endswith("\n"):
+                    continue  # still being written: its lines end with a newline
                 os.remove(control)
-                for line in commands:
+                for line in commands.splitlines():
                     modem.control(line)
     except KeyboardInterrupt:
         pass
