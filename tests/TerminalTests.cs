@@ -212,6 +212,10 @@ namespace SatTerm.Tests
                 Assert.Equal(StopBits.Two, main.Display_SerialPort.StopBits);
                 Assert.Equal("9602-LP/A 1.3.0", main.modemcomboBox.Text);
                 Assert.True(Get<ToolStripMenuItem>(main, "EchoLocally_ToolStripMenuItem").Checked);
+                // Options > Connect opens the session's port.
+                Menu(main, "ConnectToolStripMenuItem_Click");
+                Assert.Equal("COM7", main.Display_SerialPort.PortName);
+                Assert.True(main.Display_SerialPort.IsOpen);
                 Close(main);
             });
         }

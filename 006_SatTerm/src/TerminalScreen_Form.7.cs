@@ -1056,6 +1056,7 @@ namespace SatTerm
                         // SerialPortFixer runs on the port before it is opened, and only when the
                         // port is not already open.
                         SerialPortFixer.Execute(Com_Port);
+                        Display_SerialPort.PortName = Com_Port;
                         Display_SerialPort.Open();
                         CurrentCOMPort = Display_SerialPort.PortName;
                         Program.dataSerializer = new DataSerializer(delegate (byte[] x) { WriteDataSerial(x); }, this);
