@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 using Windows10PluginInterface;
 using Xunit;
 
@@ -67,15 +68,37 @@ namespace SatTerm.Tests
             Assert.Equal("AT+GSN\r", link.Written[4]);
         }
 
+        // The Command Help entries shown, by the groups shown.
+        private static ToolStripMenuItem[] MenuEntries(TerminalScreen_Form main, out string[] groups)
+        {
+            ToolStripMenuItem[] shown = main.menuStrip1.Items.OfType<ToolStripMenuItem>().First(m => m.Text == "Command Help")
+                .DropDownItems.OfType<ToolStripMenuItem>().Where(g => g.HasDropDownItems && g.Available).ToArray();
+            groups = shown.Select(g => g.Text).ToArray();
+            return shown.SelectMany(g => g.DropDownItems.OfType<ToolStripMenuItem>().Where(i => i.Available)).ToArray();
+        }
+
+        // Choosing a model in the model box fits Command Help to it: a model with its own list shows only
+        // that list, another the whole menu; Search offers what the menu shows.
+        private static void ChooseModel(TerminalScreen_Form main, string model)
+        {
+            main.modemcomboBox.SelectedIndex = main.modemcomboBox.FindStringExact(model);
+            main.Helpmenu_Helper(main.modemType);
+            string[] groups;
+            ToolStripMenuItem[] entries = MenuEntries(main, out groups);
+            Assert.Equal(entries.Select(i => i.Text).Distinct().OrderBy(t => t), main.helpDictionary.Values.Select(h => h.MI.Text).Distinct().OrderBy(t => t));
+            Assert.Equal(model == "ALTM" ? 7 : 24, groups.Length);
+            Assert.Equal(model != "ALTM", groups.Contains("Cellular Commands"));
+        }
+
         // Search lists the model's commands holding the text typed, none for an unknown one, and opens
         // the chosen one as its menu entry does.
         [Fact]
         public void SearchFindsCommandsByTextAndOpensTheChosenOne()
         {
             TerminalScreen_Form main = MainWindow(new Link());
-            main.modemType = "Shout";
-            main.verType = "G1Tssa";
-            main.Helpmenu_Helper(main.modemType);
+            main.modemcomboBox.Items.AddRange(main.GetModemNameRange());
+            ChooseModel(main, "ALTM");
+            ChooseModel(main, "SHOUT ts < 2.0.0");
             var search = new Search_Command();
             search.Show(main);
 

@@ -12,8 +12,8 @@ namespace SatTerm
     {
         /// <summary>
         /// Makes the Command Help menu whole again before a model is chosen: every command group
-        /// is shown, and so are the Sand Dollar and SHOUT ts commands that a model's choice may
-        /// have hidden. The model's own handler then hides what that model does not know.
+        /// is shown, and so is every command in it that a model's choice may have hidden.
+        /// Helpmenu_ForModel then hides what a model with its own list does not know.
         /// </summary>
         public void Common_helpmenu()
         {
@@ -21,9 +21,54 @@ namespace SatTerm
             {
                 group.Available = true;
             }
-            MakeSandDollarVisible(true);
-            MakeShoutG1TssaVisible(true);
-            MakeShoutG1TsMaVisible(true);
+            foreach (ToolStripMenuItem group in helpToolStripMenuItem.DropDownItems.OfType<ToolStripMenuItem>())
+            {
+                foreach (ToolStripItem item in group.DropDownItems)
+                {
+                    item.Available = true;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Fits the Command Help menu to the model chosen (SelectDeviceType): the ALTM and the
+        /// SHOUT ts firmwares with a list of their own show only that list's commands and the
+        /// groups holding one; every other model keeps the whole menu. Helpmenu_Helper picks the
+        /// same lists for Search, so the menu and Search agree.
+        /// </summary>
+        public void Helpmenu_ForModel()
+        {
+            Common_helpmenu();
+            Action<bool> makeVisible = null;
+            if (modemType == "ALTM")
+            {
+                makeVisible = MakeSandDollarVisible;
+            }
+            else if (modemType == "Shout" && verType == "G1Tssa")
+            {
+                makeVisible = MakeShoutG1TssaVisible;
+            }
+            else if (modemType == "Shout" && (verType == "G1TsMA" || verType == "G1TsM"))
+            {
+                makeVisible = MakeShoutG1TsMaVisible;
+            }
+            if (makeVisible == null)
+            {
+                return;
+            }
+            List<ToolStripMenuItem> groups = helpToolStripMenuItem.DropDownItems.OfType<ToolStripMenuItem>().Where(g => g.HasDropDownItems).ToList();
+            foreach (ToolStripMenuItem group in groups)
+            {
+                foreach (ToolStripItem item in group.DropDownItems)
+                {
+                    item.Available = false;
+                }
+            }
+            makeVisible(true);
+            foreach (ToolStripMenuItem group in groups)
+            {
+                group.Available = group.DropDownItems.Cast<ToolStripItem>().Any(i => i.Available);
+            }
         }
 
         /// <summary>

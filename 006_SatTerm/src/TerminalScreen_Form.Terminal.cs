@@ -182,8 +182,9 @@ namespace SatTerm
 
         /// <summary>
         /// Makes a device type the one in use: its model and version names (kept in the session
-        /// file), its model number (ModemVer, which picks the configuration reader), the check
-        /// mark in Options > Properties > Device Type and the entry in the model box.
+        /// file), its model number (ModemVer, which picks the configuration reader), its Command
+        /// Help menu, the check mark in Options > Properties > Device Type and the entry in the
+        /// model box.
         /// </summary>
         /// <param name="menuItem">the Device Type menu entry of the model</param>
         /// <param name="type">the model name, for example "Shout"</param>
@@ -195,6 +196,7 @@ namespace SatTerm
             modemType = type;
             verType = version;
             ModemVer = modemVer;
+            Helpmenu_ForModel();
             // Every model can be reached through a serial port, so Port Properties scans them.
             USB_Serial = true;
 
