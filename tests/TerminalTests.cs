@@ -434,11 +434,22 @@ namespace SatTerm.Tests
                 TerminalScreen_Form main = Start();
                 ChoosePort(main, "COM7");
                 string log = Path.Combine(Folder, "terminal.log"), saved = Path.Combine(Folder, "terminal.txt");
-                // Log to file: the file chosen in its dialog, which the log timer then appends to.
-                main.GetType().GetField("Savefile_name", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(main, log);
-                Get<SaveFileDialog>(main, "SaveFileTextDialog").FileName = log;
-                Call(main, "SaveFileTextDialog_FileOk", main, new CancelEventArgs());
-                Get<System.Windows.Forms.Timer>(main, "SaveText_Timer").Enabled = true;
+                // Log to file: the first click asks for the file, which the log timer then appends to.
+                File.Delete(log);
+                SaveFileDialog dialog = Get<SaveFileDialog>(main, "SaveFileTextDialog");
+                Func<string, object> part = name => typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+                var answer = new System.Windows.Forms.Timer { Interval = 100 };
+                answer.Tick += (s, e) =>
+                {
+                    if (!((Button)part("openSaveButton")).Visible)
+                        return;
+                    answer.Stop();
+                    ((ComboBox)part("fileNameComboBox")).Text = log;
+                    ((Button)part("openSaveButton")).PerformClick();
+                };
+                answer.Start();
+                Menu(main, "LogtoFile_ToolStripMenuItem_Click");
+                answer.Stop();
                 Type(main, "ATI\r");
                 Pump(() => File.Exists(log) && File.ReadAllText(log).Contains("OK"), 5000);
                 Assert.Contains("2400", File.ReadAllText(log));

@@ -289,8 +289,8 @@ namespace SatTerm
 
         private void LogtoFile_ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // The first click opens the log file and starts the timer. Later clicks switch the
-            // check mark and the timer.
+            // A click while not logging opens the log file and starts the timer; a click while
+            // logging stops it.
             if (!Firsttosavetext) //if this is the first time to save the text
             {
                 savetofiletext();

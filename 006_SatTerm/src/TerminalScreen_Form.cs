@@ -324,10 +324,10 @@ namespace SatTerm
         private bool connectWhenPresentFlg;
 
         /// <summary>
-        /// This starts as true so the first text save is handled as the initial one. Clear it after
-        /// that first save.
+        /// True while logging to a file: a Log to file click asks for the file while this is false,
+        /// and that dialog's OK sets it.
         /// </summary>
-        private bool Firsttosavetext = true;
+        private bool Firsttosavetext = false;
 
         private bool Initial_Flg = false;
 
