@@ -239,6 +239,8 @@ namespace SatTerm.Tests
                 Assert.Equal(Parity.Odd, main.Display_SerialPort.Parity);
                 Assert.Equal(StopBits.Two, main.Display_SerialPort.StopBits);
                 Assert.Equal(Handshake.RequestToSend, main.Display_SerialPort.Handshake);
+                // OK frees the controls the window disabled while it was open.
+                Assert.True(main.connectWhenPresentCheckBox.Enabled);
                 Close(main);
             });
         }

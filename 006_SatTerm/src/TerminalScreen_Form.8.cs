@@ -851,6 +851,7 @@ namespace SatTerm
 
                 toolStrip1.Enabled = true;
                 menuStrip1.Enabled = true;
+                connectWhenPresentCheckBox.Enabled = true;
                 modemcomboBox.Enabled = true;
 
                 if (PortStatus_Text.Text == "USB")
