@@ -404,6 +404,12 @@ namespace SatTerm.Tests
                 TerminalScreen_Form main = Start();
                 ChoosePort(main, "COM7", form => Find<ComboBox>(form, "Baud_ComboBox").Text = "4800");
                 Menu(main, "Hawkeye_6500_ToolStripMenuItem_Click");
+                // A land number typed without '(' comes back as typed.
+                main.SetDialingProperties_Click(main, EventArgs.Empty);
+                DialingProperties_Form dialing = main.OwnedForms.OfType<DialingProperties_Form>().Last();
+                Find<TextBox>(dialing, "CountryCode_TextBox").Text = "44";
+                Find<TextBox>(dialing, "Phone_TextBox").Text = "2079460000";
+                Find<Button>(dialing, "OK_Button").PerformClick();
                 string file = Path.Combine(Folder, "saved.ssf");
                 main.Session_SaveFileDialog.FileName = file;
                 Call(main, "Session_SaveFileDialog_FileOk", main, new CancelEventArgs());
@@ -413,6 +419,11 @@ namespace SatTerm.Tests
                 Call(main, "Session_OpenFileDialog_FileOk", main, new CancelEventArgs());
                 Assert.Equal(new object[] { "Hawkeye", "6500", "COM7", 4800 },
                     new object[] { main.modemType, main.verType, main.PortStatus_Text.Text, main.Display_SerialPort.BaudRate });
+                main.SetDialingProperties_Click(main, EventArgs.Empty);
+                dialing = main.OwnedForms.OfType<DialingProperties_Form>().Last();
+                Assert.Equal(new[] { "44", "2079460000" },
+                    new[] { Find<TextBox>(dialing, "CountryCode_TextBox").Text, Find<TextBox>(dialing, "Phone_TextBox").Text });
+                dialing.Close();
 
                 // Exit closes the port and, with Autosave on, keeps the session as the default.
                 Get<ToolStripMenuItem>(main, "AutoSave_ToolStripMenuItem").Checked = true;

@@ -7,9 +7,10 @@ namespace SatTerm
 {
     /// <summary>
     /// Dialing properties: the SIM type (commercial "CIV" or government "GOV") and the number the
-    /// modem dials. A commercial SIM calls a land number, kept as "+country(number)" in CallType,
-    /// or a satellite phone number (LandOrSat "Land" or "Sate"). A government SIM calls through
-    /// the gateway's dialing sequences; the dialing hint window (DialingHint_Form) collects the
+    /// modem dials. A commercial SIM calls a land number, kept as "+country(number)" in CallType
+    /// ("+country number" when the number does not start with '('), or a satellite phone number
+    /// (LandOrSat "Land" or "Sate"). A government SIM calls through the gateway's dialing
+    /// sequences; the dialing hint window (DialingHint_Form) collects the
     /// parts and this window puts the sequence's prefix in front (00696 DSN, 00697 FTS, 00698 ILD
     /// and INMARSAT, 00 Iridium to Iridium, 00699 local PSTN and toll-free). The hint window also
     /// looks up the country code of a land number.
@@ -87,7 +88,7 @@ namespace SatTerm
             string phone = Phone_TextBox.Text.Trim();
             string satellite = Satellite_TextBox.Text.Trim();
             string gov = GovNumber_TextBox.Text.Trim();
-            string callType = "+" + countryCode + phone;
+            string callType = "+" + countryCode + (phone.StartsWith("(") ? "" : " ") + phone;
 
             if (simType == "GOV")
             {

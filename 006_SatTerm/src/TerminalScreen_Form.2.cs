@@ -637,12 +637,11 @@ namespace SatTerm {
 			} else {
 				CallType = Session.get_call_type();
 				int j;
-				// The parse assumes a form like "+1(000)000-0000": it skips the first character,
-				// collects the country code up to '(' ("1"), and keeps the rest from '(' on as the
-				// phone number ("(000)000-0000"). Without a '(' the whole string after the first
-				// character becomes the country code and the phone number stays empty.
+				// The parse takes a form like "+1(000)000-0000" or "+44 2079460000": it skips the
+				// first character, collects the country code up to '(' or ' ' ("1"), and keeps the
+				// rest from there on, without the space, as the phone number ("(000)000-0000").
 				for ( j = 1 ; j < CallType.Length ; j++ ) {
-					if ( CallType[ j ] == '(' ) {
+					if ( CallType[ j ] == '(' || CallType[ j ] == ' ' ) {
 						break;
 					}
 					CountryCode = CountryCode + CallType[ j ];
@@ -650,6 +649,7 @@ namespace SatTerm {
 				for ( int k = j ; k < CallType.Length ; k++ ) {
 					PhoneNumber = PhoneNumber + CallType[ k ];
 				}
+				PhoneNumber = PhoneNumber.Trim();
 			}
 			// For a GOV SIM the same call string is also kept as the government dialing number,
 			// whatever the number type.
