@@ -268,8 +268,8 @@ namespace SatTerm
                 if (Program.ixretec_usb.Connected())
                 {
                     // For USB, the window is not opened here. The flag marks that the flow-control
-                    // reply is expected, and the window is presumably built when that reply
-                    // arrives.
+                    // reply is expected, and the window is built on this window's thread when that
+                    // reply arrives.
                     flowControlValuesRequested = true;
                     Program.ixretec_usb.WriteFlowControlRequest();
                 }

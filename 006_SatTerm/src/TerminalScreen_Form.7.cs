@@ -244,11 +244,17 @@ namespace SatTerm
         }
 
         /// <summary>
-        /// Stores the USB line states, then either refreshes an open line level window or, only if
-        /// a request is pending, opens a new one once and clears the request.
+        /// On the window's thread (the packets come on the USB reader's), stores the USB line states,
+        /// then either refreshes an open line level window or, only if a request is pending, opens a
+        /// new one once and clears the request.
         /// </summary>
         private void HandleUsbFlowControlValuesReceived(PacketReadCompletedEventArgs e)
         {
+            if (InvokeRequired)
+            {
+                Invoke(new Action<PacketReadCompletedEventArgs>(HandleUsbFlowControlValuesReceived), new object[] { e });
+                return;
+            }
             cts = e.Cts;
             dsr = e.Dsr;
             cd = e.Dcd;
