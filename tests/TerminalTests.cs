@@ -239,6 +239,8 @@ namespace SatTerm.Tests
                 Assert.Equal(Parity.Odd, main.Display_SerialPort.Parity);
                 Assert.Equal(StopBits.Two, main.Display_SerialPort.StopBits);
                 Assert.Equal(Handshake.RequestToSend, main.Display_SerialPort.Handshake);
+                // OK frees the controls the window disabled while it was open.
+                Assert.True(main.connectWhenPresentCheckBox.Enabled);
                 Close(main);
             });
         }
@@ -402,6 +404,12 @@ namespace SatTerm.Tests
                 TerminalScreen_Form main = Start();
                 ChoosePort(main, "COM7", form => Find<ComboBox>(form, "Baud_ComboBox").Text = "4800");
                 Menu(main, "Hawkeye_6500_ToolStripMenuItem_Click");
+                // A land number typed without '(' comes back as typed.
+                main.SetDialingProperties_Click(main, EventArgs.Empty);
+                DialingProperties_Form dialing = main.OwnedForms.OfType<DialingProperties_Form>().Last();
+                Find<TextBox>(dialing, "CountryCode_TextBox").Text = "44";
+                Find<TextBox>(dialing, "Phone_TextBox").Text = "2079460000";
+                Find<Button>(dialing, "OK_Button").PerformClick();
                 string file = Path.Combine(Folder, "saved.ssf");
                 main.Session_SaveFileDialog.FileName = file;
                 Call(main, "Session_SaveFileDialog_FileOk", main, new CancelEventArgs());
@@ -411,6 +419,11 @@ namespace SatTerm.Tests
                 Call(main, "Session_OpenFileDialog_FileOk", main, new CancelEventArgs());
                 Assert.Equal(new object[] { "Hawkeye", "6500", "COM7", 4800 },
                     new object[] { main.modemType, main.verType, main.PortStatus_Text.Text, main.Display_SerialPort.BaudRate });
+                main.SetDialingProperties_Click(main, EventArgs.Empty);
+                dialing = main.OwnedForms.OfType<DialingProperties_Form>().Last();
+                Assert.Equal(new[] { "44", "2079460000" },
+                    new[] { Find<TextBox>(dialing, "CountryCode_TextBox").Text, Find<TextBox>(dialing, "Phone_TextBox").Text });
+                dialing.Close();
 
                 // Exit closes the port and, with Autosave on, keeps the session as the default.
                 Get<ToolStripMenuItem>(main, "AutoSave_ToolStripMenuItem").Checked = true;
@@ -434,11 +447,22 @@ namespace SatTerm.Tests
                 TerminalScreen_Form main = Start();
                 ChoosePort(main, "COM7");
                 string log = Path.Combine(Folder, "terminal.log"), saved = Path.Combine(Folder, "terminal.txt");
-                // Log to file: the file chosen in its dialog, which the log timer then appends to.
-                main.GetType().GetField("Savefile_name", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(main, log);
-                Get<SaveFileDialog>(main, "SaveFileTextDialog").FileName = log;
-                Call(main, "SaveFileTextDialog_FileOk", main, new CancelEventArgs());
-                Get<System.Windows.Forms.Timer>(main, "SaveText_Timer").Enabled = true;
+                // Log to file: the first click asks for the file, which the log timer then appends to.
+                File.Delete(log);
+                SaveFileDialog dialog = Get<SaveFileDialog>(main, "SaveFileTextDialog");
+                Func<string, object> part = name => typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+                var answer = new System.Windows.Forms.Timer { Interval = 100 };
+                answer.Tick += (s, e) =>
+                {
+                    if (!((Button)part("openSaveButton")).Visible)
+                        return;
+                    answer.Stop();
+                    ((ComboBox)part("fileNameComboBox")).Text = log;
+                    ((Button)part("openSaveButton")).PerformClick();
+                };
+                answer.Start();
+                Menu(main, "LogtoFile_ToolStripMenuItem_Click");
+                answer.Stop();
                 Type(main, "ATI\r");
                 Pump(() => File.Exists(log) && File.ReadAllText(log).Contains("OK"), 5000);
                 Assert.Contains("2400", File.ReadAllText(log));
