@@ -226,6 +226,18 @@ namespace SatTerm.Tests
                 Assert.Equal(new[] { "4", "+15550000", "24/01/02,11:00:00+00", "Two\nlines" }, Row(sms.Received_DataGridView, 1));
                 sms.Close();
                 Assert.True(main.checkToOpenForm());
+
+                // Opened again with Update SMS Window ticked, the new window checks by itself.
+                Field<ToolStripMenuItem>(main, "CheckSMSAutomatically_ToolStripMenuItem").Checked = true;
+                Menu(main, "viewSMSWindowToolStripMenuItem_Click");
+                sms = Owned<SMSMessageWindow_Form>(main);
+                sms.RequestSMS_Timer.Interval = 100;
+                DateTime end = DateTime.Now.AddSeconds(5);
+                while (modem.Written.Last() != "AT+CMGL=\"ALL\"\r" && DateTime.Now < end)
+                    modem.Pump();
+                Assert.Equal("AT+CMGL=\"ALL\"\r", modem.Written.Last());
+                Assert.False(sms.Check_Button.Enabled);
+                sms.Close();
                 Assert.Empty(messages);
             });
         }

@@ -1000,10 +1000,12 @@ namespace SatTerm
             {
                 CommonBeforeOpeningWindow();
                 IsSMSWindowOpen = true;
-                // A new SMS window is made each time. The force-all-relative setting is passed in
-                // and saved again on close, so it persists across windows.
+                // A new SMS window is made each time. The two SMS menu settings are passed in; the
+                // force-all-relative setting is passed in and saved again on close, so it persists
+                // across windows.
                 SMSMessageWindow = new SMSMessageWindow_Form();
                 SMSMessageWindow.UpdateImmediateSMS(DisplaySMSImmediately_ToolStripMenuItem.Checked);
+                SMSMessageWindow.UpdateSMSWindow(CheckSMSAutomatically_ToolStripMenuItem.Checked);
                 SMSMessageWindow.PortOpen = Display_SerialPort.IsOpen;
                 // Hardware flow is counted as on for both the RTS and RTS-XON/XOFF handshakes.
                 SMSMessageWindow.UsingHWFlow = Display_SerialPort.Handshake == System.IO.Ports.Handshake.RequestToSend ||
