@@ -412,8 +412,11 @@ namespace SatTerm.Tests
                 Assert.Equal(new object[] { "Hawkeye", "6500", "COM7", 4800 },
                     new object[] { main.modemType, main.verType, main.PortStatus_Text.Text, main.Display_SerialPort.BaudRate });
 
-                // Exit closes the port and, with Autosave on, keeps the session as the default.
+                // Exit closes the port and, with Autosave on, keeps the session as the default,
+                // with Display SMS Immediately unticked.
                 Get<ToolStripMenuItem>(main, "AutoSave_ToolStripMenuItem").Checked = true;
+                Get<ToolStripMenuItem>(main, "DisplaySMSImmediately_ToolStripMenuItem").Checked = false;
+                Menu(main, "DisplaySMSImmediately_ToolStripMenuItem_Click");
                 ChoosePort(main, "COM7");
                 Menu(main, "exitToolStripMenuItem_Click");
                 Assert.True(main.IsDisposed);
@@ -423,6 +426,7 @@ namespace SatTerm.Tests
                 var session = new Session_Files();
                 Assert.Equal(1, session.ReadSessionFileContent(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Session", "default.ssf")));
                 Assert.Equal("Hawkeye", session.getModemType());
+                Assert.Equal("OFF", session.getImmediateSMSType());
             });
         }
 

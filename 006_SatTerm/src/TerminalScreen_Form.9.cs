@@ -966,15 +966,17 @@ namespace SatTerm
             {
                 SMSMessageWindow.UpdateImmediateSMS(false);
             }
-            // The menu check ends up as whatever SetImmediateSMS accepts, so a refused request
-            // unchecks it again.
+            // The menu check, and the setting the session saves, end up as whatever
+            // SetImmediateSMS accepts, so a refused request unchecks it again.
             if (SMSMessageWindow.SetImmediateSMS(DisplaySMSImmediately_ToolStripMenuItem.Checked))
             {
                 DisplaySMSImmediately_ToolStripMenuItem.Checked = true;
+                immediateSMS = "ON";
             }
             else
             {
                 DisplaySMSImmediately_ToolStripMenuItem.Checked = false;
+                immediateSMS = "OFF";
             }
         }
 
