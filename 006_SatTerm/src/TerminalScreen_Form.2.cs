@@ -297,7 +297,8 @@ namespace SatTerm {
 			Shout_1_0_ToolStripMenuItem.Visible = false;
 			Shout_2_2_ToolStripMenuItem.Visible = false;
 			// The address book and fixed-message forms take the web address and credentials by
-			// value at construction, so they must be built after the session has set webIPAddress.
+			// value at construction, so they must be built after the session has set webIPAddress;
+			// each is built anew when it opens, with the address then set.
 			Address_Book = new AddressForm(webIPAddress, CommonUsername, CommonPassword, CommonAdmin);
 			Address_Book.ToCallAddressCannedFunction = new AddressForm.HelpConfigureDelegate(this.QuickConfigure);
 			FM = new Fixed_Message_Form(ListOfFixedMessage, webIPAddress, CommonUsername, CommonPassword, CommonAdmin);

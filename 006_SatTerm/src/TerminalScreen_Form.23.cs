@@ -207,8 +207,8 @@ namespace SatTerm
         #endregion
         #region address book
         /// <summary>
-        /// The address book form is created before the query starts, because the Count and
-        /// AddressBook steps write into it before it is shown.
+        /// The address book form is created anew before the query starts, with the web service
+        /// address now set, because the Count and AddressBook steps write into it before it is shown.
         /// </summary>
         private void ViewAddressBook_ToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -220,11 +220,8 @@ namespace SatTerm
                     // open.
                     timesToKeepTryingConfiguration = 0;
                     AddressFlag = true;
-                    if (Address_Book == null)
-                    {
-                        Address_Book = new AddressForm(webIPAddress, CommonUsername, CommonPassword, CommonAdmin);
-                        Address_Book.ToCallAddressCannedFunction = new AddressForm.HelpConfigureDelegate(QuickConfigure);
-                    }
+                    Address_Book = new AddressForm(webIPAddress, CommonUsername, CommonPassword, CommonAdmin);
+                    Address_Book.ToCallAddressCannedFunction = new AddressForm.HelpConfigureDelegate(QuickConfigure);
                     // +++ puts the modem into command mode. Any of the listed replies, including
                     // the COMMAND MODE prompts, completes Find_Modem.
                     command = string.Format("+++AT\r");
@@ -404,7 +401,7 @@ namespace SatTerm
         private void Address_Book_AddressFormCloseUpdated(object sender, AddressBookFormCloseEventArgs e)
         {
             this.IsAddressWindowOpen = e.FormState;
-            // Setting this to null makes the next View Address Book click build a fresh form.
+            // The closed form is let go; the next View Address Book click builds a fresh one.
             Address_Book = null;
             CommonAfterClosingWindow();
         }
