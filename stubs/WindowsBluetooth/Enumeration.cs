@@ -1,6 +1,7 @@
 // Stand-in for Windows.Devices.Enumeration (Windows Runtime): device information, pairing and the device watcher,
 // as 007_Windows10Plugin uses them. The devices found are the modem stand-in's Bluetooth sides (DevicesFile.cs);
-// each answers as a device that is already paired.
+// each answers as a device that is already paired, except one listed with a key: it is paired (for the rest of the
+// run) by accepting its pairing request with that key as the PIN.
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -27,12 +28,13 @@ namespace Windows.Devices.Enumeration
         {
             Id = device.Id;
             Name = device.Name;
+            Pairing = new DeviceInformationPairing(device);
         }
 
         public string Id { get; }
         public string Name { get; }
         public IReadOnlyDictionary<string, object> Properties => properties;
-        public DeviceInformationPairing Pairing { get; } = new DeviceInformationPairing();
+        public DeviceInformationPairing Pairing { get; }
 
         /// <summary>The filter and kind are not looked at: every device the stand-in knows is a Bluetooth LE endpoint.</summary>
         public static DeviceWatcher CreateWatcher(string aqsFilter, IEnumerable<string> additionalProperties, DeviceInformationKind kind) => new DeviceWatcher();
@@ -53,8 +55,24 @@ namespace Windows.Devices.Enumeration
 
     public class DeviceInformationPairing
     {
-        public bool IsPaired => true;
-        public DeviceInformationCustomPairing Custom { get; } = new DeviceInformationCustomPairing();
+        /// <summary>The ids of the keyed devices paired in this run.</summary>
+        private static readonly HashSet<string> paired = new HashSet<string>();
+        private readonly StandInDevice device;
+
+        internal DeviceInformationPairing(StandInDevice device)
+        {
+            this.device = device;
+            Custom = new DeviceInformationCustomPairing(this);
+        }
+
+        public bool IsPaired { get { lock (paired) return device.Key == null || paired.Contains(device.Id); } }
+        public DeviceInformationCustomPairing Custom { get; }
+
+        internal bool Pair(string pin)
+        {
+            lock (paired)
+                return pin == device.Key && paired.Add(device.Id);
+        }
 
         /// <summary>The stand-in keeps its bond.</summary>
         public Task<DeviceUnpairingResult> UnpairAsync() => Task.FromResult(new DeviceUnpairingResult(DeviceUnpairingResultStatus.Failed));
@@ -62,18 +80,32 @@ namespace Windows.Devices.Enumeration
 
     public class DeviceInformationCustomPairing
     {
-        /// <summary>Never raised: the device is already paired, so no ceremony is needed.</summary>
+        private readonly DeviceInformationPairing pairing;
+
+        internal DeviceInformationCustomPairing(DeviceInformationPairing pairing) { this.pairing = pairing; }
+
+        /// <summary>Raised on a worker thread for a device not paired yet: the device shows its key, to be provided as the PIN.</summary>
         public event TypedEventHandler<DeviceInformationCustomPairing, DevicePairingRequestedEventArgs> PairingRequested;
 
-        public Task<DevicePairingResult> PairAsync(DevicePairingKinds pairingKindsSupported) => Task.FromResult(new DevicePairingResult(DevicePairingResultStatus.AlreadyPaired));
+        /// <summary>Paired when the request is accepted with the device's key, Failed otherwise.</summary>
+        public Task<DevicePairingResult> PairAsync(DevicePairingKinds pairingKindsSupported) => Task.Run(() =>
+        {
+            if (pairing.IsPaired)
+                return new DevicePairingResult(DevicePairingResultStatus.AlreadyPaired);
+            var request = new DevicePairingRequestedEventArgs();
+            PairingRequested?.Invoke(this, request);
+            return new DevicePairingResult(pairing.Pair(request.AcceptedPin) ? DevicePairingResultStatus.Paired : DevicePairingResultStatus.Failed);
+        });
     }
 
     public class DevicePairingRequestedEventArgs
     {
-        public DevicePairingKinds PairingKind { get; }
-        public string Pin { get; }
+        internal string AcceptedPin;
+        public DevicePairingKinds PairingKind => DevicePairingKinds.ProvidePin;
+        /// <summary>Empty, as for the real ProvidePin ceremony: the PIN is the one the user reads off the device.</summary>
+        public string Pin => "";
         public void Accept() { }
-        public void Accept(string pin) { }
+        public void Accept(string pin) { AcceptedPin = pin; }
     }
 
     [Flags]
