@@ -90,9 +90,11 @@ namespace Windows10Plugin
                     // Send runs the async lambda only up to its first await, so success is read
                     // before enterPin has completed unless the callback finishes synchronously.
                     syncContext.Send(async (state) => { success = await enterPin(args.Pin); }, null);
+                    // A PIN shown on the device (ProvidePin) comes from the user through SetPin;
+                    // the request's own Pin is empty then.
                     if (success)
                     {
-                        args.Accept(args.Pin);
+                        args.Accept(args.PairingKind == DevicePairingKinds.ProvidePin ? Keypass : args.Pin);
                     }
                 }
             };
