@@ -38,7 +38,7 @@ namespace SatTerm.Tests
     }
 
     // The main window as Program.Main starts it, talking to the modem stand-in.
-    public class TerminalTests : IClassFixture<ModemStandIn>
+    public partial class TerminalTests : IClassFixture<ModemStandIn>
     {
         private static readonly string Folder = Environment.CurrentDirectory;
 

@@ -1,8 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.IO.Ports;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Ixretec.ConfigFromFile;
+using Windows10PluginInterface;
 
 namespace SatTerm
 {
@@ -16,9 +18,10 @@ namespace SatTerm
 
     /// <summary>
     /// The Port Properties window (Program.PortPropertiesForm): the port (a serial port, "USB"
-    /// for the Ixretec USB link or "BT"), the USB device, and the serial settings (baud rate, data
-    /// bits, parity, stop bits, handshake). OK hands the choice to the main window through
-    /// ValuesUpdated; the window is hidden, not closed, and used again.
+    /// for the Ixretec USB link or "BT"), the USB or Bluetooth device, and the serial settings
+    /// (baud rate, data bits, parity, stop bits, handshake). OK hands the choice to the main window
+    /// through ValuesUpdated, a Bluetooth device once it is paired and connected; the window is
+    /// hidden, not closed, and used again.
     /// </summary>
     public class PortPropertiesForm : System.Windows.Forms.Form
     {
@@ -32,6 +35,8 @@ namespace SatTerm
         public System.Windows.Forms.ComboBox ComComboBox;
         public System.Windows.Forms.ListBox UsbDevicesListBox;
         public System.Windows.Forms.BindingSource UsbDevicesBindingSource;
+        public System.Windows.Forms.ListBox PairedDevicesListBox;
+        public System.Windows.Forms.ListBox UnpairedDevicesListBox;
         private System.Windows.Forms.ComboBox Baud_ComboBox;
         private System.Windows.Forms.ComboBox DataBits_ComboBox;
         private System.Windows.Forms.ComboBox Parity_ComboBox;
@@ -39,6 +44,8 @@ namespace SatTerm
         private System.Windows.Forms.ComboBox Handshake_ComboBox;
         private System.Windows.Forms.Label Port_Label;
         private System.Windows.Forms.Label Usb_Label;
+        private System.Windows.Forms.Label Paired_Label;
+        private System.Windows.Forms.Label Unpaired_Label;
         private System.Windows.Forms.Label Baud_Label;
         private System.Windows.Forms.Label DataBits_Label;
         private System.Windows.Forms.Label Parity_Label;
@@ -48,8 +55,8 @@ namespace SatTerm
         private System.Windows.Forms.Button Cancel_Button;
         private System.Windows.Forms.Button Refresh_Button;
 
-        /// <summary>The PIN typed in the Key Pass window for pairing a Bluetooth modem.</summary>
-        private string pairingPin = "";
+        /// <summary>The Bluetooth modem chosen last, paired and connected at OK; the PIN typed in the Key Pass window goes to it.</summary>
+        private IBluetoothLEDeviceInfo btDevice;
 
         /// <summary>The handshake names as the session file stores them, in the order of Handshake_ComboBox.</summary>
         private static readonly string[] HandshakeNames = { "None", "XOnXOff", "Hardware", "Both" };
@@ -106,10 +113,10 @@ namespace SatTerm
             Refresh_Button.Enabled = true;
         }
 
-        /// <summary>Keeps the PIN typed in the Key Pass window.</summary>
+        /// <summary>Hands the PIN typed in the Key Pass window on to the Bluetooth modem being paired.</summary>
         public void setpin(string pin)
         {
-            pairingPin = pin;
+            btDevice.SetPin = pin;
         }
 
         #endregion
@@ -122,19 +129,109 @@ namespace SatTerm
         }
 
         /// <summary>
-        /// The USB device list is shown for the USB link, the serial settings for serial ports.
+        /// The USB device list is shown for the USB link, the Bluetooth devices for BT, the serial
+        /// settings for serial ports.
         /// </summary>
         private void ShowPortKind()
         {
             bool usb = ComComboBox.Text == "USB";
+            bool bt = ComComboBox.Text == "BT" && Program.Windows10;
             bool serial = !usb && ComComboBox.Text != "BT";
             Usb_Label.Visible = usb;
             UsbDevicesListBox.Visible = usb;
+            Paired_Label.Visible = bt;
+            PairedDevicesListBox.Visible = bt;
+            Unpaired_Label.Visible = bt;
+            UnpairedDevicesListBox.Visible = bt;
+            if (bt)
+            {
+                ShowBluetoothDevices();
+            }
             Baud_ComboBox.Enabled = serial;
             DataBits_ComboBox.Enabled = serial;
             Parity_ComboBox.Enabled = serial;
             StopBits_ComboBox.Enabled = serial;
             Handshake_ComboBox.Enabled = serial;
+        }
+
+        /// <summary>
+        /// Starts the watcher and lists its paired and unpaired devices, the modem chosen last (or
+        /// named by the session) selected. The watcher fills its lists on its own threads, so they
+        /// are bound only once the look-up has waited for the enumeration to complete.
+        /// </summary>
+        private async void ShowBluetoothDevices()
+        {
+            PairedDevicesListBox.DataSource = null;
+            UnpairedDevicesListBox.DataSource = null;
+            Program.BluetoothLEDeviceWatcher.StartWatching();
+            IBluetoothLEDeviceInfo chosen = await Program.BluetoothLEDeviceWatcher.LookUpDeviceAsync(
+                btDevice == null ? Program.terminalScreenForm.SessioBT_Txt : btDevice.Name,
+                btDevice == null ? Program.terminalScreenForm.SessioBT_ID : btDevice.Id);
+            // Setting the data sources to null above cleared their display members too.
+            PairedDevicesListBox.DataSource = Program.BluetoothLEDeviceWatcher.PairedDevices;
+            PairedDevicesListBox.DisplayMember = "Name";
+            UnpairedDevicesListBox.DataSource = Program.BluetoothLEDeviceWatcher.UnpairedDevices;
+            UnpairedDevicesListBox.DisplayMember = "Name";
+            UnpairedDevicesListBox.ClearSelected();
+            PairedDevicesListBox.SelectedItem = chosen;
+        }
+
+        /// <summary>One device is chosen from the two lists: choosing in one clears the other.</summary>
+        private void BtDevicesListBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (((ListBox)sender).SelectedIndex != -1)
+            {
+                (sender == PairedDevicesListBox ? UnpairedDevicesListBox : PairedDevicesListBox).ClearSelected();
+            }
+        }
+
+        /// <summary>
+        /// Pairs the chosen modem if need be, the Key Pass window asking for its PIN, connects it
+        /// and hands it to the main window in the order of the main window's own Bluetooth connect.
+        /// </summary>
+        private async void ConnectBluetooth(IBluetoothLEDeviceInfo deviceInfo)
+        {
+            TerminalScreen_Form main = Program.terminalScreenForm;
+            btDevice = deviceInfo;
+            try
+            {
+                if (!deviceInfo.IsPaired && await deviceInfo.PairAsync(EnterKey) != BluetoothPairingResult.Paired)
+                {
+                    main.BTConnectionFailed(2);
+                    main.btLoststate(3);
+                    return;
+                }
+                IBluetoothLEDevice device = await Program.BluetoothLEDeviceWatcher.BluetoothLEDeviceFromId(deviceInfo.Id);
+                await device.ConnectAsync();
+                main.UpdateCurrentBtDevice(device);
+                main.UpdateCurrentBtDeviceInfo(deviceInfo);
+                main.btLoststate(1);
+                main.NotificationUpdate(true);
+                if (ValuesUpdated != null)
+                {
+                    ValuesUpdated(this, PortValuesUpdatedEventArgs.BluetoothArgs);
+                }
+                main.CommonAfterClosingWindow();
+            }
+            catch
+            {
+                main.BTConnectionFailed(BluetoothConnectionFailedStates.ConnectionFailed);
+                main.NotificationUpdate(false);
+                main.btLoststate(3);
+            }
+        }
+
+        /// <summary>
+        /// The pairing's key callback: the Key Pass window asks for the PIN the modem shows and
+        /// hands it on through setpin before pairing goes on.
+        /// </summary>
+        private Task<bool> EnterKey(string pin)
+        {
+            using (KeyPassForm keyPass = new KeyPassForm())
+            {
+                keyPass.ShowDialog(Program.terminalScreenForm);
+            }
+            return Task.FromResult(true);
         }
 
         private void OK_Button_Click(object sender, EventArgs e)
@@ -143,6 +240,13 @@ namespace SatTerm
             if (ComComboBox.Text == "BT")
             {
                 values = PortValuesUpdatedEventArgs.BluetoothArgs;
+                object chosen = PairedDevicesListBox.SelectedItem ?? UnpairedDevicesListBox.SelectedItem;
+                if (chosen != null)
+                {
+                    Hide();
+                    ConnectBluetooth((IBluetoothLEDeviceInfo)chosen);
+                    return;
+                }
             }
             else
             {
@@ -229,6 +333,16 @@ namespace SatTerm
             return comboBox;
         }
 
+        private System.Windows.Forms.ListBox NewDevicesListBox(string name, int y)
+        {
+            System.Windows.Forms.ListBox listBox = new System.Windows.Forms.ListBox();
+            listBox.Location = new System.Drawing.Point(100, y);
+            listBox.Name = name;
+            listBox.Size = new System.Drawing.Size(238, 32);
+            listBox.SelectedIndexChanged += new System.EventHandler(this.BtDevicesListBox_SelectedIndexChanged);
+            return listBox;
+        }
+
         private void InitializeComponent()
         {
             this.components = new Container();
@@ -237,6 +351,10 @@ namespace SatTerm
             this.ComComboBox = NewComboBox("ComComboBox", 12, true, new object[0]);
             this.Usb_Label = NewLabel("Usb_Label", "USB device:", 40);
             this.UsbDevicesListBox = new System.Windows.Forms.ListBox();
+            this.Paired_Label = NewLabel("Paired_Label", "Paired:", 40);
+            this.PairedDevicesListBox = NewDevicesListBox("PairedDevicesListBox", 40);
+            this.Unpaired_Label = NewLabel("Unpaired_Label", "Unpaired:", 76);
+            this.UnpairedDevicesListBox = NewDevicesListBox("UnpairedDevicesListBox", 76);
             this.Baud_Label = NewLabel("Baud_Label", "Baud rate:", 112);
             this.Baud_ComboBox = NewComboBox("Baud_ComboBox", 112, false, new object[] { "1200", "2400", "4800", "9600", "19200", "38400", "57600", "115200" });
             this.DataBits_Label = NewLabel("DataBits_Label", "Data bits:", 140);
@@ -299,6 +417,7 @@ namespace SatTerm
             this.ClientSize = new System.Drawing.Size(350, 293);
             this.Controls.AddRange(new System.Windows.Forms.Control[] {
                 this.Port_Label, this.ComComboBox, this.Refresh_Button, this.Usb_Label, this.UsbDevicesListBox,
+                this.Paired_Label, this.PairedDevicesListBox, this.Unpaired_Label, this.UnpairedDevicesListBox,
                 this.Baud_Label, this.Baud_ComboBox, this.DataBits_Label, this.DataBits_ComboBox,
                 this.Parity_Label, this.Parity_ComboBox, this.StopBits_Label, this.StopBits_ComboBox,
                 this.Handshake_Label, this.Handshake_ComboBox, this.OK_Button, this.Cancel_Button });
