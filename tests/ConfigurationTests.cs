@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
+using GuiComponents;
 using Ixretec.ConfigFromFile;
 using Ixretec.ModemDetails;
 using Xunit;
@@ -120,13 +121,16 @@ namespace SatTerm.Tests
         public void WritesTheSettingsChosenForASingleProfileModel()
         {
             ConfigurationForm form = OpenShoutTS1();
+            // The model's own layout, with no profile type to choose: TBR is set on the Interval tab.
+            Assert.Contains(form.Interval_Tab, form.Configuration_TabControl.TabPages.Cast<TabPage>());
+            Control<IntervalState_PageControl>(form, "intervalState_PageControlNormal").TBR_Frame_LP2.tbrJustMinutes_CSpinEdit.Value = 30;
             Control<ComboBox>(form, "DateFormatComboBox").SelectedIndex = 2;
             Control<RadioButton>(form, "HoursRadioButton").Checked = true;
 
             List<string> commands = Configure(form);
 
             Assert.Equal(5, commands.Count);
-            Assert.Equal("AT^TBR=15.0^TTKT=5^TBRE=5.0^TTKTE=5+PG=0^MSB=0\r", commands[0]);
+            Assert.Equal("AT^TBR=30.0^TTKT=5^TBRE=5.0^TTKTE=5+PG=0^MSB=0\r", commands[0]);
             Assert.Equal("AT^CAL=0^CALE=0^DF=2^TF=1^LCB=0^IGPS=0&W0\r", commands[4]);
             Assert.False(form.ConfiginProgress);
             Assert.True(form.Config_Button.Enabled);
@@ -170,6 +174,9 @@ namespace SatTerm.Tests
                 string dump = Profile(0, "^TBR:15.0 ^TTKT:5 +PG:0 ^MBXCHK:0 ^LCC:0 ^ERF:0 ^SFTKY:0 ^AUDM:0 ^DLTRK:0 ^SPSR:0 ^BIGR:0 ^LEDS:1 ^TZ:0 ^CAL:0 ^DF:0 ^TF:0 ^LCB:0")
                     + Profile(1, "") + "\r\nOK\r\n";
                 form = Open(28, new Modem_ShoutNanoTs().GetATCommandList(dump));
+                // The PINs and the password are entered on the model's Security and ACL tabs.
+                Assert.Subset(new HashSet<TabPage>(form.Configuration_TabControl.TabPages.Cast<TabPage>()),
+                    new HashSet<TabPage> { form.Encryption_Tab, Control<TabPage>(form, "Icon_Tab") });
                 form.UpdatePins(new Dictionary<string, string> { { "^CPASS", "'conf1234'" }, { "^LOCKPIN", "'1234'" }, { "^ACLPIN", "'5678'" } });
                 Control<ComboBox>(form, "SaveAs_ComboBox").SelectedIndex = 1;
             }

@@ -15,12 +15,13 @@ namespace SatTerm
 		#region profile type and tabs
 		/// <summary>
 		/// General Profile, Tracking Profile or Other. The layouts reset some controls, so what the
-		/// window shows is kept and shown again after the change.
+		/// window shows is kept and shown again after the change. A one-profile model has no
+		/// profile type to choose and keeps its own layout.
 		/// </summary>
 		private void ProfileType_Combobox_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			int index = ProfileType_Combobox.SelectedIndex;
-			if (index == -1)
+			if (index == -1 || IsSingleProfileModel())
 			{
 				return;
 			}

@@ -181,8 +181,8 @@ namespace SatTerm
 		public void LoadConfigureForm()
 		{
 			// -1 first, so that ClearDictandFlags selecting index 0 always raises
-			// SelectedIndexChanged and the general-profile layout is in place before the values
-			// are loaded (the layouts reset some controls).
+			// SelectedIndexChanged and, for a model with profiles, the general-profile layout is in
+			// place before the values are loaded (the layouts reset some controls).
 			loadingValues = true;
 			ProfileType_Combobox.SelectedIndex = -1;
 			ClearDictandFlags();
