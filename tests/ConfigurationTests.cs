@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using GuiComponents;
 using Ixretec.ConfigFromFile;
 using Ixretec.ModemDetails;
+using Ixretec.UsbDeviceMonitor;
 using Xunit;
 
 namespace SatTerm.Tests
@@ -207,6 +208,50 @@ namespace SatTerm.Tests
             {
                 File.Delete(path);
             }
+        }
+
+        /// <summary>
+        /// Configure from File over USB with only the device in use ticked: the modem is
+        /// identified, then the file dialog opens for it.
+        /// </summary>
+        [Fact]
+        public void ConfigureFromFileOverUsbOpensTheFileDialogForTheDeviceInUse()
+        {
+            TerminalScreen_Form main = Program.terminalScreenForm;
+            Action<string, object> set = (field, value) => typeof(TerminalScreen_Form).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, value);
+            File.WriteAllText("usb-devices.txt", "USB9|SHOUT ts\n");
+            try
+            {
+                set("deviceMonitor", new IxretecUsbDeviceMonitor());
+            }
+            finally
+            {
+                File.Delete("usb-devices.txt");
+            }
+            set("Deviceinuse", "SHOUT ts");
+            main.Com_Port = "USB";
+            typeof(TerminalScreen_Form).GetMethod("configureFromFileToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { main, EventArgs.Empty });
+            sent.Clear();
+            // The device in use is ticked to begin with.
+            Application.OpenForms.OfType<MultipleUSBForm>().Single().Open_Button.PerformClick();
+
+            Form dialog = null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Text == "Open");
+                if (dialog != null)
+                {
+                    timer.Stop();
+                    dialog.Close();
+                }
+            };
+            timer.Start();
+            answer = "SHOUT ts V1.0.0\r\n\r\nOK";
+            ModemAnswers();
+            timer.Dispose();
+            Assert.Equal("+++ATE1V1Q0I3\r", sent[0]);
+            Assert.NotNull(dialog);
         }
 
         [Fact]

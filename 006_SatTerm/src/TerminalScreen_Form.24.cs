@@ -410,6 +410,9 @@ namespace SatTerm
             if (IsPortConnected)
             {
                 configureFromFile_Helper();
+                // The device is configured from a file the user chooses (ConfigFromFile opens the
+                // dialog), also when only the device in use was ticked.
+                CheckUSBToBeConfigured = true;
                 // The retry counter is reset before the first modem-type request, so every run
                 // gets the full number of timeout retries.
                 timesToKeepTryingConfiguration = 0;
