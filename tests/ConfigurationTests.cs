@@ -5,8 +5,10 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
+using GuiComponents;
 using Ixretec.ConfigFromFile;
 using Ixretec.ModemDetails;
+using Ixretec.UsbDeviceMonitor;
 using Xunit;
 
 namespace SatTerm.Tests
@@ -120,13 +122,16 @@ namespace SatTerm.Tests
         public void WritesTheSettingsChosenForASingleProfileModel()
         {
             ConfigurationForm form = OpenShoutTS1();
+            // The model's own layout, with no profile type to choose: TBR is set on the Interval tab.
+            Assert.Contains(form.Interval_Tab, form.Configuration_TabControl.TabPages.Cast<TabPage>());
+            Control<IntervalState_PageControl>(form, "intervalState_PageControlNormal").TBR_Frame_LP2.tbrJustMinutes_CSpinEdit.Value = 30;
             Control<ComboBox>(form, "DateFormatComboBox").SelectedIndex = 2;
             Control<RadioButton>(form, "HoursRadioButton").Checked = true;
 
             List<string> commands = Configure(form);
 
             Assert.Equal(5, commands.Count);
-            Assert.Equal("AT^TBR=15.0^TTKT=5^TBRE=5.0^TTKTE=5+PG=0^MSB=0\r", commands[0]);
+            Assert.Equal("AT^TBR=30.0^TTKT=5^TBRE=5.0^TTKTE=5+PG=0^MSB=0\r", commands[0]);
             Assert.Equal("AT^CAL=0^CALE=0^DF=2^TF=1^LCB=0^IGPS=0&W0\r", commands[4]);
             Assert.False(form.ConfiginProgress);
             Assert.True(form.Config_Button.Enabled);
@@ -170,6 +175,9 @@ namespace SatTerm.Tests
                 string dump = Profile(0, "^TBR:15.0 ^TTKT:5 +PG:0 ^MBXCHK:0 ^LCC:0 ^ERF:0 ^SFTKY:0 ^AUDM:0 ^DLTRK:0 ^SPSR:0 ^BIGR:0 ^LEDS:1 ^TZ:0 ^CAL:0 ^DF:0 ^TF:0 ^LCB:0")
                     + Profile(1, "") + "\r\nOK\r\n";
                 form = Open(28, new Modem_ShoutNanoTs().GetATCommandList(dump));
+                // The PINs and the password are entered on the model's Security and ACL tabs.
+                Assert.Subset(new HashSet<TabPage>(form.Configuration_TabControl.TabPages.Cast<TabPage>()),
+                    new HashSet<TabPage> { form.Encryption_Tab, Control<TabPage>(form, "Icon_Tab") });
                 form.UpdatePins(new Dictionary<string, string> { { "^CPASS", "'conf1234'" }, { "^LOCKPIN", "'1234'" }, { "^ACLPIN", "'5678'" } });
                 Control<ComboBox>(form, "SaveAs_ComboBox").SelectedIndex = 1;
             }
@@ -200,6 +208,50 @@ namespace SatTerm.Tests
             {
                 File.Delete(path);
             }
+        }
+
+        /// <summary>
+        /// Configure from File over USB with only the device in use ticked: the modem is
+        /// identified, then the file dialog opens for it.
+        /// </summary>
+        [Fact]
+        public void ConfigureFromFileOverUsbOpensTheFileDialogForTheDeviceInUse()
+        {
+            TerminalScreen_Form main = Program.terminalScreenForm;
+            Action<string, object> set = (field, value) => typeof(TerminalScreen_Form).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, value);
+            File.WriteAllText("usb-devices.txt", "USB9|SHOUT ts\n");
+            try
+            {
+                set("deviceMonitor", new IxretecUsbDeviceMonitor());
+            }
+            finally
+            {
+                File.Delete("usb-devices.txt");
+            }
+            set("Deviceinuse", "SHOUT ts");
+            main.Com_Port = "USB";
+            typeof(TerminalScreen_Form).GetMethod("configureFromFileToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { main, EventArgs.Empty });
+            sent.Clear();
+            // The device in use is ticked to begin with.
+            Application.OpenForms.OfType<MultipleUSBForm>().Single().Open_Button.PerformClick();
+
+            Form dialog = null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Text == "Open");
+                if (dialog != null)
+                {
+                    timer.Stop();
+                    dialog.Close();
+                }
+            };
+            timer.Start();
+            answer = "SHOUT ts V1.0.0\r\n\r\nOK";
+            ModemAnswers();
+            timer.Dispose();
+            Assert.Equal("+++ATE1V1Q0I3\r", sent[0]);
+            Assert.NotNull(dialog);
         }
 
         [Fact]
