@@ -677,17 +677,17 @@ namespace SatTerm
         }
 
         /// <summary>
-        /// Ends a multi-unit run by clearing both lists, showing the per-unit results and restoring
-        /// the windows that had been closed for the run.
+        /// Ends a multi-unit run by clearing both lists, restoring the windows that had been closed
+        /// for the run and showing the per-unit results above them.
         /// </summary>
         private void ClearMultipleUSBlist()
         {
             ListOfSelectedports.Clear();
             MultipleUSBPorts.Clear();
+            CommonAfterClosingWindow();
             multipleUSBResult = new MultipleResultForm(MultipleUSBDictonary);
             multipleUSBResult.Show(this);
             CloseMultipleUBS();
-            CommonBeforeOpeningWindow();
         }
 
         /// <summary>
