@@ -212,10 +212,11 @@ namespace SatTerm.Tests
 
         /// <summary>
         /// Configure from File over USB with only the device in use ticked: the modem is
-        /// identified, then the file dialog opens for it.
+        /// identified, the file chosen in the dialog is written to it, and the run ends with the
+        /// results window and the main window's menus given back.
         /// </summary>
         [Fact]
-        public void ConfigureFromFileOverUsbOpensTheFileDialogForTheDeviceInUse()
+        public void ConfigureFromFileOverUsbConfiguresTheDeviceInUseAndGivesBackTheMenus()
         {
             TerminalScreen_Form main = Program.terminalScreenForm;
             Action<string, object> set = (field, value) => typeof(TerminalScreen_Form).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, value);
@@ -228,6 +229,8 @@ namespace SatTerm.Tests
             {
                 File.Delete("usb-devices.txt");
             }
+            string path = Path.Combine(Path.GetTempPath(), "shout-ts.ncf");
+            Assert.True((bool)Call(OpenShoutTS1(), "SaveConfigurationFile", path));
             set("Deviceinuse", "SHOUT ts");
             main.Com_Port = "USB";
             typeof(TerminalScreen_Form).GetMethod("configureFromFileToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { main, EventArgs.Empty });
@@ -235,23 +238,38 @@ namespace SatTerm.Tests
             // The device in use is ticked to begin with.
             Application.OpenForms.OfType<MultipleUSBForm>().Single().Open_Button.PerformClick();
 
-            Form dialog = null;
+            // Mono's file dialog is answered as the user would: the file's name, then Open.
+            FileDialog dialog = (FileDialog)typeof(TerminalScreen_Form).GetField("Configure_OpenFileDialog", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+            Func<string, Control> part = name => (Control)typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Text == "Open");
-                if (dialog != null)
+                if (part("openSaveButton").Visible)
                 {
                     timer.Stop();
-                    dialog.Close();
+                    answer = "OK";
+                    part("fileNameComboBox").Text = path;
+                    ((Button)part("openSaveButton")).PerformClick();
                 }
             };
             timer.Start();
             answer = "SHOUT ts V1.0.0\r\n\r\nOK";
-            ModemAnswers();
-            timer.Dispose();
+            try
+            {
+                ModemAnswers();
+            }
+            finally
+            {
+                timer.Dispose();
+                File.Delete(path);
+            }
             Assert.Equal("+++ATE1V1Q0I3\r", sent[0]);
-            Assert.NotNull(dialog);
+            Assert.Equal("AT^TBR=15.0^TTKT=5^TBRE=5.0^TTKTE=5+PG=0^MSB=0\r", sent[1]);
+            Form results = Application.OpenForms.OfType<MultipleResultForm>().Single();
+            ListViewItem row = results.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().Single();
+            results.Close();
+            Assert.Equal(new[] { "SHOUT ts", "Successful" }, new[] { row.Text, row.SubItems[1].Text });
+            Assert.True(main.menuStrip1.Enabled);
         }
 
         [Fact]
