@@ -229,7 +229,12 @@ namespace SatTerm.Tests
             {
                 File.Delete("usb-devices.txt");
             }
-            string path = Path.Combine(Path.GetTempPath(), "shout-ts.ncf");
+            // The file dialog opens in the program's Configure folder for the model; a missing one
+            // makes Mono's dialog fall back to a folder that may not exist either, and stop there.
+            main.EXE_PATH = Path.Combine(Path.GetTempPath(), "satterm-" + Guid.NewGuid().ToString("N"));
+            string folder = Path.Combine(main.EXE_PATH, "Configure", new IxretecFile().getTypeForNum(16));
+            Directory.CreateDirectory(folder);
+            string path = Path.Combine(folder, "shout-ts.ncf");
             Assert.True((bool)Call(OpenShoutTS1(), "SaveConfigurationFile", path));
             set("Deviceinuse", "SHOUT ts");
             main.Com_Port = "USB";
@@ -261,7 +266,7 @@ namespace SatTerm.Tests
             finally
             {
                 timer.Dispose();
-                File.Delete(path);
+                Directory.Delete(main.EXE_PATH, true);
             }
             Assert.Equal("+++ATE1V1Q0I3\r", sent[0]);
             Assert.Equal("AT^TBR=15.0^TTKT=5^TBRE=5.0^TTKTE=5+PG=0^MSB=0\r", sent[1]);
