@@ -29,6 +29,10 @@ namespace SatTerm.Tests
         {
             sync.CreateControl();
             Program.terminalScreenForm = new TerminalScreen_Form();
+            // The splash closes itself once the main window counts as loaded; its thread is waited
+            // for, so that only this thread works with windows (two would hang Mono's now and then).
+            typeof(TerminalScreen_Form).GetField("TSCloseintroscreen", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Program.terminalScreenForm, true);
+            ((System.Threading.Thread)typeof(TerminalScreen_Form).GetField("threadObj", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Program.terminalScreenForm)).Join(10000);
             if (Program.DisplayViewMessage == null)
             {
                 Program.DisplayViewMessage = new DisplayMessage();
