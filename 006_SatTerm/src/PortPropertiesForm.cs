@@ -186,8 +186,8 @@ namespace SatTerm
         }
 
         /// <summary>
-        /// Pairs the chosen modem if need be, the Key Pass window asking for its PIN, connects it
-        /// and hands it to the main window in the order of the main window's own Bluetooth connect.
+        /// Pairs the chosen modem if need be, the Key Pass window asking for its PIN, then has the
+        /// main window connect it as its own Bluetooth connect does.
         /// </summary>
         private async void ConnectBluetooth(IBluetoothLEDeviceInfo deviceInfo)
         {
@@ -201,24 +201,15 @@ namespace SatTerm
                     main.btLoststate(3);
                     return;
                 }
-                IBluetoothLEDevice device = await Program.BluetoothLEDeviceWatcher.BluetoothLEDeviceFromId(deviceInfo.Id);
-                await device.ConnectAsync();
-                main.UpdateCurrentBtDevice(device);
-                main.UpdateCurrentBtDeviceInfo(deviceInfo);
-                main.btLoststate(1);
-                main.NotificationUpdate(true);
-                if (ValuesUpdated != null)
-                {
-                    ValuesUpdated(this, PortValuesUpdatedEventArgs.BluetoothArgs);
-                }
-                main.CommonAfterClosingWindow();
             }
             catch
             {
                 main.BTConnectionFailed(BluetoothConnectionFailedStates.ConnectionFailed);
                 main.NotificationUpdate(false);
                 main.btLoststate(3);
+                return;
             }
+            await main.ConnectBluetooth(deviceInfo);
         }
 
         /// <summary>

@@ -27,7 +27,7 @@ namespace SatTerm
 {
     public partial class TerminalScreen_Form : Form
     {
-        private async Task ConnectBluetooth(Windows10PluginInterface.IBluetoothLEDeviceInfo deviceinfo)
+        internal async Task ConnectBluetooth(Windows10PluginInterface.IBluetoothLEDeviceInfo deviceinfo)
         {
             try
             {
