@@ -31,28 +31,41 @@ namespace SatTerm
         }
 
         /// <summary>
-        /// Fits the Command Help menu to the model chosen (SelectDeviceType): the ALTM and the
-        /// SHOUT ts firmwares with a list of their own show only that list's commands and the
-        /// groups holding one; every other model keeps the whole menu. Helpmenu_Helper picks the
-        /// same lists for Search, so the menu and Search agree.
+        /// The command list of its own that a model has (ALTM; SHOUT ts with G1Tssa, G1TsMA or
+        /// G1TsM firmware): its Command Help switch and its Search list. False for every other
+        /// model, which uses the whole menu. The menu and Search both pick the list here, so they agree.
+        /// </summary>
+        private bool ModelHelpList(string modem, out Action<bool> makeVisible, out Func<List<string>> getList)
+        {
+            makeVisible = null;
+            getList = null;
+            if (modem == "ALTM")
+            {
+                makeVisible = MakeSandDollarVisible;
+                getList = GetListForSandDollar;
+            }
+            else if (modem == "Shout" && verType == "G1Tssa")
+            {
+                makeVisible = MakeShoutG1TssaVisible;
+                getList = GetListForShoutG1Tssa;
+            }
+            else if (modem == "Shout" && (verType == "G1TsMA" || verType == "G1TsM"))
+            {
+                makeVisible = MakeShoutG1TsMaVisible;
+                getList = GetListForShoutG1TsMa;
+            }
+            return makeVisible != null;
+        }
+
+        /// <summary>
+        /// Fits the Command Help menu to the model chosen (SelectDeviceType): a model with a list
+        /// of its own shows only that list's commands and the groups holding one; every other
+        /// model keeps the whole menu.
         /// </summary>
         public void Helpmenu_ForModel()
         {
             Common_helpmenu();
-            Action<bool> makeVisible = null;
-            if (modemType == "ALTM")
-            {
-                makeVisible = MakeSandDollarVisible;
-            }
-            else if (modemType == "Shout" && verType == "G1Tssa")
-            {
-                makeVisible = MakeShoutG1TssaVisible;
-            }
-            else if (modemType == "Shout" && (verType == "G1TsMA" || verType == "G1TsM"))
-            {
-                makeVisible = MakeShoutG1TsMaVisible;
-            }
-            if (makeVisible == null)
+            if (!ModelHelpList(modemType, out Action<bool> makeVisible, out _))
             {
                 return;
             }
@@ -78,17 +91,9 @@ namespace SatTerm
         /// </summary>
         public void Helpmenu_Helper(string modem)
         {
-            if (modem == "ALTM")
+            if (ModelHelpList(modem, out _, out Func<List<string>> getList))
             {
-                GetListForSandDollar();
-            }
-            else if (modem == "Shout" && verType == "G1Tssa")
-            {
-                GetListForShoutG1Tssa();
-            }
-            else if (modem == "Shout" && (verType == "G1TsMA" || verType == "G1TsM"))
-            {
-                GetListForShoutG1TsMa();
+                getList();
             }
             else
             {
