@@ -247,21 +247,9 @@ namespace SatTerm.Tests
             // The device in use is ticked to begin with.
             Application.OpenForms.OfType<MultipleUSBForm>().Single().Open_Button.PerformClick();
 
-            // Mono's file dialog is answered as the user would: the file's name, then Open.
+            // The file dialog is answered with the file; the modem then takes what is written.
             FileDialog dialog = (FileDialog)typeof(TerminalScreen_Form).GetField("Configure_OpenFileDialog", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
-            Func<string, Control> part = name => (Control)typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                if (part("openSaveButton").Visible)
-                {
-                    timer.Stop();
-                    answer = "OK";
-                    part("fileNameComboBox").Text = path;
-                    ((Button)part("openSaveButton")).PerformClick();
-                }
-            };
-            timer.Start();
+            Timer timer = FileDialogs.Answer(dialog, path, () => answer = "OK");
             answer = "SHOUT ts V1.0.0\r\n\r\nOK";
             try
             {

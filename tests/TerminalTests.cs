@@ -453,18 +453,7 @@ namespace SatTerm.Tests
                 string log = Path.Combine(Folder, "terminal.log"), saved = Path.Combine(Folder, "terminal.txt");
                 // Log to file: the first click asks for the file, which the log timer then appends to.
                 File.Delete(log);
-                SaveFileDialog dialog = Get<SaveFileDialog>(main, "SaveFileTextDialog");
-                Func<string, object> part = name => typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
-                var answer = new System.Windows.Forms.Timer { Interval = 100 };
-                answer.Tick += (s, e) =>
-                {
-                    if (!((Button)part("openSaveButton")).Visible)
-                        return;
-                    answer.Stop();
-                    ((ComboBox)part("fileNameComboBox")).Text = log;
-                    ((Button)part("openSaveButton")).PerformClick();
-                };
-                answer.Start();
+                var answer = FileDialogs.Answer(Get<SaveFileDialog>(main, "SaveFileTextDialog"), log);
                 Menu(main, "LogtoFile_ToolStripMenuItem_Click");
                 answer.Stop();
                 Type(main, "ATI\r");
