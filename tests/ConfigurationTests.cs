@@ -24,6 +24,8 @@ namespace SatTerm.Tests
         private readonly List<string> sent = new List<string>();
         private readonly Control sync = new Control();
         private string answer = "OK";
+        // Replies to single commands (without their CR), in place of answer; OK follows each.
+        private readonly Dictionary<string, string> replies = new Dictionary<string, string>();
 
         public ConfigurationTests()
         {
@@ -53,7 +55,8 @@ namespace SatTerm.Tests
         {
             for (int i = 0; i < sent.Count; i++)
             {
-                Program.dataSerializer.ProcessReceivedData(sent[i] + "\r\n" + answer + "\r\n");
+                string reply;
+                Program.dataSerializer.ProcessReceivedData(sent[i] + "\r\n" + (replies.TryGetValue(sent[i].TrimEnd('\r'), out reply) ? reply + "\r\n\r\nOK" : answer) + "\r\n");
             }
         }
 
@@ -162,6 +165,57 @@ namespace SatTerm.Tests
             Assert.Equal("AT^TBR=15.0^TTKT=0,5^TBRA=15.0^TTKTA=0,5^BIGR=0^MSA=0^RF=0^ERQ=0,0^SPSR=0\r", commands[10 + 2 * 3]);
             Assert.Equal("AT^LNK=0^GFCF=0,0^DFR=0^DFRA=0^UAMS=0&WT3\r", commands[10 + 2 * 3 + 1]);
             Assert.Equal("AT&Y1\r", commands[34]);
+        }
+
+        /// <summary>
+        /// Options &gt; Configure Window on a SHOUT ts V1.3: the profile, the configuration password
+        /// and the PINs are read into the window. A changed Lock PIN is sent with the one read as
+        /// the old PIN and, once the modem took it, the next change sends it as the old one.
+        /// </summary>
+        [Fact]
+        public void ShoutTs13WindowReadsThePinsAndChangesTheLockPinFromTheOneSet()
+        {
+            Program.configuration = new ConfigurationForm();
+            replies["ATE1V1Q0I3"] = "SHOUT ts V1.3.0";
+            replies["AT&Y?&V"] = "0\r\n\r\nACTIVE PROFILE:\r\n\r\nE1 Q0 V1 *S0 *G0\r\n" + Profile(0, "^TBR:15.0 ^TTKT:5 +PG:0 ^LEDS:1 ^CAL:0") + Profile(1, "^TBR:15.0");
+            replies["AT^RMF?"] = "^RMF:0";
+            replies["AT^RUP?"] = "^RUP:0";
+            replies["AT^UE?"] = "^UE:0\r\nEncryption Currently Disabled\r\nSet to be Disabled Next Power Cycle";
+            replies["AT^CPASS?"] = "^PASS:config01";
+            replies["AT^LOCKPIN?"] = "^LOCKPIN:1234";
+            replies["AT^ACLSET=?"] = "^ACLSET: [16 character HEX number]\r\n0000000000000001 Configuration by SMS";
+            replies["AT^ACLSET?"] = "^ACLSET:\"0000000000000003\"";
+            replies["AT^ACLPIN?"] = "^ACLPIN:5678";
+            Program.terminalScreenForm.configWindowHelper();
+            ModemAnswers();
+            ConfigurationForm form = Program.configuration;
+            try
+            {
+                Assert.Equal(new[] { "config01", "1234", "5678" }, new[] { "CPassword_Edit", "LockPin_Edit", "ACLPin_TextBox" }.Select(n => Control<TextBox>(form, n).Text));
+                Func<string, List<string>> changeLockPin = pin =>
+                {
+                    Timer timer = new Timer { Interval = 50, Enabled = true };
+                    timer.Tick += (s, e) =>
+                    {
+                        PasswordPinControl dialog = Application.OpenForms.OfType<PasswordPinControl>().FirstOrDefault();
+                        if (dialog != null)
+                        {
+                            timer.Dispose();
+                            dialog.newPassword_Edit.Text = dialog.newPassword2_Edit.Text = pin;
+                            typeof(PasswordPinControl).GetMethod("Ok_Button_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { dialog, EventArgs.Empty });
+                        }
+                    };
+                    Call(form, "LockpinChange_Button_Click", form, EventArgs.Empty);
+                    return Configure(form);
+                };
+                List<string> first = changeLockPin("4321");
+                Assert.Equal(new[] { "AT^CPASS='config01','config01'\r", "AT^ACLPIN='5678','5678'\r", "AT^LOCKPIN='1234','4321'\r", "AT^ACLSET=\"0000000000000003\",'5678'\r" }, first.Take(4));
+                Assert.Contains("AT^LOCKPIN='4321','9876'\r", changeLockPin("9876"));
+            }
+            finally
+            {
+                form.Close();
+            }
         }
 
         /// <summary>

@@ -517,7 +517,7 @@ namespace SatTerm
 			}
 			if (ACL_Dict.TryGetValue("^ACLSET", out value) && value.IndexOf('"') != -1)
 			{
-				string[] fields = value.Split(',');
+				string[] fields = ReplyValue("^ACLSET", value).Split(',');
 				ACLSET_class = fields[0].Trim().Trim('"');
 			}
 			if (ModemVerToProcess == 28 || ModemVerToProcess == 29)

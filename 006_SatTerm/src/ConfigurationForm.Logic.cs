@@ -271,6 +271,17 @@ namespace SatTerm
 		}
 
 		/// <summary>
+		/// The modem took the window's write: the password and PINs sent are now the ones set, so
+		/// a further change sends them as the old ones.
+		/// </summary>
+		public void PinsTaken()
+		{
+			oldcpass = newcpass;
+			oldLockpin = newLocpin;
+			oldAclpin = newAclpin;
+		}
+
+		/// <summary>
 		/// PINs of a file that is not secure: the file's value is both the old and the new PIN.
 		/// </summary>
 		public void UpdatePins(Dictionary<string, string> pin)

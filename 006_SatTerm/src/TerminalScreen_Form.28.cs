@@ -561,6 +561,10 @@ namespace SatTerm
             else   //Indicates this is configurationForm, this actually handles the slection before is the Terminalscreen
             {
                 UpdateMessage("Update Made\nSuccess", false);
+                if (Program.configuration != null)
+                {
+                    Program.configuration.PinsTaken();
+                }
                 if (Com_Port == "USB")
                 {
                     CloseMultipleUBS();

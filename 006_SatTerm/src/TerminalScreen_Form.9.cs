@@ -33,7 +33,7 @@ namespace SatTerm
             {
                 if (modemusedstr.IndexOf("SHOUT ts V1.3") != -1)
                 {
-                    ModemUsed = MODEM_VERSION.MODEM_SHOUT_TS_V1_0_0;
+                    ModemUsed = MODEM_VERSION.MODEM_SHOUT_TS_V1_3_0;
                     ModemVer = 29;
                 }
                 else if (modemusedstr.IndexOf("SHOUTnano V1.5") != -1)

@@ -22,11 +22,18 @@ A3LA crypto officer password, with the record formats SatTerm's tracking windows
   AT+COPS?, AT+CREG?, AT+CNUM   the cell the modem is on and its number
   AT^CCOP='old','new'   changes the crypto officer password ("temp password" at start); ^UE, ^KE,
                         ^KD and ^KZ answer ERROR unless their first argument is that password
+  AT^CPASS?, AT^LOCKPIN?, AT^ACLPIN?   "^PASS:<password>", "^LOCKPIN:<pin>", "^ACLPIN:<pin>", the
+                        configuration password and PINs ("config01", "1234", "5678" at start);
+                        AT^CPASS='old','new' (and ^LOCKPIN, ^ACLPIN) takes new when old is the one set
+  AT^ACLSET=?           "^ACLSET: [16 character HEX number]", then one "<mask> <what it allows>" line
+  AT^ACLSET?            '^ACLSET:"<class>"'; AT^ACLSET="<class>",'<ACL PIN>' sets it
 Control lines (modem-control): "PIN <0-3> <0|1>" sets an input pin.
 """
 import datetime
 
 START = datetime.datetime(2026, 12, 14, 9, 0)
+ACL = ("0000000000000001 Configuration by SMS", "0000000000000002 Configuration by SBD",
+       "0000000000000004 Remote commands")
 POINTS = 24
 
 
@@ -58,6 +65,8 @@ class Tracking:
         self.inputs = ["0", "0", "0", "0"]
         self.reports = False
         self.co_password = "temp password"
+        self.secrets = {"^CPASS": "config01", "^LOCKPIN": "1234", "^ACLPIN": "5678"}
+        self.acl_class = "0000000000000003"
         self.icons = 0
         self.icon_need = 0
 
@@ -150,6 +159,22 @@ class Tracking:
             if len(f) != 2 or f[0] != self.co_password or not 8 <= len(f[1]) <= 16:
                 return False
             self.co_password = f[1]
+        elif name in self.secrets and kind == "read":
+            side.info("%s:%s" % ("^PASS" if name == "^CPASS" else name, self.secrets[name]))
+        elif name in self.secrets and kind == "set":
+            f = fields(arg)
+            if len(f) != 2 or f[0] != self.secrets[name]:
+                return False
+            self.secrets[name] = f[1]
+        elif name == "^ACLSET" and kind == "test":
+            side.info("^ACLSET: [16 character HEX number]\r\n" + "\r\n".join(ACL))
+        elif name == "^ACLSET" and kind == "read":
+            side.info('^ACLSET:"%s"' % self.acl_class)
+        elif name == "^ACLSET" and kind == "set":
+            f = fields(arg)
+            if len(f) != 2 or f[1] != self.secrets["^ACLPIN"]:
+                return False
+            self.acl_class = f[0]
         elif name in ("^UE", "^KE", "^KD", "^KZ") and kind == "set":
             f = fields(arg)
             if f[0] != self.co_password:
