@@ -88,6 +88,9 @@ namespace SatTerm.Tests
             Assert.Equal(entries.Select(i => i.Text).Distinct().OrderBy(t => t), main.helpDictionary.Values.Select(h => h.MI.Text).Distinct().OrderBy(t => t));
             Assert.Equal(model == "ALTM" ? 7 : 24, groups.Length);
             Assert.Equal(model != "ALTM", groups.Contains("Cellular Commands"));
+            // What the designer hides stays hidden, in the menu and in Search.
+            Assert.Equal(model == "ALTM" ? 16 : 74, entries.Count(i => i.OwnerItem.Text == "AT^Commands"));
+            Assert.DoesNotContain(main.helpDictionary.Keys, k => k == "AT^NAVAUG" || k == "AT^NVD");
         }
 
         // Search lists the model's commands holding the text typed, none for an unknown one, and opens

@@ -263,6 +263,14 @@ namespace SatTerm.Tests
                 Type(main, "ATI\r");
                 Pump(() => Screen(main).Contains("OK"));
                 Assert.Contains("ATI\n2400\n\nOK", Screen(main));
+                // Line Levels shows DTR and RTS as the connect set them; a DTR click leaves RTS.
+                Menu(main, "LineLevels_ToolStripMenuItem_Click");
+                Pump(() => main.OwnedForms.OfType<LineLevel>().Any(f => f.Visible));
+                LineLevel lines = main.OwnedForms.OfType<LineLevel>().Last(f => f.Visible);
+                Assert.True(lines.DTRhigh_button.Checked && lines.RTSHigh_button.Checked);
+                lines.DTRlow_button.Checked = true;
+                Assert.True(Get<bool>(main, "rts"));
+                lines.Close();
                 Menu(main, "DisconnectToolStripMenuItem_Click");
                 Assert.False(Program.ixretec_usb.Connected());
                 Assert.Equal("Disconnected", main.DisconnectStatus_Text.Text);

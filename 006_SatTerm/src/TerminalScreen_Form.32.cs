@@ -233,6 +233,7 @@ namespace SatTerm
             PANAV06_ToolStripMenuItem.Name = "PANAV06_ToolStripMenuItem";
             PANAV06_ToolStripMenuItem.Size = new System.Drawing.Size(243, 22);
             PANAV06_ToolStripMenuItem.Text = "PANAV06: Configure";
+            PANAV06_ToolStripMenuItem.Click += new EventHandler(NmeaPanav06_Button_Click);
             PANAV07_ToolStripMenuItem.Name = "PANAV07_ToolStripMenuItem";
             PANAV07_ToolStripMenuItem.Size = new System.Drawing.Size(243, 22);
             PANAV07_ToolStripMenuItem.Text = "PANAV07: Position Init";

@@ -343,10 +343,12 @@ namespace SatTerm
                 if (Program.ixretec_usb.Connect(s))
                 {
                 Com_Port = "USB";
-                // Flow-control values are written first. The request for line levels is sent only
-                // when the line level display is visible, and flowControlValuesRequested records
-                // that a reply is now expected.
+                // Flow-control values are written first and kept for the Line Levels window. The
+                // request for line levels is sent only when the line level display is visible, and
+                // flowControlValuesRequested records that a reply is now expected.
                 Program.ixretec_usb.WriteFlowControlValues(true, true);
+                rts = true;
+                dtr = true;
                 if (line_level.Visible)
                 {
                     flowControlValuesRequested = true;

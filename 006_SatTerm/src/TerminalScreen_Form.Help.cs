@@ -10,24 +10,22 @@ namespace SatTerm
     /// </summary>
     public partial class TerminalScreen_Form : Form
     {
+        // The groups and entries Helpmenu_ForModel hid for a model's own list. Entries the designer
+        // hides are not among them, so they stay hidden for every model.
+        private readonly List<ToolStripItem> hiddenForModel = new List<ToolStripItem>();
+
         /// <summary>
-        /// Makes the Command Help menu whole again before a model is chosen: every command group
-        /// is shown, and so is every command in it that a model's choice may have hidden.
-        /// Helpmenu_ForModel then hides what a model with its own list does not know.
+        /// Makes the Command Help menu whole again before a model is chosen: what a model's choice
+        /// hid is shown again. Helpmenu_ForModel then hides what a model with its own list does not
+        /// know.
         /// </summary>
         public void Common_helpmenu()
         {
-            foreach (ToolStripItem group in helpToolStripMenuItem.DropDownItems)
+            foreach (ToolStripItem item in hiddenForModel)
             {
-                group.Available = true;
+                item.Available = true;
             }
-            foreach (ToolStripMenuItem group in helpToolStripMenuItem.DropDownItems.OfType<ToolStripMenuItem>())
-            {
-                foreach (ToolStripItem item in group.DropDownItems)
-                {
-                    item.Available = true;
-                }
-            }
+            hiddenForModel.Clear();
         }
 
         /// <summary>
@@ -72,15 +70,17 @@ namespace SatTerm
             List<ToolStripMenuItem> groups = helpToolStripMenuItem.DropDownItems.OfType<ToolStripMenuItem>().Where(g => g.HasDropDownItems).ToList();
             foreach (ToolStripMenuItem group in groups)
             {
-                foreach (ToolStripItem item in group.DropDownItems)
+                foreach (ToolStripItem item in group.DropDownItems.Cast<ToolStripItem>().Where(i => i.Available))
                 {
+                    hiddenForModel.Add(item);
                     item.Available = false;
                 }
             }
             makeVisible(true);
-            foreach (ToolStripMenuItem group in groups)
+            foreach (ToolStripMenuItem group in groups.Where(g => g.Available && !g.DropDownItems.Cast<ToolStripItem>().Any(i => i.Available)))
             {
-                group.Available = group.DropDownItems.Cast<ToolStripItem>().Any(i => i.Available);
+                hiddenForModel.Add(group);
+                group.Available = false;
             }
         }
 
