@@ -24,7 +24,8 @@ removed: "RING", "SMS <from> <text>" (stores a received SMS, sends +CMTI), "SBD 
 mobile-terminated SBD message, sends SBDRING). SMS and SBD messages the program sends are appended
 to <dir>/modem-sent.txt as "SMS|<number>|<text>" and "SBD|<text>" (or "SBD-HEX|<hex>").
 The tracking commands (data log, waypoints, geofences and icons, call-outs, pin reports, cell
-information, crypto officer password) are answered in tracking.py; --ident plays another model.
+information, crypto officer password, configuration password and PINs) are answered in tracking.py;
+--ident plays another model.
 Python 3 standard library only.
 """
 import argparse

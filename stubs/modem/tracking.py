@@ -1,6 +1,7 @@
 """Tracking side of the modem stand-in (stubs/modem/modem.py): stands in for the modem's data log,
-waypoints, geofences and their icons, call-outs, I/O pin reports, cell information and the
-A3LA crypto officer password, with the record formats SatTerm's tracking windows read.
+waypoints, geofences and their icons, call-outs, I/O pin reports, cell information, the A3LA
+crypto officer password and the configuration password and PINs, with the record formats SatTerm's
+windows read.
 
   AT^DLR?               "^DLR:<points>"
   AT^DLR=<n>            the newest n points, "^DLR:" and 23 fields: index, label, state, time, date,
