@@ -303,8 +303,8 @@ namespace SatTerm.Tests
 
             // The file dialog is answered with the file; the modem then takes what is written.
             FileDialog dialog = (FileDialog)typeof(TerminalScreen_Form).GetField("Configure_OpenFileDialog", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
-            Timer timer = FileDialogs.Answer(dialog, path, () => answer = "OK");
-            answer = "SHOUT ts V1.0.0\r\n\r\nOK";
+            Timer timer = FileDialogs.Answer(dialog, path);
+            replies["+++ATE1V1Q0I3"] = "SHOUT ts V1.0.0";
             try
             {
                 ModemAnswers();

@@ -9,9 +9,9 @@ namespace SatTerm.Tests
     {
         /// <summary>
         /// Once the dialog shows its Open or Save button, types the path as the file's name and
-        /// clicks it, after <paramref name="chosen"/>. Stop the timer once the dialog's caller returns.
+        /// clicks it. Stop the timer once the dialog's caller returns.
         /// </summary>
-        public static Timer Answer(FileDialog dialog, string path, Action chosen = null)
+        public static Timer Answer(FileDialog dialog, string path)
         {
             Func<string, Control> part = name => (Control)typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
             var timer = new Timer { Interval = 50 };
@@ -20,7 +20,6 @@ namespace SatTerm.Tests
                 if (!part("openSaveButton").Visible)
                     return;
                 timer.Stop();
-                chosen?.Invoke();
                 part("fileNameComboBox").Text = path;
                 ((Button)part("openSaveButton")).PerformClick();
             };
