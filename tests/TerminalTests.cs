@@ -251,6 +251,14 @@ namespace SatTerm.Tests
             OnUi(() =>
             {
                 TerminalScreen_Form main = Start();
+                // The default session's port is USB: Options > Connect, Port Properties never opened.
+                SynchronizationContext.SetSynchronizationContext(uiContext);
+                Menu(main, "ConnectToolStripMenuItem_Click");
+                Pump(() => main.DisconnectStatus_Text.Text == "Connected");
+                Assert.True(Program.ixretec_usb.Connected());
+                Assert.Equal("Current USB Connection: SHOUT ts", Get<Label>(main, "Usb_TextBox").Text);
+                Menu(main, "DisconnectToolStripMenuItem_Click");
+
                 ChoosePort(main, "COM7");
                 Assert.True(main.Display_SerialPort.IsOpen);
                 Menu(main, "Disconnect_SpeedButton_Click");

@@ -67,6 +67,9 @@ namespace SatTerm
         public PortPropertiesForm()
         {
             InitializeComponent();
+            // The USB list is bound from the start, as Windows Forms binds it once it is on the
+            // window: a connect before the window is ever shown reads its selection.
+            UsbDevicesListBox.BindingContext = BindingContext;
         }
 
         #region Public methods

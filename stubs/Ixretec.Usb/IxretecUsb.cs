@@ -160,7 +160,9 @@ namespace Ixretec.Usb
             while (own.Open)
             {
                 fds[0].revents = 0;
-                if (poll(fds, 1, 200) <= 0)
+                // Once disconnected it reads no more: the next connection's descriptor shares the
+                // pseudo-terminal, and a frame taken here would be lost to it.
+                if (poll(fds, 1, 200) <= 0 || !own.Open)
                     continue;
                 int n = (int)read(own.Fd, chunk, (IntPtr)chunk.Length);
                 if (n <= 0)
