@@ -252,7 +252,6 @@ namespace SatTerm.Tests
             {
                 TerminalScreen_Form main = Start();
                 // The default session's port is USB: Options > Connect, Port Properties never opened.
-                SynchronizationContext.SetSynchronizationContext(uiContext);
                 Menu(main, "ConnectToolStripMenuItem_Click");
                 Pump(() => main.DisconnectStatus_Text.Text == "Connected");
                 Assert.True(Program.ixretec_usb.Connected());
