@@ -93,7 +93,8 @@ namespace Ixretec.ConfigFromFile
 
         public static string DecodeAsString(byte[] input, byte[] key)
         {
-            return Encoding.Unicode.GetString(SecureConfigCodec.DecodeAsBytes(input, key));
+            byte[] bytes = SecureConfigCodec.DecodeAsBytes(input, key);
+            return bytes == null ? null : Encoding.Unicode.GetString(bytes);
         }
 
         public static string DecodeAsString(byte[] input, string password)
