@@ -224,8 +224,9 @@ namespace Ixretec.ModemDetails
             // throwing.
             ProcessingData.LoadVariables(s, ref Variables);
             // Encryptioncommand is an instance field and is filled only when CheckEnc reports
-            // encryption in s. If it does not, whatever an earlier call loaded stays in place and
-            // is still returned by RetriveEncryptionCommand.
+            // encryption in s. It is emptied first, so nothing an earlier call loaded is
+            // returned by RetriveEncryptionCommand.
+            Encryptioncommand.Clear();
             if (ProcessingData.CheckEnc(s))
             {
                 ProcessingData.LoadEncVariable(s, ref Encryptioncommand);
