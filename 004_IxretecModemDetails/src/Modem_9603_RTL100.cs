@@ -358,10 +358,10 @@ namespace Ixretec.ModemDetails
             string slotText = simValue.Substring(commaIndex + 1, simValue.Length - (commaIndex + 1));
             short simMode = Convert.ToInt16(modeText);
             int simSlot = Convert.ToInt16(slotText);
-            // The range counts as extended only when both parts exceed the basic range: "3,2"
-            // gives true, while "3,1" or "2,2" give false. Convert.ToInt16 throws on non-numeric
+            // The range counts as extended when either part exceeds the basic range: "3,1"
+            // or "2,2" give true, while "2,1" gives false. Convert.ToInt16 throws on non-numeric
             // text or on values outside the short range.
-            return simMode > 2 && simSlot > 1;
+            return simMode > 2 || simSlot > 1;
         }
 
         /// <summary>
