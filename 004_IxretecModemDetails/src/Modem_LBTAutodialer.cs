@@ -36,10 +36,9 @@ namespace Ixretec.ModemDetails
         public Dictionary<string, Dictionary<string, string>> GetATCommandList(string WholeStr)
         {
 
-            // The table is static and shared, so clearing it also empties the result an earlier
-            // call returned. This must run before the Add, or a second call would throw on
-            // "General".
-            ListofDictionary_AtCommands.Clear();
+            // Each call builds its own table, so a result an earlier call returned is left
+            // untouched and the Add of "General" never meets an existing key.
+            Dictionary<string, Dictionary<string, string>> ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
             int index = 0;
 
             //Profile0
