@@ -90,11 +90,10 @@ namespace Ixretec.ModemDetails
 
             Dictionary<string, string> DicOfEachProfile = new Dictionary<string, string>();
 
-            // The map is static, so every instance shares it and this call wipes whatever an
-            // earlier call returned. Callers holding the previous result see it emptied and
-            // refilled. The Clear also keeps the Add calls below from throwing on keys left over
-            // from the last run.
-            ListofDictionary_AtCommands.Clear();
+            // A new map is made on every call, so a result returned earlier is left alone. The
+            // new map also keeps the Add calls below from throwing on keys left over from the
+            // last run.
+            ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
 
             int count = 0;
 
@@ -234,13 +233,13 @@ namespace Ixretec.ModemDetails
             ListofDictionary_AtCommands.Add("Trk11c", ProcessingData.DecodeAtCommandStringToList(str, TrackingProfile2));
 
             #endregion
-            // The caller gets the shared static map itself, not a copy, and the next call to this
-            // method changes it.
+            // The caller gets the map built by this call; the next call builds a new one and
+            // leaves it alone.
             return ListofDictionary_AtCommands;
         }
 
         /// <summary>
-        /// Builds a new result map on every call, unlike GetATCommandList, so results from earlier
+        /// Builds a new result map on every call, so results from earlier
         /// calls are left alone. Groups are added only when their section key ("Other", "ACLSET=",
         /// "GT0" to "GT11", "G0", "G1") was found in the saved text. A missing section leaves its
         /// group out, with no empty placeholder.
