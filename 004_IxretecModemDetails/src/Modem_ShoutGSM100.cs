@@ -191,8 +191,9 @@ namespace Ixretec.ModemDetails {
             // later lookup goes by these names.
             ProcessingData.LoadVariables (s, ref TemporaryList);
             // An encryption command is loaded only when one is present. Encryptioncommand is an
-            // instance field and is never cleared here, so entries from earlier calls stay and are
+            // instance field and is cleared here first, so only entries from this call are
             // returned by RetriveEncryptionCommand.
+            Encryptioncommand.Clear ();
             if (ProcessingData.CheckEnc (s))
             	ProcessingData.LoadEncVariable (s, ref Encryptioncommand);
             // Saved text carries no Y section, so the Y group is always set to "0".
