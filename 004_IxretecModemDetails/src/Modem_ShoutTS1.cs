@@ -11,9 +11,9 @@ namespace Ixretec.ModemDetails
 
         public Dictionary<string, Dictionary<string, string>> GetATCommandList(string WholeStr)
         {
-            // The result dictionary is static and cleared here, so all instances share it and each
-            // call replaces what an earlier caller received.
-            ListofDictionary_AtCommands.Clear();
+            // This local hides the static field, so each call builds and returns its own
+            // dictionary.
+            Dictionary<string, Dictionary<string, string>> ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
             int indexToStartAtCommadn = 0;
             string trackingAtCommands = string.Empty;
             // Only the text between the profile 0 and profile 1 headers is decoded into the groups
