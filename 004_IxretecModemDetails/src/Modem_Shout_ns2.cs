@@ -19,10 +19,9 @@ namespace Ixretec.ModemDetails
         {
             Dictionary<string, string> inputlist = new Dictionary<string, string>();
             int LengthStart = 0;
-            // ListofDictionary_AtCommands is a static field, so the dictionary returned here is
-            // shared by every instance and is emptied on each call; a caller that keeps an earlier
-            // result will see it cleared and refilled by the next parse.
-            ListofDictionary_AtCommands.Clear();
+            // This local dictionary hides the static field of the same name, so each call returns
+            // a new dictionary that a later parse does not clear or refill.
+            Dictionary<string, Dictionary<string, string>> ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
             //Y Command
             string response = ProcessingData.ToDecodeAtCommand("\r\n", "ACTIVE PROFILE:\r\n\r\n", false, WholeStr, ref LengthStart);
             inputlist.Add("Y", response);
