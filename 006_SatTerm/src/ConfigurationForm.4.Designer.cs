@@ -41,11 +41,11 @@ namespace SatTerm
             // LS_NumericUpDown
             //
             this.LS_NumericUpDown.Location = new System.Drawing.Point(130, 7);
-            this.LS_NumericUpDown.Maximum = new decimal(new int[] { 64800, 0, 0, 0 });
+            this.LS_NumericUpDown.Maximum = new decimal(new int[] { 255, 0, 0, 0 });
             this.LS_NumericUpDown.Name = "LS_NumericUpDown";
             this.LS_NumericUpDown.Size = new System.Drawing.Size(75, 20);
             this.LS_NumericUpDown.TabIndex = 1;
-            this.LS_NumericUpDown.Value = new decimal(new int[] { 64800, 0, 0, 0 });
+            this.LS_NumericUpDown.Value = new decimal(new int[] { 0, 0, 0, 0 });
 
             //
             // label103
