@@ -476,9 +476,9 @@ namespace SatTerm
 
             this.STLAON_Panel.Visible = true;
             this.STLAON_Panel.Parent = this.Tracking_Tab;
-            // STLAON_Panel is placed at y 301 to 341. That lies inside the repeat-skipping frame's
-            // area of 235 to 356, and the frame was brought to the front earlier.
-            this.STLAON_Panel.Location = new System.Drawing.Point(3, 301);
+            // STLAON_Panel is placed at y 398 to 438, 5 pixels below IridiumPanel, which ends at
+            // 393.
+            this.STLAON_Panel.Location = new System.Drawing.Point(3, 398);
             this.STLAON_Panel.Size = new System.Drawing.Size(315, 40);
 
         }
