@@ -7,10 +7,13 @@ namespace SatTerm
 {
   public partial class ConfigurationForm : Form
   {
+    // Tab pages of Configuration_TabControl as first seen by changeFormForVersion.
+    private List<TabPage> designerTabPages;
+
     /// <summary>
     /// Layout for ModemVerToProcess 29. It hides most panels, moves the rest onto the remaining
-    /// tabs and removes tab pages by fixed index. It assumes the tab controls still hold their full
-    /// designer page sets.
+    /// tabs and removes tab pages by fixed index. changeFormForVersion gives it the full designer
+    /// page set each time.
     /// </summary>
     private void Design_SHOUT_ts_1_3_0()
     {
@@ -78,9 +81,8 @@ namespace SatTerm
       ERF_Panel.Location = new Point(3, 9);
       ERF_Panel.Size = new Size(330, 36);
       NTEState_PageControl.Visible = true;
-      // This needs at least two pages on NTEState_PageControl, or it throws. Calling this method
-      // twice on the same control removes a second page.
-      NTEState_PageControl.TabPages.RemoveAt(1);
+      // The test page is removed by reference, so a second call removes nothing more.
+      NTEState_PageControl.TabPages.Remove(test_TabSheet);
 
       intervalState_PageControlNormal.TBR_Frame_LP0.tbrnever_RadioButton.Visible = false;
       intervalState_PageControlNormal.TBR_Frame_LP2.tbrnever_RadioButton.Visible = false;
@@ -400,6 +402,19 @@ namespace SatTerm
     /// </summary>
     public void changeFormForVersion(bool FromWindow)
     {
+      if (designerTabPages == null)
+      {
+        designerTabPages = new List<TabPage>();
+        foreach (TabPage page in Configuration_TabControl.TabPages)
+          designerTabPages.Add(page);
+      }
+      else
+      {
+        // A layout applied again starts from the full page set, so fixed indices refer to the
+        // designer pages.
+        Configuration_TabControl.TabPages.Clear();
+        Configuration_TabControl.TabPages.AddRange(designerTabPages.ToArray());
+      }
       Size = new Size(409, 760);
 
       // CommonDisable must run before the per-model design. Otherwise the design's Visible = true
