@@ -70,7 +70,7 @@ namespace SatTerm
             if (this.Message.Length==0) { return hex; }
             for (i = 0; i < Message.Length; i += 2)
             {
-                hex2 = Message.Substring(i, 2);
+                hex2 = Message.Substring(i, System.Math.Min(2, Message.Length - i));
                 hex += hex2;
                 // A space is added after every pair except the last, so the result has no trailing
                 // space.
