@@ -313,7 +313,7 @@ namespace SatTerm
         /// <summary>
         /// Maps a comma list of pin levels onto the four 3G indicators. All four are first set to
         /// gray, and gray then means "not yet given to a pin": S0 always goes to I0, while S1 to S3
-        /// each take the first gray panel among I1 to I3, in Inlist order. Without the reset,
+        /// each take the first gray panel among I0 to I3, in Inlist order. Without the reset,
         /// panels coloured by the last call would not be gray, and S1 to S3 would find no free
         /// panel and keep stale colours.
         /// </summary>
@@ -393,7 +393,18 @@ namespace SatTerm
 
                 if (ob.ToString() == "S1")
                 {
-                    if (I1_Panel3G.BackColor == System.Drawing.Color.Gray)
+                    if (I0_Panel3G.BackColor == System.Drawing.Color.Gray)
+                    {
+                        if (P1 == "1")
+                        {
+                            I0_Panel3G.BackColor = System.Drawing.Color.Blue;
+                        }
+                        else
+                        {
+                            I0_Panel3G.BackColor = System.Drawing.Color.White;
+                        }
+                    }
+                    else if (I1_Panel3G.BackColor == System.Drawing.Color.Gray)
                     {
                         if (P1 == "1")
                         {
@@ -430,7 +441,18 @@ namespace SatTerm
 
                 if (ob.ToString() == "S2")
                 {
-                    if (I1_Panel3G.BackColor == System.Drawing.Color.Gray)
+                    if (I0_Panel3G.BackColor == System.Drawing.Color.Gray)
+                    {
+                        if (P2 == "1")
+                        {
+                            I0_Panel3G.BackColor = System.Drawing.Color.Blue;
+                        }
+                        else
+                        {
+                            I0_Panel3G.BackColor = System.Drawing.Color.White;
+                        }
+                    }
+                    else if (I1_Panel3G.BackColor == System.Drawing.Color.Gray)
                     {
                         if (P2 == "1")
                         {
@@ -467,7 +489,18 @@ namespace SatTerm
 
                 if (ob.ToString() == "S3")
                 {
-                    if (I1_Panel3G.BackColor == System.Drawing.Color.Gray)
+                    if (I0_Panel3G.BackColor == System.Drawing.Color.Gray)
+                    {
+                        if (P3 == "1")
+                        {
+                            I0_Panel3G.BackColor = System.Drawing.Color.Blue;
+                        }
+                        else
+                        {
+                            I0_Panel3G.BackColor = System.Drawing.Color.White;
+                        }
+                    }
+                    else if (I1_Panel3G.BackColor == System.Drawing.Color.Gray)
                     {
                         if (P3 == "1")
                         {
@@ -1243,6 +1276,10 @@ namespace SatTerm
                                              log.IndexOf("\r\n",
                                                          log.IndexOf("^S3")),
                                              log);
+
+            Outlist.Items.Clear();
+            Inlist.Items.Clear();
+            OutState.Clear();
 
             AddInOutList(OP1,
                          "S0");
