@@ -597,8 +597,8 @@ namespace SatTerm
             Program.ATHelpSend.ATCommand_Show(address);
             ATCommand_Test = "AT^TRKE=?";
             ATCommand_Read = "AT^TRKE?";
-            // ATCommand_S has no trailing "=", unlike AT^PR, which uses the same 0..1 layout.
-            ATCommand_S = "AT^TRKE";
+            // ATCommand_S ends in "=", like AT^PR, which uses the same 0..1 layout.
+            ATCommand_S = "AT^TRKE=";
         }
 
         /// <summary>
