@@ -159,8 +159,8 @@ namespace SatTerm
 			Program.ATHelpForm.ATValue_NumericUpDown.Minimum = 0m;
 			Program.ATHelpForm.Read_Button.Visible = true;
 			Program.ATHelpForm.Send_Button.Visible = true;
-			// This set string has no trailing '=' even though a 0..1 value field is shown.
-			ATCommand_S = "AT^MODRST";
+			// This set string ends in '=' so the 0..1 value from the field follows it.
+			ATCommand_S = "AT^MODRST=";
 			ATCommand_Read = "AT^MODRST?";
 		}
 
@@ -180,8 +180,8 @@ namespace SatTerm
 			Program.ATHelpForm.Test_Button.Visible = true;
 			ATCommand_Test = "AT^RSND=?";
 			ATCommand_Read = "AT^RSND?";
-			// The RSND set string likewise lacks the '=' while n is limited to 0..1.
-			ATCommand_S = "AT^RSND";
+			// The RSND set string likewise ends in '=' while n is limited to 0..1.
+			ATCommand_S = "AT^RSND=";
 		}
 
 		public void ATTRNOF_Function()
