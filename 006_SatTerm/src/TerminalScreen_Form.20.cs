@@ -484,7 +484,7 @@ namespace SatTerm
 			Program.ATHelpForm.ATn_Label.Text = "c=";
 			Program.ATHelpForm.Send_Button.Visible = true;
 			Program.ATHelpSend.ATCommand_Show(address);
-			ATCommand_S = "AT^MSDD=";
+			ATCommand_S = "AT^MSSD=";
 		}
 
 		private void ATPPSE_ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -704,9 +704,9 @@ namespace SatTerm
 				}
 				SaveTexttoFileOnce.Append(toprint);
 				ToFindTextBoxlength();
-				ToAddText.Length = 0;
 				toprint = "";
 			}
+			ToAddText.Length = 0;
 		}
 
 		private void StopUpdatingSerialTextBox()
