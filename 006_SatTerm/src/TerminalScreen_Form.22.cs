@@ -30,16 +30,18 @@ namespace SatTerm
 		{
 			try
 			{
-				// Result 1 is an error reply and -1 a timeout. Both close the progress dialog but
-				// leave this handler subscribed.
+				// Result 1 is an error reply and -1 a timeout. Both close the progress dialog and
+				// unsubscribe this handler.
 				if (e.Result == 1)
 				{
 					Closethread();
+					Program.dataSerializer.TransactionCompleted -= OnDataSerializerTransactionCompleted_DataLogSaveAll;
 					ErrorMessageFromMainForm();
 				}
 				else if (e.Result == -1)
 				{
 					Closethread();
+					Program.dataSerializer.TransactionCompleted -= OnDataSerializerTransactionCompleted_DataLogSaveAll;
 					TimoutMessageFromMainForm();
 				}
 				else if (e.Result == 0)
@@ -417,10 +419,10 @@ namespace SatTerm
 			}
 			catch
 			{
-				// Any exception ends the chain and restores the menus, but the handler stays
-				// subscribed.
+				// Any exception ends the chain, restores the menus and unsubscribes the handler.
 				CommonAfterClosingWindow();
 				Closethread();
+				Program.dataSerializer.TransactionCompleted -= OnDataSerializerTransactionCompleted_DataLogSaveAll;
 			}
 		}
 
@@ -528,6 +530,7 @@ namespace SatTerm
 			if (e.Result == 1)
 			{
 				Program.dataSerializer.TransactionCompleted -= OnDataSerializerTransactionCompleted_DataLog;
+				Closethread();
 				ErrorMessageFromMainForm();
 			}
 
@@ -536,6 +539,7 @@ namespace SatTerm
 			if (e.Result == -1 && 4 == timesToKeepTryingConfiguration)
 			{
 				Program.dataSerializer.TransactionCompleted -= OnDataSerializerTransactionCompleted_DataLog;
+				Closethread();
 				TimoutMessageFromMainForm();
 			}
 
@@ -621,8 +625,8 @@ namespace SatTerm
 
 		/// <summary>
 		/// This is the awaitable version of DataLogStartRegular. SendCommandAsync fills loadDatalog
-		/// before the await resumes. A non-zero result does nothing, and the "abc" handler is
-		/// removed afterward.
+		/// before the await resumes. A non-zero result closes the progress dialog and restores the
+		/// menus, and the "abc" handler is removed afterward.
 		/// </summary>
 		public async void DataLogStart(decimal m)
 		{
@@ -664,6 +668,11 @@ namespace SatTerm
 				}
 
 				DataLog_WindowShow();
+			}
+			else
+			{
+				Closethread();
+				CommonAfterClosingWindow();
 			}
 		}
 
@@ -713,6 +722,11 @@ namespace SatTerm
 				}
 
 				DataLog_WindowShow();
+			}
+			else
+			{
+				Closethread();
+				CommonAfterClosingWindow();
 			}
 		}
 
@@ -927,7 +941,18 @@ namespace SatTerm
 			// CloseForm on the dialog's own thread.
 			if (DisplayProgressFormVisible)
 			{
-				Program.DisplayProgressForm.Invoke(new Callback(Program.DisplayProgressForm.CloseForm));
+				// The dialog thread may not have shown the form yet, so wait until it is visible,
+				// unless that thread has already ended (the form was closed elsewhere).
+				while (threadObj.IsAlive && (Program.DisplayProgressForm == null || !Program.DisplayProgressForm.Visible || !Program.DisplayProgressForm.IsHandleCreated))
+				{
+					Thread.Sleep(10);
+				}
+
+				if (threadObj.IsAlive)
+				{
+					Program.DisplayProgressForm.Invoke(new Callback(Program.DisplayProgressForm.CloseForm));
+					threadObj.Join();
+				}
 				DisplayProgressFormVisible = false;
 			}
 		}
