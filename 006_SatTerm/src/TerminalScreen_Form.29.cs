@@ -215,13 +215,20 @@ DataSerializer.TransactionCompletedEventArgs e)
 
                         // Builds a modem command of the form AT^MCMM=5,2,"Label","Message"<CR>.
                         // Label and message are already escaped.
-                        command = string.Format("AT^MCMM=" + tempfmlist.ShortCode + "," + Index_File.ToString() + ",\"" + tempfmlist.Label + "\",\"" + tempfmlist.Message + "\"\r");
+                        command = "AT^MCMM=" + tempfmlist.ShortCode + "," + Index_File.ToString() + ",\"" + tempfmlist.Label + "\",\"" + tempfmlist.Message + "\"\r";
                         // The expected response is either OK or ERROR framed by CRLF, with a 1500
                         // ms timeout. The handler is attached right after the request, and it
                         // detaches itself when it runs.
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 1500, "Count");
                         Program.dataSerializer.TransactionCompleted += new DataSerializer.TransactionCompletedEventHandler(OnDataSerializerTransactionCompleted_CannedLoadFile);
                     }//success or not
+                    else
+                    {
+                        Canned_Error = true;
+                        re1.Close();
+                        Quick_CannedMessage = false;
+                        MessageBox.Show("Could Not Update Canned Messages to server", "Error", MessageBoxButtons.OK);
+                    }
                 }//dictionary canned List
             }
             else
@@ -282,6 +289,8 @@ DataSerializer.TransactionCompletedEventArgs e)
                     int f;
                     do
                     {
+                        if (input == null)
+                            return editedInput;
                         lineCannedCount--;
                         f = input.IndexOf("\"");
                         if (f == -1)
@@ -310,6 +319,8 @@ DataSerializer.TransactionCompletedEventArgs e)
                 int index;
                 do
                 {                    
+                    if (input == null)
+                        return editedInput;
                     lineCannedCount--;                    
                     index = input.IndexOf(",");
                     
@@ -333,6 +344,8 @@ DataSerializer.TransactionCompletedEventArgs e)
                             int f;
                             do
                             {
+                                if (input == null)
+                                    return editedInput;
                                 lineCannedCount--;
                                 f = input.IndexOf("\"");
                                 if (f == -1)
@@ -372,9 +385,13 @@ DataSerializer.TransactionCompletedEventArgs e)
             {
                 if (p.IndexOf("AT^MCMM=", 0) != -1 || p.IndexOf("at^mcmm=", 0) != -1)
                 {
-                    FindStartChar1 = p.IndexOf(",", 8);
-                    leng = FindStartChar1 - 8;
-                    FixedShort_Code = p.Substring(8, leng);
+                    int start = p.IndexOf("AT^MCMM=", 0);
+                    if (start == -1)
+                        start = p.IndexOf("at^mcmm=", 0);
+                    start += 8;
+                    FindStartChar1 = p.IndexOf(",", start);
+                    leng = FindStartChar1 - start;
+                    FixedShort_Code = p.Substring(start, leng);
 
                     if (FixedShort_Code.IndexOf("\"", 0) != -1)
                     {
@@ -971,16 +988,16 @@ DataSerializer.TransactionCompletedEventArgs e)
                         {
                             if (addgroup_save != "")
                             {
-                                command = string.Format("AT^MABM=" + addressMessage.ShortCode.ToString() + ",\"" + tempABlist.Name + "\",\"" + tempABlist.Email + "\",\"" + tempABlist.Phone + "\",\"" + tempABlist.Location + "\",\"" + tempABlist.Group + "\"\r");
+                                command = "AT^MABM=" + addressMessage.ShortCode.ToString() + ",\"" + tempABlist.Name + "\",\"" + tempABlist.Email + "\",\"" + tempABlist.Phone + "\",\"" + tempABlist.Location + "\",\"" + tempABlist.Group + "\"\r";
                             }
                             else
                             {
-                                command = string.Format("AT^MABM=" + addressMessage.ShortCode.ToString() + ",\"" + tempABlist.Name + "\",\"" + tempABlist.Email + "\",\"" + tempABlist.Phone + "\",\"" + tempABlist.Location + "\"\r");
+                                command = "AT^MABM=" + addressMessage.ShortCode.ToString() + ",\"" + tempABlist.Name + "\",\"" + tempABlist.Email + "\",\"" + tempABlist.Phone + "\",\"" + tempABlist.Location + "\"\r";
                             }
                         }
                         else
                         {
-                            command = string.Format("AT^MABM=" + addressMessage.ShortCode.ToString() + ",\"" + tempABlist.Name + "\",\"" + tempABlist.Email + "\",\"" + tempABlist.Phone + "\",\"" + tempABlist.Location + "\"\r");
+                            command = "AT^MABM=" + addressMessage.ShortCode.ToString() + ",\"" + tempABlist.Name + "\",\"" + tempABlist.Email + "\",\"" + tempABlist.Phone + "\",\"" + tempABlist.Location + "\"\r";
                         }
 
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 1500, "Count");
@@ -988,8 +1005,10 @@ DataSerializer.TransactionCompletedEventArgs e)
                     }//success True
                     else
                     {
+                        re1.Close();
                         Quick_CannedMessage = false;
                         Quick_Address = false;
+                        MessageBox.Show("Could not update Address Messages to Server.", "Error", MessageBoxButtons.OK);
                     }
                 }//Key Contains
             }
