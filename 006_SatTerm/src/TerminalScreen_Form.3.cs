@@ -328,7 +328,7 @@ namespace SatTerm
                     if (s.ProductName == "Device in use.")
                     {
                         int prevDevIndex = Program.PortPropertiesForm.UsbDevicesListBox.SelectedIndex;
-                        if (Program.PortPropertiesForm.UsbDevicesListBox.Items.Count > 1 && prevDevIndex != 1)
+                        if (prevDevIndex + 1 < Program.PortPropertiesForm.UsbDevicesListBox.Items.Count)
                         {
                             //Check to see if there are any other device in the list box, if so, increment to the next device.
                             Program.PortPropertiesForm.UsbDevicesListBox.SelectedIndex = prevDevIndex + 1;
@@ -336,7 +336,7 @@ namespace SatTerm
                         }
                         else
                         {
-                            //there is just one item in the list box (Device in use), close out the form.
+                            //there is no further item in the list box after this one (Device in use), close out the form.
                             connect = false;
 							// No other device is available to try, so the connection attempt ends.
 							DisConnect_Function();
