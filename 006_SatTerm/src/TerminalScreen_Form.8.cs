@@ -734,9 +734,9 @@ namespace SatTerm
         private void ProgressBarTimer_Tick(object sender, EventArgs e)
         {
             //Updates the progress bar while serial ports are being scanned
-            if (((cnt++ / (double)time) * 100) <= 100)
+            if (((++cnt / (double)time) * 100) <= 100)
             {
-                Program.DisplayViewMessage.progressBar1.Value = (int)((cnt++ / (double)time) * 100);
+                Program.DisplayViewMessage.progressBar1.Value = (int)((cnt / (double)time) * 100);
                 Program.DisplayViewMessage.progressBar1.Refresh();
             }
         }
