@@ -630,9 +630,9 @@ namespace SatTerm
                                     ToAddcommands.Add("^ID", e.Log.Trim());
 
                                     command = string.Format("AT^UE?\r");
-                                    // This step allows only 500 ms, far less than any other step
-                                    // in this file.
-                                    Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 500, "SHOUTUe");
+                                    // This step allows 5000 ms, as the UE step does in the other
+                                    // chains in this file.
+                                    Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTUe");
                                     break;
                                 case "SHOUTUe":
                                     ProcessingData.GetUe(e.Log, ref ToAddcommands);
