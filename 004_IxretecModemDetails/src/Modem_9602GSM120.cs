@@ -241,8 +241,8 @@ namespace Ixretec.ModemDetails
             // ListofTemp receives the file's sections by name. Only the keys "Other", "GT0" to
             // "GT11", "G0" and "G1" are read below, and any other key is ignored.
             ProcessingData.LoadVariables(s, ref ListofTemp);
-            // Encryptioncommand is refreshed only when CheckEnc succeeds. Otherwise it keeps the
-            // values from an earlier load, or stays empty.
+            // Encryptioncommand is emptied, then filled only when CheckEnc succeeds.
+            Encryptioncommand.Clear();
             if (ProcessingData.CheckEnc(s))
             {
                 ProcessingData.LoadEncVariable(s, ref Encryptioncommand);
@@ -524,7 +524,7 @@ namespace Ixretec.ModemDetails
 
         #region Private Variables and Class
         /// <summary>
-        /// This field belongs to the instance, unlike the static result above. It keeps whatever
+        /// This field belongs to the instance, unlike the static result above. It holds what
         /// the last settings-file load put into it, and RetriveEncryptionCommand returns this same
         /// object rather than a copy.
         /// </summary>

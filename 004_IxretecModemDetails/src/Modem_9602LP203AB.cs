@@ -336,9 +336,9 @@ namespace Ixretec.ModemDetails
             // command text.
             ProcessingData.LoadVariables(s, ref reftVar);
 
-            // Encryptioncommand is only loaded when the file carries encryption commands.
-            // Otherwise this method does not touch it, and RetriveEncryptionCommand returns
-            // whatever an earlier call left there.
+            // Encryptioncommand is emptied, then loaded only when the file carries encryption
+            // commands.
+            Encryptioncommand.Clear();
             if (ProcessingData.CheckEnc(s) == true)
             {
                 ProcessingData.LoadEncVariable(s, ref Encryptioncommand);
@@ -516,6 +516,7 @@ namespace Ixretec.ModemDetails
             Dictionary<string, string> TempK = new Dictionary<string, string>();
             ProcessingData.LoadVariables(s, ref reftVar);
 
+            Encryptioncommand.Clear();
             if (ProcessingData.CheckEnc(s) == true)
             {
                 ProcessingData.LoadEncVariable(s, ref Encryptioncommand);

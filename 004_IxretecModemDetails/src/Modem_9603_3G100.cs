@@ -183,9 +183,9 @@ namespace Ixretec.ModemDetails
             // step reads only from this dictionary.
             ProcessingData.LoadVariables(s, ref retriveFromString);
 
-            // Encryption settings are loaded only when the text passes CheckEnc. Nothing here ever
-            // resets the field, so whatever an earlier call loaded stays in place when a later
-            // text has none.
+            // The encryption settings of an earlier call are emptied; new ones are loaded only
+            // when the text passes CheckEnc.
+            Encryptioncommand.Clear();
             if (ProcessingData.CheckEnc(s))
             {
                 ProcessingData.LoadEncVariable(s, ref Encryptioncommand);

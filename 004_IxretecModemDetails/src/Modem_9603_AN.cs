@@ -214,9 +214,9 @@ namespace Ixretec.ModemDetails {
 
             ProcessingData.LoadVariables(s, ref Regsiters);
 
-            // Encryption commands are loaded only when CheckEnc finds them. This class never
-            // clears Encryptioncommand, so entries from an earlier call on the same instance stay
-            // in place.
+            // Encryption commands from an earlier call are emptied; new ones are loaded only when
+            // CheckEnc finds them.
+            Encryptioncommand.Clear();
             if (ProcessingData.CheckEnc(s))
                 ProcessingData.LoadEncVariable(s, ref Encryptioncommand);
 
@@ -338,7 +338,7 @@ namespace Ixretec.ModemDetails {
 
         /// <summary>
         /// Returns the live instance dictionary, not a copy. Changes made by the caller show up in
-        /// later calls, and the next RetriveATCommandList adds to what the caller holds.
+        /// later calls, and the next RetriveATCommandList empties and refills what the caller holds.
         /// </summary>
         public Dictionary<string,string> RetriveEncryptionCommand()
         {

@@ -218,8 +218,9 @@ namespace Ixretec.ModemDetails
             Dictionary<string, string> simCommands = new Dictionary<string, string>();
 
             ProcessingData.LoadVariables(s, ref variables);
-            // Encryption commands are loaded into the instance field only when the text carries
-            // them. Otherwise the field keeps whatever an earlier call left in it.
+            // The instance field is emptied, then loaded only when the text carries encryption
+            // commands.
+            Encryptioncommand.Clear();
             if (ProcessingData.CheckEnc(s))
             {
                 ProcessingData.LoadEncVariable(s, ref Encryptioncommand);

@@ -361,6 +361,7 @@ namespace Ixretec.ModemDetails
             // text. Every later group is cut from these strings, not from s.
             ProcessingData.LoadVariables(s, ref DictionaryForTransfer);
             // Get Q command if in file.
+            Encryptioncommand.Clear();
             if (ProcessingData.CheckEnc(s))
             {
                 ProcessingData.LoadEncVariable(s,ref Encryptioncommand);

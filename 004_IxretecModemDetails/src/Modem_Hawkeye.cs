@@ -280,6 +280,7 @@ namespace Ixretec.ModemDetails
             // Profile: Other: Y Profile
             ProcessingData.LoadVariables(s, ref AtCommands);
             //if there is an Encryption Command and it is not "STC0" or "STCN", Load up a Header and an ECL for the Identity profile view
+            Encryptioncommand.Clear();
             if (ProcessingData.CheckEnc(s))
                 ProcessingData.LoadEncVariable(s, ref Encryptioncommand);
 

@@ -113,6 +113,7 @@ namespace Ixretec.ModemDetails
             Dictionary<string, string> AList_LPOther = new Dictionary<string, string>();
             //General Profile 0
             ProcessingData.LoadVariablesone(s, ref AtCommands);
+            Encryptioncommand.Clear();
             if (ProcessingData.CheckEnc(s))
                 ProcessingData.LoadEncVariable(s, ref Encryptioncommand);
 

@@ -80,6 +80,7 @@ namespace Ixretec.ModemDetails
 			//Retrive string s into Command Profiles
 			ProcessingData.LoadVariablesone(s, ref Variables);
 			//LoadEncVariable
+			Encryptioncommand.Clear();
 			if (ProcessingData.CheckEnc(s))
 			{
 				ProcessingData.LoadEncVariable(s, ref Encryptioncommand);

@@ -19,8 +19,7 @@ namespace Ixretec.ModemDetails
 		public string[] IDProfile = new string[] { "^ID" };
 
 		/// <summary>
-		/// Filled only when the dump holds encryption commands. It is never cleared here, so
-		/// entries from an earlier dump stay unless LoadEncVariable replaces them.
+		/// Emptied on each load and filled only when the dump holds encryption commands.
 		/// </summary>
 		private Dictionary<string, string> Encryptioncommand = new Dictionary<string, string>();
 
@@ -116,6 +115,7 @@ namespace Ixretec.ModemDetails
 			//Retrive string s into Command Profiles
 			ProcessingData.LoadVariablesrandom(s, ref Variables);
 			//LoadEncVariable
+			Encryptioncommand.Clear();
 			if (ProcessingData.CheckEnc(s))
 			{
 				ProcessingData.LoadEncVariable(s, ref Encryptioncommand);

@@ -258,9 +258,10 @@ namespace Ixretec.ModemDetails
 
             ProcessingData.LoadVariables(s, ref StrDicofATcommands);
 
-            // Encryptioncommand is an instance field and is never cleared here. Entries from an
-            // earlier file stay in it when the new file has no encryption section, and
+            // Encryptioncommand is an instance field, emptied here so that no entries from an
+            // earlier file stay when the new file has no encryption section.
             // RetriveEncryptionCommand returns that same object.
+            Encryptioncommand.Clear();
             if (ProcessingData.CheckEnc(s))
             {
                 ProcessingData.LoadEncVariable(s, ref Encryptioncommand);

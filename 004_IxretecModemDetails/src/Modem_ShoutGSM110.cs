@@ -192,8 +192,9 @@ namespace Ixretec.ModemDetails
 
             ProcessingData.LoadVariables(s, ref dir_Hex);
             // Encryption values are kept in a field, not in the returned groups, and are read back
-            // through RetriveEncryptionCommand. If CheckEnc is false, the field keeps whatever an
-            // earlier call on this instance loaded.
+            // through RetriveEncryptionCommand. The field is emptied first, so if CheckEnc is false
+            // nothing an earlier call on this instance loaded stays.
+            Encryptioncommand.Clear();
             if (ProcessingData.CheckEnc(s))
             {
                 ProcessingData.LoadEncVariable(s, ref Encryptioncommand);

@@ -58,6 +58,7 @@ namespace Ixretec.ModemDetails
             // This uses LoadVariablesone, not the LoadVariables used by GSM110. All four groups
             // and Other come from the "Other" entry it produces.
             ProcessingData.LoadVariablesone(s, ref dir_Hex);
+            Encryptioncommand.Clear();
             if (ProcessingData.CheckEnc(s))
             {
                 ProcessingData.LoadEncVariable(s, ref Encryptioncommand);

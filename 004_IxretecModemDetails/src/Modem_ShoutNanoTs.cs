@@ -50,8 +50,9 @@ namespace Ixretec.ModemDetails
             PinFlag_Dict = new Dictionary<string, string>();
             Pin_Dict = new Dictionary<string, string>();
             ProcessingData.LoadVariable_Nano_TS(s, ref AtCommandDictionary);
-            // Encryption settings are merged into the instance field only when the check passes;
-            // otherwise the values from an earlier read stay in place.
+            // The instance field is emptied, then encryption settings are loaded into it only when
+            // the check passes.
+            Encryptioncommand.Clear();
             if (ProcessingData.CheckEnc(s))
             {
                 ProcessingData.LoadEncVariable(s, ref Encryptioncommand);

@@ -45,6 +45,7 @@ namespace Ixretec.ModemDetails
             // This model is read with a different loader than the other model, which yields the
             // "Other" section used below.
             ProcessingData.LoadVariablesone(s, ref AtCommandDictionary);
+            Encryptioncommand.Clear();
             if (ProcessingData.CheckEnc(s))
             {
                 ProcessingData.LoadEncVariable(s, ref Encryptioncommand);

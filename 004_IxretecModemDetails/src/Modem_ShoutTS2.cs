@@ -272,14 +272,12 @@ namespace Ixretec.ModemDetails
 
             ProcessingData.LoadVariables(s, ref userList);
             // Encrypted values go into a fresh dictionary, read later through
-            // RetriveEncryptionCommand. When CheckEnc is false the field is left alone and still
-            // holds what an earlier call on this instance loaded.
+            // RetriveEncryptionCommand; it stays empty when CheckEnc is false. A new dictionary is
+            // made so values from a previously loaded file cannot mix with this one. A reference
+            // handed out earlier by RetriveEncryptionCommand keeps the old contents.
+            Encryptioncommand = new Dictionary<string, string>();
             if (ProcessingData.CheckEnc(s))
             {
-                // A new dictionary is made so values from a previously loaded file cannot mix with
-                // this one. A reference handed out earlier by RetriveEncryptionCommand keeps the
-                // old contents.
-                Encryptioncommand = new Dictionary<string, string>();
                 ProcessingData.LoadEncVariable(s, ref Encryptioncommand);
             }
             // Y
@@ -591,11 +589,11 @@ namespace Ixretec.ModemDetails
             //User Part
 
             ProcessingData.LoadVariables(s, ref userList);
-            // Only a file that passes CheckEnc replaces the encryption values. Otherwise those
-            // from an earlier load on this instance remain visible.
+            // The encryption values are replaced on every load, and are filled only from a file
+            // that passes CheckEnc.
+            Encryptioncommand = new Dictionary<string, string>();
             if (ProcessingData.CheckEnc(s))
             {
-                Encryptioncommand = new Dictionary<string, string>();
                 ProcessingData.LoadEncVariable(s, ref Encryptioncommand);
             }
             // Y
@@ -891,11 +889,10 @@ namespace Ixretec.ModemDetails
             //User Part
 
             ProcessingData.LoadVariables(s, ref userList);
-            // Encryption values are replaced only when CheckEnc finds them. A file without them
-            // leaves the previous values in place.
+            // Encryption values are replaced on every load. A file without them leaves none.
+            Encryptioncommand = new Dictionary<string, string>();
             if (ProcessingData.CheckEnc(s))
             {
-                Encryptioncommand = new Dictionary<string, string>();
                 ProcessingData.LoadEncVariable(s, ref Encryptioncommand);
             }
             // Y
@@ -1170,11 +1167,11 @@ namespace Ixretec.ModemDetails
             //User Part
 
             ProcessingData.LoadVariables(s, ref userList);
-            // As in the other model readers, the encryption dictionary is swapped for a new one
-            // only when CheckEnc is true.
+            // As in the other model readers, the encryption dictionary is swapped for a new one,
+            // filled only when CheckEnc is true.
+            Encryptioncommand = new Dictionary<string, string>();
             if (ProcessingData.CheckEnc(s))
             {
-                Encryptioncommand = new Dictionary<string, string>();
                 ProcessingData.LoadEncVariable(s, ref Encryptioncommand);
             }
             // Y
@@ -1321,11 +1318,11 @@ namespace Ixretec.ModemDetails
             //User Part
 
             ProcessingData.LoadVariables(s, ref userList);
+            Encryptioncommand.Clear();
             if (ProcessingData.CheckEnc(s))
             {
                 // Unlike the model methods, no new dictionary is made before loading. The existing
-                // one is handed to LoadEncVariable by ref, so whether entries from an earlier file
-                // stay is left to LoadEncVariable.
+                // one, emptied above, is handed to LoadEncVariable by ref.
                 ProcessingData.LoadEncVariable(s, ref Encryptioncommand);
             }
             // Y
@@ -1453,8 +1450,8 @@ namespace Ixretec.ModemDetails
             return ListofProfiles;
         }
         /// <summary>
-        /// This returns the field itself. A model Retrive call that finds encryption replaces the
-        /// field, so a reference taken earlier keeps the older values. RetriveATCommandList instead
+        /// This returns the field itself. A model Retrive call replaces the field, so a
+        /// reference taken earlier keeps the older values. RetriveATCommandList instead
         /// passes this same object to LoadEncVariable. It is empty until a loaded file passes
         /// CheckEnc.
         /// </summary>

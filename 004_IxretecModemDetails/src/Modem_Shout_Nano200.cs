@@ -87,8 +87,8 @@ namespace Ixretec.ModemDetails
         
          /// <summary>
          /// This is instance state that RetriveATCommandList_Shoutnano200_1_0_0 fills by ref and
-         /// RetriveEncryptionCommand returns as the same object. It is never cleared, so when
-         /// CheckEnc is false it keeps whatever an earlier call loaded.
+         /// RetriveEncryptionCommand returns as the same object. Each call empties it first, so when
+         /// CheckEnc is false it is left empty.
          /// </summary>
          Dictionary<string, string> Encryptioncommand = new Dictionary<string, string>();
 
@@ -394,8 +394,9 @@ namespace Ixretec.ModemDetails
             ProcessingData.LoadVariables(s, ref ProfileAlreadyHave);
 
 
-            // Encryption values are loaded only when CheckEnc finds them in the text. Otherwise
-            // Encryptioncommand is left as it was.
+            // Encryptioncommand is emptied, then loaded only when CheckEnc finds encryption
+            // values in the text.
+            Encryptioncommand.Clear();
             if (ProcessingData.CheckEnc(s))
             {
                 ProcessingData.LoadEncVariable(s, ref Encryptioncommand);

@@ -168,11 +168,12 @@ namespace Ixretec.ModemDetails
             // When the file is found to contain encryption commands, they are loaded into the
             // instance field so RetriveEncryptionCommand can return them after this parse.
             ProcessingData.LoadVariables(s, ref outputlist);
+            Encryptioncommand.Clear();
             if (ProcessingData.CheckEnc(s))
             {
-                // Encryptioncommand is an instance field that is never cleared here, so encryption
-                // commands from several files loaded through one instance build up in the same
-                // dictionary, and RetriveEncryptionCommand returns that same object.
+                // Encryptioncommand is an instance field, emptied above, so encryption commands
+                // from several files loaded through one instance do not build up in it.
+                // RetriveEncryptionCommand returns that same object.
                 ProcessingData.LoadEncVariable(s, ref Encryptioncommand);
             }
             //Write out the Y Profile Code

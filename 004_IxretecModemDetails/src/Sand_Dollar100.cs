@@ -34,8 +34,8 @@ namespace Ixretec.ModemDetails
         /// </summary>
         static Dictionary<string, Dictionary<string, string>> ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
         /// <summary>
-        /// Filled only by RetriveATCommandList when the settings text carries encryption, and never
-        /// cleared, so a later call on text without encryption still returns the earlier command.
+        /// Emptied by each RetriveATCommandList call and filled only when the settings text carries
+        /// encryption.
         /// </summary>
         Dictionary<string, string> Encryptioncommand = new Dictionary<string, string>();
 
@@ -146,6 +146,7 @@ namespace Ixretec.ModemDetails
             Dictionary<string, string> dictionaryEditYprofile = new Dictionary<string, string>();
 
             ProcessingData.LoadVariables(s, ref dataVariables);
+            Encryptioncommand.Clear();
             if (ProcessingData.CheckEnc(s))
             {
                 ProcessingData.LoadEncVariable(s, ref Encryptioncommand);
