@@ -16,10 +16,10 @@ namespace Ixretec.ModemDetails
         public Dictionary<string, Dictionary<string, string>> GetATCommandList(string WholeStr)
         {
             Dictionary<string, string> DictionaryData = new Dictionary<string, string>();
-            // The clear is needed because the shared dictionary still holds the previous parse.
+            // A new dictionary is needed because the field still holds the previous parse.
             // Without it, the first Add of an existing key such as "YProfile" would throw
-            // ArgumentException.
-            ListofDictionary_AtCommands.Clear();
+            // ArgumentException, and the previous result would change.
+            ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
             // new int() gives 0. IndexVal is passed by ref to every ToDecodeAtCommand call below,
             // so each call starts from whatever value the previous call left, and reordering these
             // calls can change what is read.
@@ -218,7 +218,7 @@ namespace Ixretec.ModemDetails
                 ListofDictionary_AtCommands.Add("Trk11c", ProcessingData.DecodeAtCommandStringToList(AtValue, TrackingProfile2));
             }
 
-            // The method returns the shared static dictionary itself, not a snapshot.
+            // The method returns the static field itself, made new by this call.
             return ListofDictionary_AtCommands;
         }
         /// <summary>
@@ -530,9 +530,9 @@ namespace Ixretec.ModemDetails
         /// </summary>
         Dictionary<string, string> Encryptioncommand = new Dictionary<string, string>();
         /// <summary>
-        /// This field is static, so every instance shares one result dictionary. GetATCommandList
-        /// clears and refills it on each call, which means a dictionary returned by an earlier
-        /// call, from any instance, is emptied and rewritten by the next call.
+        /// This field is static, so every instance shares one result field. GetATCommandList
+        /// makes a new dictionary in it on each call, so a dictionary returned by an earlier
+        /// call, from any instance, is left as it was.
         /// </summary>
         private static Dictionary<string, Dictionary<string, string>> ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
 

@@ -56,18 +56,17 @@ namespace Ixretec.ModemDetails
         
         /// <summary>
         /// Cuts the dump into its sections and decodes each one into named command groups. The
-        /// returned object is the shared static ListofDictionary_AtCommands and not a copy. The
-        /// next call on any instance clears and refills it, so callers that keep the result see it
-        /// change.
+        /// returned object is the static ListofDictionary_AtCommands, made new by each call, so
+        /// callers that keep the result do not see it change.
         /// </summary>
         public Dictionary<string, Dictionary<string, string>> GetATCommandList(string WholeStr)
         {
 
             Dictionary<string, string> Command2val = new Dictionary<string, string>();
-            // Clearing first is required because every group below is inserted with Add.
+            // A new dictionary is required because every group below is inserted with Add.
             // Dictionary.Add throws on a key that already exists, so a second call would fail on
             // "YProfile" without this.
-            ListofDictionary_AtCommands.Clear();
+            ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
               
 
             // EndIndex is passed by ref to every ToDecodeAtCommand call and carries the read

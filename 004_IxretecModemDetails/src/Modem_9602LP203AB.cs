@@ -59,8 +59,8 @@ namespace Ixretec.ModemDetails
         public string[] Extra = { "^BTPWR" };
 
         /// <summary>
-        /// This field is static, so every instance shares one dictionary. Each Get call clears and
-        /// refills it and returns that same object. A result kept from an earlier call changes when
+        /// This field is static, so every instance shares it. Each Get call puts a new dictionary
+        /// in it, fills and returns it. A result kept from an earlier call does not change when
         /// the next Get call runs, on any instance.
         /// </summary>
         private static Dictionary<string, Dictionary<string, string>> ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
@@ -93,9 +93,9 @@ namespace Ixretec.ModemDetails
         public Dictionary<string, Dictionary<string, string>> GetATCommandList(string WholeStr)
         {
             Dictionary<string, string> Values = new Dictionary<string, string>();
-            // Dictionary.Add throws ArgumentException on a key that already exists. Clearing first
-            // lets the method run more than once on the shared dictionary.
-            ListofDictionary_AtCommands.Clear();
+            // Dictionary.Add throws ArgumentException on a key that already exists. A new
+            // dictionary lets the method run more than once.
+            ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
             // DataIndexLoc is passed by ref through every ToDecodeAtCommand call below. Because of
             // that, the order of the calls decides which block each search lands on. The same
             // header text, such as "STORED PROFILE 0:", appears once in the general section and
@@ -223,10 +223,10 @@ namespace Ixretec.ModemDetails
         public Dictionary<string, Dictionary<string, string>> GetATCommandListShout1_1_0(string WholeStr)
         {
             Dictionary<string, string> Values = new Dictionary<string, string>();
-            // Dictionary.Add throws ArgumentException on a duplicate key, and this dictionary is
-            // the same static one GetATCommandList fills. It is cleared first so the method can
-            // run again.
-            ListofDictionary_AtCommands.Clear();
+            // Dictionary.Add throws ArgumentException on a duplicate key, and this field is the
+            // same static one GetATCommandList fills. It gets a new dictionary first so the method
+            // can run again.
+            ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
             int DataIndexLoc = 0;
             // The YProfile text is the slice before the first "ACTIVE PROFILE:" header, stored
             // whole.

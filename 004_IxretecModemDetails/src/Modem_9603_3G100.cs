@@ -16,7 +16,7 @@ namespace Ixretec.ModemDetails
         public Dictionary<string, Dictionary<string, string>> GetATCommandList(string WholeStr)
         {
             Dictionary<string, string> Selected_Profile = new Dictionary<string, string>();
-            ListofDictionary_AtCommands.Clear();
+            ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
             int StartIndex = 0;
             string DecodedAtCommands;
                
@@ -422,9 +422,9 @@ namespace Ixretec.ModemDetails
         public string[] OtherProfile_UPSD = new string[] { "+UPSD=0,4,", "+UPSD=0,2,","+UPSD=0,3,","+UPSD=0,5,","+UPSD=0,6,","+UPSD=0,7,"};
         public string[] OtherProfile2_UPSD = new string[] { "+UPSDAUTH=" };
         /// <summary>
-        /// This dictionary is static, so every instance shares it. GetATCommandList clears it and
-        /// then returns it directly. A caller that keeps the result from one call will see it
-        /// emptied and refilled by the next call, on this or any other instance.
+        /// This field is static, so every instance shares it. GetATCommandList puts a new
+        /// dictionary in it and then returns it directly. A caller that keeps the result from one
+        /// call does not see it changed by the next call, on this or any other instance.
         /// </summary>
         private static Dictionary<string, Dictionary<string, string>> ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
 

@@ -57,16 +57,16 @@ namespace Ixretec.ModemDetails {
         /// Splits the dumped settings text into named groups, keyed "YProfile",
         /// "General0a".."General1d" and "Trk0a".."Trk11c". Any section that ToDecodeAtCommand
         /// reports as "-1" is skipped, so its keys are simply absent rather than empty. The
-        /// returned dictionary is the shared static instance, so a later call on any instance
-        /// clears and refills what an earlier caller still holds.
+        /// returned dictionary is made new by each call, so a later call on any instance leaves
+        /// what an earlier caller still holds.
         /// </summary>
         public Dictionary<string, Dictionary<string, string>> GetATCommandList(string WholeStr)
         {
             Dictionary<string, string> dict = new Dictionary<string, string>();
            
-            // The static map is emptied first because every group below is added with Add, which
+            // The static map is made new first because every group below is added with Add, which
             // throws on a key left over from a previous call.
-            ListofDictionary_AtCommands.Clear();
+            ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
             int outlen = 0;
             // The active profile text runs from the first line break up to the "ACTIVE PROFILE:"
             // header. It is stored without the "-1" check the other sections get, so a failed

@@ -116,8 +116,8 @@ namespace Ixretec.ModemDetails
 
         /// <summary>
         /// This field is static, so every instance shares it, and each call to GetATCommandList
-        /// clears it. A dictionary returned by an earlier call is therefore emptied and refilled by
-        /// the next call, on any instance.
+        /// puts a new dictionary in it. A dictionary returned by an earlier call is therefore left
+        /// as it was by the next call, on any instance.
         /// </summary>
         static Dictionary<string, Dictionary<string, string>> ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
         private Dictionary<string, string> Encryptioncommand = new Dictionary<string, string>();
@@ -125,7 +125,7 @@ namespace Ixretec.ModemDetails
         public Dictionary<string, Dictionary<string, string>> GetATCommandList(string WholeStr)
         {
             Dictionary<string, string> commandList = new Dictionary<string, string>();
-            ListofDictionary_AtCommands.Clear();
+            ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
             int position = 0;
 
             // The same position is passed by ref to every decode call, so the order of the calls

@@ -107,10 +107,10 @@ namespace Ixretec.ModemDetails
         private Dictionary<string, string> Encryptioncommand = new Dictionary<string, string>();
 
         /// <summary>
-        /// This one instance is shared by every Modem_Banshee object and is cleared at the start of
-        /// each GetATCommandList call. A dictionary returned by an earlier call is therefore
-        /// emptied and refilled by the next call, and each Add would throw ArgumentException if a
-        /// group key were added twice in one pass.
+        /// This field is shared by every Modem_Banshee object and gets a new dictionary at the start
+        /// of each GetATCommandList call. A dictionary returned by an earlier call is therefore left
+        /// as it was by the next call, and each Add would throw ArgumentException if a group key
+        /// were added twice in one pass.
         /// </summary>
         private static Dictionary<string, Dictionary<string, string>> ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
 
@@ -126,7 +126,7 @@ namespace Ixretec.ModemDetails
         {
 
             Dictionary<string, string> ProfileListDict = new Dictionary<string, string>();
-            ListofDictionary_AtCommands.Clear();
+            ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
 
             // This is the running offset shared by every ToDecodeAtCommand call below. It starts
             // at 0, so the first search covers the whole dump.

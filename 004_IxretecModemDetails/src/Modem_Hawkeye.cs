@@ -74,7 +74,7 @@ namespace Ixretec.ModemDetails
         /// <summary>
         /// Splits the dump into the "YProfile" table and the stored-profile tables. The tracking
         /// tables Trk0 to Trk11 are built only for Variant "6500". Every key is added with
-        /// Dictionary.Add, so a repeated key throws ArgumentException and the shared table is left
+        /// Dictionary.Add, so a repeated key throws ArgumentException and the table is left
         /// partly filled.
         /// </summary>
         public Dictionary<string, Dictionary<string, string>> GetATCommandListHawkeye_1_1_0(string WholeStr)
@@ -83,7 +83,7 @@ namespace Ixretec.ModemDetails
             Dictionary<string, string> atcommands = new Dictionary<string, string>();
             // Must come before any Add. Without it a second call would throw on the first key
             // already present from the previous call.
-            ListofDictionary_AtCommands.Clear();
+            ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
             // Only receives the position from the ref parameter; nothing here reads it back.
             int uselessvar = 0;
 
@@ -260,7 +260,7 @@ namespace Ixretec.ModemDetails
 
             }
 
-            // This is the shared static instance, not a copy.
+            // This is the static field's dictionary, made new by this call.
             return ListofDictionary_AtCommands;
         }
         /// <summary>
@@ -428,7 +428,7 @@ namespace Ixretec.ModemDetails
         public Dictionary<string, string> RetriveEncryptionCommand()
         {
             // Returns the instance's own dictionary. It fills only when CheckEnc passes in a
-            // Retrive call and is never cleared here, so it keeps entries from earlier calls.
+            // Retrive call, which empties it first.
             return Encryptioncommand;
         }
     }

@@ -69,9 +69,9 @@ namespace Ixretec.ModemDetails
         public Dictionary<string, Dictionary<string, string>> GetATCommandList(string WholeStr)
         {
 
-            // Shared static table, cleared on each call, so every returned reference is the same
-            // object.
-            ListofDictionary_AtCommands.Clear();
+            // Shared static field, made new on each call, so a returned reference is left as it
+            // was by the next call.
+            ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
             int index = 0;
 
             // LP-Mobile Profile 0

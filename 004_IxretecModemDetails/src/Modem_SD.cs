@@ -40,14 +40,14 @@ namespace Ixretec.ModemDetails
 			public string FunctionName { get; set; }
 		}
 		/// <summary>
-		/// Static and shared by all instances. It is cleared on every GetATCommandList call, so a
-		/// result returned earlier is emptied and refilled.
+		/// Static and shared by all instances. It is made new on every GetATCommandList call, so a
+		/// result returned earlier is left as it was.
 		/// </summary>
 		static Dictionary<string, Dictionary<string, string>> ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
 
 		public Dictionary<string, Dictionary<string, string>> GetATCommandList(string WholeStr)
 		{
-			ListofDictionary_AtCommands.Clear();
+			ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
 
 			int SectionIndexCount = 0;
 			string SectionStr = "";

@@ -34,9 +34,9 @@ namespace Ixretec.ModemDetails
 			public string FunctionName { get; set; }
 		}
 		/// <summary>
-		/// Static, so every instance shares it, and each call to GetATCommandList clears and
-		/// refills it. A caller that keeps the returned dictionary sees it change on the next call
-		/// from any instance.
+		/// Static, so every instance shares it, and each call to GetATCommandList makes it new
+		/// and fills it. A caller that keeps the returned dictionary does not see it change on the
+		/// next call from any instance.
 		/// </summary>
 		static Dictionary<string, Dictionary<string, string>> ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
 		/// <summary>
@@ -46,7 +46,7 @@ namespace Ixretec.ModemDetails
 		public Dictionary<string, Dictionary<string, string>> GetATCommandList(string WholeStr)
 		{
 			Dictionary<string, string> Dictionary_AtCommands = new Dictionary<string, string>();
-			ListofDictionary_AtCommands.Clear();
+			ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
 
 			int SectionIndexCount = 0;
 			string SectionStr;

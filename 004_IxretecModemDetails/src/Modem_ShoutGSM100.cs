@@ -65,14 +65,13 @@ namespace Ixretec.ModemDetails {
         /// Splits a raw settings dump into named groups: "YProfile", General0a-d and General1a-d
         /// from stored profiles 0 and 1, and Trk0a/b through Trk11a/b from twelve tracking
         /// profiles. Each key is added once per call; Add throws on a duplicate key, which is why
-        /// the shared dictionary is cleared first.
+        /// the shared field is made new first.
         /// </summary>
         public Dictionary<string, Dictionary<string, string>> GetATCommandList (string WholeStr) {
             Dictionary<string, string> Temp = new Dictionary<string, string> ();
-            // The result dictionary is static and shared by every instance, so a second call
-            // clears the groups handed back by the first, and concurrent calls on any instances
-            // share one collection.
-            ListofDictionary_AtCommands.Clear ();
+            // The result field is static and shared by every instance; a new dictionary here
+            // leaves the groups handed back by the first call as they were.
+            ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>> ();
             int WaitPlus = 0;
             string CommandString;
 	              // The Y value is the text from the start marker up to "ACTIVE PROFILE:" followed

@@ -52,10 +52,9 @@ namespace Ixretec.ModemDetails
         public Dictionary<string, Dictionary<string, string>> GetATCommandList(string WholeStr)
         {
             Dictionary<string,string> AtCommandListForY = new Dictionary<string,string>();
-            // The dictionary is static, so every instance shares it and each call clears and
-            // refills it. A caller that keeps a result from an earlier call will see it change on
-            // the next call, and two instances used at once will overwrite each other.
-            ListofDictionary_AtCommands.Clear();
+            // The field is static, so every instance shares it; each call puts a new dictionary in
+            // it, so a caller that keeps a result from an earlier call does not see it change.
+            ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
 
             // Grab WholeStr De-composing and extract Atcommands of multiple modes.
             int pointer = 0;
@@ -65,7 +64,7 @@ namespace Ixretec.ModemDetails
             // The Y group holds the whole active-profile text under the single key "Y". It is not
             // split into commands the way the stored profiles are.
             AtCommandListForY.Add("Y", ActiveProfileString);
-            // Dictionary.Add throws if the key already exists. The Clear above is what lets this
+            // Dictionary.Add throws if the key already exists. The new dictionary above is what lets this
             // method run more than once without failing on the first Add.
             ListofDictionary_AtCommands.Add("YProfile", AtCommandListForY);
 
@@ -171,7 +170,7 @@ namespace Ixretec.ModemDetails
             ListofDictionary_AtCommands.Add("Trk11b", ProcessingData.DecodeAtCommandStringToList(StorageProfile11Str, TrackingProfile1));
             ListofDictionary_AtCommands.Add("Trk11c", ProcessingData.DecodeAtCommandStringToList(StorageProfile11Str, TrackingProfile2));
 
-            // This returns the shared static dictionary itself, not a copy.
+            // This returns the static field's dictionary, made new by this call.
             return ListofDictionary_AtCommands;
         }
 

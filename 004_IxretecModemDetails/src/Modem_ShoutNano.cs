@@ -28,9 +28,9 @@ namespace Ixretec.ModemDetails
         {
             // Grab WholeStr De-composing and extract Atcommands of multiple modes.
             int pointer = 0;
-            // This dictionary is static here as well, so all instances share it, and each call
-            // clears it before adding to it again.
-            ListofDictionary_AtCommands.Clear();
+            // This field is static here as well, so all instances share it, and each call
+            // makes it new before adding to it again.
+            ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
 
 
             /// Storage Profile 0

@@ -13,9 +13,9 @@ namespace Ixretec.ModemDetails
 
         public Dictionary<string, Dictionary<string, string>> GetATCommandList(string WholeStr)
         {
-            // The result dictionary is static and cleared here, so every instance shares it and a
-            // later call empties and refills a dictionary an earlier caller may still hold.
-            ListofDictionary_AtCommands.Clear();
+            // The result field is static and made new here, so a later call leaves a dictionary
+            // an earlier caller may still hold.
+            ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
             int indexToStartAtCommadn = 0;
             string trackingAtCommands = string.Empty;
             // Only the text between the profile 0 and profile 1 headers is decoded, so every group

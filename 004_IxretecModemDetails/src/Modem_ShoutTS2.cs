@@ -15,10 +15,10 @@ namespace Ixretec.ModemDetails
        #region "Declare Constants and Variables"       
        /// <summary>
        /// Static, so one map is shared by every instance and every model variant. Each
-       /// GetATCommandList_* method clears it and hands back this same object. A result kept from
-       /// an earlier call is therefore emptied and refilled by the next Get call on any instance.
-       /// Copy it if it has to outlive that call. The Clear at the start of each Get method is also
-       /// what keeps the Add calls from throwing on keys left by the previous run.
+       /// GetATCommandList_* method puts a new dictionary in it and hands that back. A result kept
+       /// from an earlier call is therefore left as it was by the next Get call on any instance.
+       /// The new dictionary at the start of each Get method is also what keeps the Add calls from
+       /// throwing on keys left by the previous run.
        /// </summary>
        static Dictionary<string, Dictionary<string, string>> ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
 
@@ -115,7 +115,7 @@ namespace Ixretec.ModemDetails
             Dictionary<string, string> GeneralProfileL0a = new Dictionary<string, string>();
             Dictionary<string, string> GeneralProfileL1a = new Dictionary<string, string>();
             // "Y"
-            ListofDictionary_AtCommands.Clear();
+            ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
             // startfrom is passed by ref to every ToDecodeAtCommand call below and is never reset.
             // The headers STORED PROFILE 0 and STORED PROFILE 1 are each asked for twice, first
             // for the general blocks and later for the tracking blocks. Which block a call returns
@@ -244,8 +244,8 @@ namespace Ixretec.ModemDetails
             ListofDictionary_AtCommands.Add("Trk11a", ProcessingData.DecodeAtCommandStringToList(Strcheck, TrackingProfile0));
             ListofDictionary_AtCommands.Add("Trk11b", ProcessingData.DecodeAtCommandStringToList(Strcheck, TrackingProfile1));
             ListofDictionary_AtCommands.Add("Trk11c", ProcessingData.DecodeAtCommandStringToList(Strcheck, TrackingProfile2));
-            // This returns the shared static map itself. The next Get call of any variant clears
-            // and refills the same object.
+            // This returns the static map itself. The next Get call of any variant makes a new
+            // one.
             return ListofDictionary_AtCommands;
         }
         /// <summary>
@@ -450,7 +450,7 @@ namespace Ixretec.ModemDetails
             Dictionary<string, string> GeneralProfileL0a = new Dictionary<string, string>();
             Dictionary<string, string> GeneralProfileL1a = new Dictionary<string, string>();
             // "Y"
-            ListofDictionary_AtCommands.Clear();
+            ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
             // startfrom is shared by ref across all the reads below and never reset. Because
             // STORED PROFILE 0 and 1 are searched for twice, the order of the calls decides
             // whether a search lands in the general part or the tracking part of the dump.
@@ -564,8 +564,7 @@ namespace Ixretec.ModemDetails
             ListofDictionary_AtCommands.Add("Trk11a", ProcessingData.DecodeAtCommandStringToList(Strcheck, TrackingProfile0));
             ListofDictionary_AtCommands.Add("Trk11b", ProcessingData.DecodeAtCommandStringToList(Strcheck, TrackingProfile1));
             ListofDictionary_AtCommands.Add("Trk11c", ProcessingData.DecodeAtCommandStringToList(Strcheck, TrackingProfile2));
-            // This returns the static map, not a copy. It changes under the caller on the next Get
-            // call.
+            // This returns the static map, not a copy. The next Get call makes a new one.
             return ListofDictionary_AtCommands;
         }
         /// <summary>
@@ -754,7 +753,7 @@ namespace Ixretec.ModemDetails
             Dictionary<string, string> GeneralProfileL0a = new Dictionary<string, string>();
             Dictionary<string, string> GeneralProfileL1a = new Dictionary<string, string>();
             // "Y"
-            ListofDictionary_AtCommands.Clear();
+            ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
             // The reads below form one forward pass held together by startfrom, passed by ref and
             // never reset. The STORED PROFILE 0 and 1 markers repeat between the general and
             // tracking parts, so the call order alone picks the right occurrence.
@@ -1047,7 +1046,7 @@ namespace Ixretec.ModemDetails
             //Declare Local Object
             Dictionary<string, string> GeneralList = new Dictionary<string, string>();
             // "Y"
-            ListofDictionary_AtCommands.Clear();
+            ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
             // startfrom links every read below into one pass over the dump. STORED PROFILE 0 and 1
             // each appear twice in the call list, so the calls must stay in this order for each
             // one to reach the intended block.
@@ -1144,8 +1143,7 @@ namespace Ixretec.ModemDetails
             ListofDictionary_AtCommands.Add("Trk11a", ProcessingData.DecodeAtCommandStringToList(Strcheck, TrackingProfile0));
             ListofDictionary_AtCommands.Add("Trk11b", ProcessingData.DecodeAtCommandStringToList(Strcheck, TrackingProfile1));
             ListofDictionary_AtCommands.Add("Trk11c", ProcessingData.DecodeAtCommandStringToList(Strcheck, TrackingProfile2));
-            // This returns the shared static map. A later Get call on any instance empties and
-            // refills it.
+            // This returns the static map. A later Get call on any instance makes a new one.
             return ListofDictionary_AtCommands;
         }
         /// <summary>

@@ -24,8 +24,8 @@ namespace Ixretec.ModemDetails
 
         /// <summary>
         /// This is static, so every instance shares it. Each call to
-        /// GetATCommandListShoutnano200_1_0_0 clears and refills it, and then returns this same
-        /// object. A result kept from an earlier call, from any instance, changes when the method
+        /// GetATCommandListShoutnano200_1_0_0 puts a new dictionary in it, fills and returns it.
+        /// A result kept from an earlier call, from any instance, does not change when the method
         /// runs again.
         /// </summary>
         private static
@@ -100,7 +100,7 @@ namespace Ixretec.ModemDetails
         {
             Dictionary<string, string> TempDictionary =
                 new Dictionary<string, string>();
-            ListofDictionary_AtCommands.Clear();
+            ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
 
             int WholeStrReadingDone = 0;
             // WholeStrReadingDone is passed by ref to every split call, and the calls run in
@@ -369,8 +369,7 @@ namespace Ixretec.ModemDetails
               , ProcessingData.
                      DecodeAtCommandStringToList(TempStr, TrackingProfile2));
 
-            // The returned dictionary is the shared static one, so callers that must keep the
-            // result have to copy it before the next call.
+            // The returned dictionary is made new by this call, so callers can keep the result.
             return ListofDictionary_AtCommands;
         }
 

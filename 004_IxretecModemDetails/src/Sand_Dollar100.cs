@@ -66,9 +66,9 @@ namespace Ixretec.ModemDetails
 		public Dictionary<string, Dictionary<string, string>> GetATCommandList(string WholeStr)
         {
             Dictionary<string, string> Data = new Dictionary<string, string>();
-            // The result dictionary is static, so every instance shares it and each call clears
-            // the one returned by the previous call; keep a reference only until the next parse.
-            ListofDictionary_AtCommands.Clear();
+            // The result field is static, so every instance shares it; each call makes it new and
+            // leaves the one returned by the previous call.
+            ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
             int CurrentIndex = 0;
             string sr;
 
