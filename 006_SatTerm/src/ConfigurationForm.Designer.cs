@@ -52,7 +52,7 @@ partial class ConfigurationForm
         ERF_Panel.Location = new System.Drawing.Point(4, 19);
         ERF_Panel.Size = new System.Drawing.Size(330, 36);
         NTEState_PageControl.Visible = true;
-        NTEState_PageControl.TabPages.RemoveAt(1);
+        NTEState_PageControl.TabPages.Remove(test_TabSheet);
         Configuration_TabControl.TabPages.RemoveAt(15);
         Configuration_TabControl.TabPages.RemoveAt(14);
         Configuration_TabControl.TabPages.RemoveAt(13);
