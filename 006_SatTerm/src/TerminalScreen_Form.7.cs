@@ -500,9 +500,9 @@ namespace SatTerm
                 }
                 SaveTexttoFileOnce.Append(toprint);
                 ToFindTextBoxlength();
-                ToAddText.Length = 0;
                 toprint = "";
             }
+            ToAddText.Length = 0;
         }
 
         public void NotificationUpdate(bool s)
