@@ -740,8 +740,8 @@ namespace SatTerm
             Program.ATHelpSend.ATCommand_Show(address);
 
             ATCommand_Read = "AT^TMD?";
-            // No "=" follows, unlike the other commands that take a value input.
-            ATCommand_S = "AT^TMD";
+            // "=" follows, as in the other commands that take a value input.
+            ATCommand_S = "AT^TMD=";
             
         }
 

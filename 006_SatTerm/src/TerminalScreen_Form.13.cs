@@ -132,7 +132,7 @@ namespace SatTerm
             //The ATCommand to show the the interface and ATCommand Path.
             Program.ATHelpSend.ATCommand_Show(address);
             //The ATCommand.
-            ATCommand_S = "AT^MCMD";
+            ATCommand_S = "AT^MCMD=";
         }
 
         //AT^MFMR
@@ -184,7 +184,7 @@ namespace SatTerm
             //The ATCommand to show the the interface and ATCommand Path.
             Program.ATHelpSend.ATCommand_Show(address);
             //The ATCommand.
-            ATCommand_S = "AT^LCD";
+            ATCommand_S = "AT^LCD=";
         }
 
         //AT^LCB
@@ -216,7 +216,7 @@ namespace SatTerm
             //The ATCommand to show the the interface and ATCommand Path.
             Program.ATHelpSend.ATCommand_Show(address);
             //The ATCommand.
-            ATCommand_S = "AT^LCB";
+            ATCommand_S = "AT^LCB=";
         }
     }
 }

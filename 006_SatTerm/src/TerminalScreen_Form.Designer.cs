@@ -30,7 +30,7 @@ namespace SatTerm
             Program.ATHelpForm.Read_Button.Visible = true;
             ATCommand_Read = "AT^DF?";
             Program.ATHelpSend.ATCommand_Show(address);
-            ATCommand_S = "AT^DF";
+            ATCommand_S = "AT^DF=";
 
         }
 
@@ -50,7 +50,7 @@ namespace SatTerm
             Program.ATHelpForm.Read_Button.Visible = true;
             ATCommand_Read = "AT^TF?";
             Program.ATHelpSend.ATCommand_Show(address);
-            ATCommand_S = "AT^TF";
+            ATCommand_S = "AT^TF=";
 
         }
 
@@ -389,7 +389,7 @@ namespace SatTerm
             Program.ATHelpForm.Send_Button.Visible = true;
             Program.ATHelpForm.Read_Button.Visible = true;
             ATCommand_Read = "AT^IGPS?";
-            ATCommand_S = "AT^IGPS";
+            ATCommand_S = "AT^IGPS=";
 
         }
 
@@ -645,7 +645,7 @@ namespace SatTerm
             Program.ATHelpForm.Test_Button.Visible = true;
             Program.ATHelpForm.Read_Button.Visible = true;
             Program.ATHelpForm.Send_Button.Visible = true;
-            ATCommand_S = "AT^IPS";
+            ATCommand_S = "AT^IPS=";
             ATCommand_Read = "AT^IPS?";
             ATCommand_Test = "AT^IPS=?";
 
