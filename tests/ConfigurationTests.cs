@@ -211,6 +211,11 @@ namespace SatTerm.Tests
                 List<string> first = changeLockPin("4321");
                 Assert.Equal(new[] { "AT^CPASS='config01','config01'\r", "AT^ACLPIN='5678','5678'\r", "AT^LOCKPIN='1234','4321'\r", "AT^ACLSET=\"0000000000000003\",'5678'\r" }, first.Take(4));
                 Assert.Contains("AT^LOCKPIN='4321','9876'\r", changeLockPin("9876"));
+
+                // The layout applied again to the open window keeps its pages.
+                string[] pages = form.Configuration_TabControl.TabPages.Cast<TabPage>().Select(p => p.Text).ToArray();
+                form.changeFormForVersion(true);
+                Assert.Equal(pages, form.Configuration_TabControl.TabPages.Cast<TabPage>().Select(p => p.Text));
             }
             finally
             {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -66,6 +67,16 @@ namespace SatTerm.Tests
             Assert.False(help.decimalDown.Visible || help.Read_Button.Visible);
             help.Send_Button.PerformClick();
             Assert.Equal("AT+GSN\r", link.Written[4]);
+
+            // A caret command's value follows its "=", and each entry sends its own command.
+            main.ATCarrMODRST_Function();
+            help.ATValue_NumericUpDown.Value = 1;
+            help.Send_Button.PerformClick();
+            typeof(TerminalScreen_Form).GetMethod("ATMSSD_Button_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(main, new object[] { main, EventArgs.Empty });
+            help.ATValue_NumericUpDown.Value = 5;
+            help.Send_Button.PerformClick();
+            Assert.Equal(new[] { "AT^MODRST=1\r", "AT^MSSD=5\r" }, link.Written.Skip(5));
         }
 
         // The Command Help entries shown, by the groups shown.

@@ -504,12 +504,13 @@ namespace SatTerm.Tests
                 Menu(main, "ViewCannedMessage_ToolStripMenuItem_Click");
                 modem.Pump();
                 Fixed_Message_Form fixedWindow = Owned<Fixed_Message_Form>(main);
-                File.WriteAllLines(file, new[] { "AT^MCMM=5,1,\"Hi\",\"Hello there\"" });
+                // Braces are plain text, and a blank line between records is passed over.
+                File.WriteAllLines(file, new[] { "AT^MCMM=5,1,\"Hi\",\"Hello {there}\"", "", "AT^MCMM=6,2,\"Bye\",\"See you\"" });
                 fixedWindow.ToCallAddressCannedFunction(file, "tester", "secret", false, true);
                 modem.Pump();
-                Assert.Equal(new[] { "5,1,\"Hi\",\"Hello there\"" }, canned.Values);
-                Assert.Equal(new[] { "1", "5", "Hi", "Hello there" }, Row(fixedWindow.FixedMessage_DataGridView, 0));
-                Assert.Equal(new[] { "5 Hi" }, Stored<CannedMessageEntry>(store, "CannedMessages.xml").Select(m => m.ShortCode + " " + m.Text));
+                Assert.Equal(new[] { "5,1,\"Hi\",\"Hello {there}\"", "6,2,\"Bye\",\"See you\"" }, canned.Values);
+                Assert.Equal(new[] { "1", "5", "Hi", "Hello {there}" }, Row(fixedWindow.FixedMessage_DataGridView, 0));
+                Assert.Equal(new[] { "5 Hi", "6 Bye" }, Stored<CannedMessageEntry>(store, "CannedMessages.xml").Select(m => m.ShortCode + " " + m.Text));
                 fixedWindow.Close();
                 Assert.Equal(2, messages.Count(m => m.StartsWith("You are about to clear")));
                 Assert.Equal(2, messages.Count);

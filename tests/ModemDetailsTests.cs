@@ -72,6 +72,9 @@ namespace SatTerm.Tests
             Assert.Equal("0", modem.RetriveHelpPinflag()["^CPASS"]);
             Assert.Equal("12^4", modem.RetriveHelpPin()["^ACLPIN"]);
             Assert.Equal("Allow SMS", groups["ACLSET="]["0001"]);
+            // A later file without encryption hands on none of the earlier file's commands.
+            modem.RetriveATCommandList("AT^TBR=5\r\nFalse\r\n");
+            Assert.Empty(modem.RetriveEncryptionCommand());
 
             var plain = new Modem_ShoutNanoTs();
             plain.RetriveATCommandList("AT^TBR=5\r\nFalse\r\n");

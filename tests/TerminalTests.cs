@@ -6,6 +6,7 @@ using System.IO;
 using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -313,6 +314,13 @@ namespace SatTerm.Tests
                 Type(main, "ATI\r");
                 Pump(() => Screen(main).Contains("OK"));
                 Assert.Equal("ATI\n2400\n\nOK\n", Screen(main));
+
+                // A backspace from the modem takes one character off the screen, once.
+                main.Serial_TextBox.Text = "ATI";
+                Get<StringBuilder>(main, "ToAddText").Append("\b");
+                Menu(main, "TextLoad_Timer_Tick");
+                Menu(main, "TextLoad_Timer_Tick");
+                Assert.Equal("AT", Screen(main));
 
                 // Replies reach the transactions the program queues on the same link.
                 string log = null;
