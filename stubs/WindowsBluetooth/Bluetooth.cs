@@ -1,4 +1,4 @@
-// Stand-in for Windows.Devices.Bluetooth (Windows Runtime): BluetoothLEDevice, as 007_Windows10Plugin uses it.
+// Stand-in for Windows.Devices.Bluetooth (Windows Runtime): BluetoothLEDevice, as Windows10Plugin uses it.
 // The link to the device is a TCP connection to the modem stand-in's Bluetooth side (DevicesFile.cs), opened when
 // the GATT services are first asked for and closed by Dispose.
 using System;

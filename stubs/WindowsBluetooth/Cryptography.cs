@@ -1,4 +1,4 @@
-// Stand-in for Windows.Security.Cryptography (Windows Runtime): CryptographicBuffer, as 007_Windows10Plugin uses it.
+// Stand-in for Windows.Security.Cryptography (Windows Runtime): CryptographicBuffer, as Windows10Plugin uses it.
 using Windows.Storage.Streams;
 
 namespace Windows.Security.Cryptography

@@ -1,5 +1,5 @@
 // Stand-in for Windows.Devices.Enumeration (Windows Runtime): device information, pairing and the device watcher,
-// as 007_Windows10Plugin uses them. The devices found are the modem stand-in's Bluetooth sides (DevicesFile.cs);
+// as Windows10Plugin uses them. The devices found are the modem stand-in's Bluetooth sides (DevicesFile.cs);
 // each answers as a device that is already paired, except one listed with a key: it is paired (for the rest of the
 // run) by accepting its pairing request with that key as the PIN.
 using System;

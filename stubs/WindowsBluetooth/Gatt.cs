@@ -1,5 +1,5 @@
 // Stand-in for Windows.Devices.Bluetooth.GenericAttributeProfile (Windows Runtime): GATT services and
-// characteristics, as 007_Windows10Plugin uses them. Bytes written to a characteristic go to the modem stand-in's
+// characteristics, as Windows10Plugin uses them. Bytes written to a characteristic go to the modem stand-in's
 // TCP stream as they are; bytes from that stream arrive as ValueChanged notifications while notifying is on.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Stand-in for Windows.Storage.Streams (Windows Runtime): IBuffer and DataReader, as 007_Windows10Plugin uses them.
+// Stand-in for Windows.Storage.Streams (Windows Runtime): IBuffer and DataReader, as Windows10Plugin uses them.
 using System;
 
 namespace Windows.Storage.Streams

@@ -50,7 +50,7 @@ namespace SatTerm
         /// <summary>Set by the main window when the configuration window opens after an update.</summary>
         public static bool UpdateConfigComp = false;
 
-        // The per-model readers of modem settings and configuration files (004_IxretecModemDetails).
+        // The per-model readers of modem settings and configuration files (Ixretec.ModemDetails).
         public static Modem_LP LP = new Modem_LP();
         public static Modem_9602LP203AB LP2NS = new Modem_9602LP203AB();
         public static Modem_SD SD = new Modem_SD();
