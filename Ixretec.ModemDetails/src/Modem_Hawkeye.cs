@@ -90,8 +90,8 @@ namespace Ixretec.ModemDetails
             // Modem: LeadingEdgePro LEP-NG
             // Profile: Y
             string Command = "Y"; // ASCII(13): CR(carriage return), ASCII(10): LF (line feed)
-            // Takes the text between the "ACTIVE PROFILE:" header and the next CR LF as the single
-            // value of the Y command.
+            // Takes the text between the first CR LF and the "ACTIVE PROFILE:" header, the reply to
+            // AT&Y?, as the single value of the Y command.
             string AtProfile = ProcessingData.ToDecodeAtCommand("\r\n", "ACTIVE PROFILE:\r\n\r\n", false, WholeStr, ref uselessvar);
             atcommands.Add(Command, AtProfile);
             ListofDictionary_AtCommands.Add("YProfile", atcommands);
