@@ -7,9 +7,9 @@ using System.Windows.Forms;
 namespace SatTerm
 {
 	/// <summary>
-	/// The settings the readers in ConfigurationForm.19.cs write, in the style of those in
-	/// ConfigurationForm.18.cs: each getter reads the controls into the value the modem's command
-	/// takes, each setter shows such a value. Settings without a control of their own keep the
+	/// The settings the readers in ConfigurationForm.ReplyDictionaries.cs write, in the style of
+	/// those in ConfigurationForm.SettingProperties.cs: each getter reads the controls into the
+	/// value the modem's command takes, each setter shows such a value. Settings without a control of their own keep the
 	/// value read, so it is written back unchanged.
 	/// </summary>
 	public partial class ConfigurationForm : System.Windows.Forms.Form
