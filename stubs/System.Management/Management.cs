@@ -1,7 +1,8 @@
 // Stand-in for the framework's System.Management (WMI queries), which Mono does not implement.
-// Only what SatTerm's COM-port scan calls (TerminalScreen_Form.8.cs, FilterPortsWorkerDoWork):
-// ManagementObjectSearcher(query).Get(), ManagementClass(path).GetInstances(), foreach over the
-// result and ManagementObject.GetPropertyValue. The serial ports it reports are the COMn entries
+// Only what SatTerm's COM-port scan calls (TerminalScreen_Form.PortSelection.cs,
+// FilterPortsWorkerDoWork): ManagementObjectSearcher(query).Get(),
+// ManagementClass(path).GetInstances(), foreach over the result and
+// ManagementObject.GetPropertyValue. The serial ports it reports are the COMn entries
 // in the working folder (Mono's SerialPort opens its port name as a path there, and the modem
 // stand-in links its pseudo-terminal there), as Win32_PnpEntity and Win32_SerialPort instances.
 using System.Collections;
