@@ -93,10 +93,10 @@ namespace SatTerm {
 			}
 
 			this.Text = Program.CommonSat.CurrentVer();
-			Serial_TextBox.Text = "";  // #348 fix
+			Serial_TextBox.Text = "";
 
 			this.MinimumSize = new System.Drawing.Size(700, 300);
-			Size = new System.Drawing.Size(758, 500);  // #348 fix
+			Size = new System.Drawing.Size(758, 500);
 
 			ResendText = "";
 
@@ -293,7 +293,7 @@ namespace SatTerm {
 				initialize_property();
 			}
 
-			Size = new System.Drawing.Size(758, 500);  // #348 fix
+			Size = new System.Drawing.Size(758, 500);
 			Shout_1_0_ToolStripMenuItem.Visible = false;
 			Shout_2_2_ToolStripMenuItem.Visible = false;
 			// The address book and fixed-message forms take the web address and credentials by
@@ -305,10 +305,10 @@ namespace SatTerm {
 			FM.ToCallAddressCannedFunction = new Fixed_Message_Form.HelpConfigureDelegate(this.QuickConfigure);
 
 			M9601_D_ToolStripMenuItem.Text = "9602-I/N / 9603-I";
-			A3LA_RS_ToolStripMenuItem.Text = "A3LA-R/RS";			// #348 fix
-			M9602_LP_ToolStripMenuItem.Text = "9602-LP/A";			// #348 fix
+			A3LA_RS_ToolStripMenuItem.Text = "A3LA-R/RS";
+			M9602_LP_ToolStripMenuItem.Text = "9602-LP/A";
 
-			// #348 fix
+			// Menu items of models not offered stay hidden.
 			M9603_AB_ToolStripMenuItem.Visible = false;
 			A3LA_ID_ToolStripMenuItem.Visible = false;
 			A3LA_IG_DG_ToolStripMenuItem.Visible = false;
@@ -659,7 +659,7 @@ namespace SatTerm {
 			}
 			Echo = Session.get_echo_type();
 
-			// #348
+			// Local echo stays off for the 9601DGS.
 			if ( modemType == "9601DGS" ) {
 				EchoLocally_ToolStripMenuItem.Checked = false;
 				Echo = "OFF";
@@ -708,7 +708,6 @@ namespace SatTerm {
 				connectWhenPresentFlg = true;
 			}
 
-			// #348
 			if ( Session.GetForceAllRelSMS() == "ON" ) {
 				SMSMessageWindow.SetForceAllRelativeReceive( true );
 			} else {

@@ -10,7 +10,7 @@ namespace SatTerm
 {
     public partial class TerminalScreen_Form : Form
     {
-        #region satOld
+        #region Configuration reads
 
         #region 103-120
 
@@ -384,7 +384,7 @@ namespace SatTerm
 
         #endregion
 
-        #region BanshteeWindow
+        #region BansheeWindow
         /// <summary>
         /// Chain for this model: ^PUPD, ^ID, ^RUP, ^UE, UPSD/UCSD. An ERROR reply to the final UPSD
         /// query still completes the read with whatever was parsed, so the window opens even when
@@ -470,12 +470,12 @@ namespace SatTerm
                 }
             }
         }
-        #endregion BanshteeWindow
+        #endregion BansheeWindow
         #endregion
 
 
 
-        #region Methods#satold
+        #region Methods
 
 
         /// <summary>
@@ -602,7 +602,7 @@ namespace SatTerm
 
 
 
-        #region Configurtaion File#satold
+        #region Configuration File
         /*************************************/
         /********Config File Section**********/
         /*************************************/
@@ -728,7 +728,7 @@ namespace SatTerm
             }
         }
 
-        #region satold
+        #region Configuration window events
         private void configuration_ConfigFormCloseUpdated(object sender, ConfigFormCloseEventArgs e)
         {
             // e.FormState becomes the open flag, so the next CommonOpenwindow is allowed once it
@@ -766,7 +766,7 @@ namespace SatTerm
 
         }
         #endregion
-        #region Addres_Canned add Delete and clear#satold
+        #region Address book and canned messages: add, delete and clear
         
         public void ConfigWinCloInProgress(bool s)
         {
@@ -862,7 +862,7 @@ namespace SatTerm
             if (MessageBox.Show("You are about to clear the Address Book.\n Press Yes to go ahead or No to Cancel"
                                 , "Message", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
-                if (CommonUsername != "U")  //Other Clients, made some changes here
+                if (CommonUsername != "U")  //Other Clients
                 {
                     Ixretec.Nws.WebServiceProxy.DeviceConfigurationAgent temp1 = new Ixretec.Nws.WebServiceProxy.DeviceConfigurationAgent();
 
@@ -937,7 +937,7 @@ namespace SatTerm
             {
 
 
-                if (CommonUsername != "U")  //Other Clients, made some changes here
+                if (CommonUsername != "U")  //Other Clients
                 {
                     Ixretec.Nws.WebServiceProxy.DeviceConfigurationAgent temp1 = new Ixretec.Nws.WebServiceProxy.DeviceConfigurationAgent();
 
