@@ -1135,7 +1135,7 @@ DataSerializer.TransactionCompletedEventArgs e)
             else
             {
                 timesToKeepTryingConfiguration++;
-                command = string.Format("+++ATE1V1Q0I3\r");
+                command = "+++ATE1V1Q0I3\r";
                 // The transaction tag tells the response handler which step this is. "Nun"
                 // connections use ATI3; all others use SwMode.
                 if (connectionType == "Nun")

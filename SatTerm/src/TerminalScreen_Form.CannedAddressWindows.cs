@@ -41,7 +41,7 @@ namespace SatTerm
                     // The retry starts with +++ so the modem drops back to command mode before the
                     // I3 identity query. The query keeps the Count tag, so its reply goes back
                     // through the modem check.
-                    command = string.Format("+++ATE1V1Q0I3\r");
+                    command = "+++ATE1V1Q0I3\r";
                     // 180000 ms is a 3 minute wait for the reply.
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 180000, "Count");
                 }
@@ -60,11 +60,11 @@ namespace SatTerm
                     // A failed end step resends AT*S0 until it completes, so the status set by
                     // AT*S1 is always switched back.
                     case "end":
-                        command = string.Format("AT*S0\r");
+                        command = "AT*S0\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, "end");
                         break;
                     default:
-                        command = string.Format("ATE1V1Q0I3\r");
+                        command = "ATE1V1Q0I3\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 300000, "Count");
                         break;
                 }
@@ -84,7 +84,7 @@ namespace SatTerm
                 switch (e.TransactionID)
                 {
                     case "Find_Modem":
-                        command = string.Format("ATE1V1Q0I3\r");
+                        command = "ATE1V1Q0I3\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 300000, "Count");
                         break;
 
@@ -100,19 +100,19 @@ namespace SatTerm
                             // records this so that AT*S0 is sent when the window closes.
                             if (e.Log.ToString().IndexOf("LBT") == -1)
                             { 
-                            command = string.Format("AT^MCMR\r");
+                            command = "AT^MCMR\r";
                             Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|+CME ERROR", 180000, "CannedMessage");
                             }
                             else
                             {
                                 ChangeIridiumStatus = true;
-                                command = string.Format("AT*S1\r");
+                                command = "AT*S1\r";
                                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 300000, "Imeitry");
                             }
                         }
                         else
                         {
-                            command = string.Format("ATE1V1Q0I3\r");
+                            command = "ATE1V1Q0I3\r";
                             Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 300000, "Count");
                         }
                         break;
@@ -124,14 +124,14 @@ namespace SatTerm
                         if ((e.Log.IndexOf("MCMR") != -1) || ((e.Log == "") && (e.TransactionID == "CannedMessage")))
                         {
                             ListOfFixedMessage = ProcessingData.CannedMess(e.Log.ToString());
-                            command = string.Format("AT+GSN\r");
+                            command = "AT+GSN\r";
                             // 3000 ms is only 3 seconds, much shorter than the other steps,
                             // because AT+GSN answers straight from the modem.
                             Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 3000, "Imei");
                         }
                         else
                         {
-                            command = string.Format("AT^MCMR\r");
+                            command = "AT^MCMR\r";
                             Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 300000, "CannedMessage");
                         }
                         break;
@@ -144,7 +144,7 @@ namespace SatTerm
                         Program.dataSerializer.TransactionCompleted -= OnDataSerializerTransactionCompleted_OpenCannedMessage;
                         break;
                     case "Imeitry":
-                        command = string.Format("AT^MCMR\r");
+                        command = "AT^MCMR\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 300000, "CannedMessage");
                         break;
                     case "end":
@@ -191,7 +191,7 @@ namespace SatTerm
                 if (ChangeIridiumStatus)
                 {
                     ChangeIridiumStatus = false;
-                    command = string.Format("AT*S0\r");
+                    command = "AT*S0\r";
                     Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_OpenCannedMessage;
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nCOMMAND MODE: Ready for Input\r\n|\r\nCOMMAND MODE\r\n", 30000, "end");
                 }
@@ -224,7 +224,7 @@ namespace SatTerm
                     Address_Book.ToCallAddressCannedFunction = new AddressForm.HelpConfigureDelegate(QuickConfigure);
                     // +++ puts the modem into command mode. Any of the listed replies, including
                     // the COMMAND MODE prompts, completes Find_Modem.
-                    command = string.Format("+++AT\r");
+                    command = "+++AT\r";
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nCOMMAND MODE: Ready for Input\r\n|\r\nCOMMAND MODE\r\n", 180000, "Find_Modem");
                     Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_OpenAddressBook;
                 }
@@ -261,7 +261,7 @@ namespace SatTerm
                 else
                 {
                     timesToKeepTryingConfiguration++;
-                    command = string.Format("+++ATE1V1Q0I3\r");
+                    command = "+++ATE1V1Q0I3\r";
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 180000, "Count");
                 }
             }
@@ -274,11 +274,11 @@ namespace SatTerm
                         ErrorMessageFromMainForm();
                         break;
                     case "end":
-                        command = string.Format("AT*S0\r");
+                        command = "AT*S0\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, "end");
                         break;
                     default:
-                        command = string.Format("ATE1V1Q0I3\r");
+                        command = "ATE1V1Q0I3\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 300000, "Count");
                         break;
                 }
@@ -296,7 +296,7 @@ namespace SatTerm
                 switch (e.TransactionID)
                 {
                     case "Find_Modem":
-                        command = string.Format("ATE1V1Q0I3\r");
+                        command = "ATE1V1Q0I3\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 300000, "Count");
                         break;
 
@@ -313,13 +313,13 @@ namespace SatTerm
                                 // The raw identity reply is kept in modemTypeAnswer along with
                                 // being passed to the form.
                                 modemTypeAnswer = e.Log.ToString();
-                                command = string.Format("AT^MABR\r");
+                                command = "AT^MABR\r";
                                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|+CME ERROR", 180000, "AddressBook");
                             }
                             else
                             {
                                 ChangeIridiumStatus = true;
-                                command = string.Format("AT*S1\r");
+                                command = "AT*S1\r";
                                 // LBT FAILURE also ends this AT*S1 step. Imeitry then runs the
                                 // identity query again, where the same LBT check takes place.
                                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nLBT FAILURE\r\n", 30000, "Imeitry");
@@ -327,14 +327,14 @@ namespace SatTerm
                         }
                         else
                         {
-                            command = string.Format("ATE1V1Q0I3\r");
+                            command = "ATE1V1Q0I3\r";
                             Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 300000, "Count");
                         }
                         break;
 
                     case "AddressBook":
                         Address_Book.AB_ValueUpdated(ProcessingData.Address_Store(e.Log.ToString().Trim()));
-                        command = string.Format("AT+GSN\r");
+                        command = "AT+GSN\r";
                         // This is a 1500 ms timeout for AT+GSN.
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 1500, "Imei");
                         break;
@@ -344,7 +344,7 @@ namespace SatTerm
                         Program.dataSerializer.TransactionCompleted -= OnDataSerializerTransactionCompleted_OpenAddressBook;
                         break;
                     case "Imeitry":
-                        command = string.Format("ATE1V1Q0I3\r");
+                        command = "ATE1V1Q0I3\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 180000, "Count");
                         break;
                     case "end":
@@ -417,7 +417,7 @@ namespace SatTerm
                 {
                     ChangeIridiumStatus = false;
                     Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_OpenAddressBook;
-                    command = string.Format("AT*S0\r");
+                    command = "AT*S0\r";
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nCOMMAND MODE: Ready for Input\r\n|\r\nCOMMAND MODE\r\n", 30000, "end");
                 }
             }
@@ -479,7 +479,7 @@ namespace SatTerm
                 else
                 {
                     timesToKeepTryingConfiguration++;
-                    command = string.Format("+++ATE1V1Q0^MUSNM?\r");
+                    command = "+++ATE1V1Q0^MUSNM?\r";
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nCOMMAND MODE: Ready for Input\r\n|\r\nCOMMAND MODE\r\n|+CME ERROR", 4000, "NameInfo");
                 }
             }
@@ -487,7 +487,7 @@ namespace SatTerm
             // so far stay in the list, so the keys that are read again are added a second time.
             if ((e.Result == DataSerializer.TransactionResult.FAILED) || (e.Result == DataSerializer.TransactionResult.ERROR))
             {
-                command = string.Format("ATE1V1Q0^MUSNM?\r");
+                command = "ATE1V1Q0^MUSNM?\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nCOMMAND MODE: Ready for Input\r\n|\r\nCOMMAND MODE\r\n|+CME ERROR", 4000, "NameInfo");
             }
             // An abort here shows the general error message, not the Iridium message used by the
@@ -506,37 +506,37 @@ namespace SatTerm
                 {
                     case "NameInfo":
                         ToAddcommands.Add("^MUSNM", e.Log.Trim());
-                        command = string.Format("AT^MUSAST?\r");
+                        command = "AT^MUSAST?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Street");
                         break;
 
                     case "Street":
                         ToAddcommands.Add("^MUSAST", e.Log.Trim());
-                        command = string.Format("AT^MUSACI?\r");
+                        command = "AT^MUSACI?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "City");
                         break;
 
                     case "City":
                         ToAddcommands.Add("^MUSACI", e.Log.Trim());
-                        command = string.Format("AT^MUSASA?\r");
+                        command = "AT^MUSASA?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "State");
                         break;
 
                     case "State":
                         ToAddcommands.Add("^MUSASA", e.Log.Trim());
-                        command = string.Format("AT^MUSAZP?\r");
+                        command = "AT^MUSAZP?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Zip");
                         break;
 
                     case "Zip":
                         ToAddcommands.Add("^MUSAZP", e.Log.Trim());
-                        command = string.Format("AT^MUSACO?\r");
+                        command = "AT^MUSACO?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Country");
                         break;
 
                     case "Country":
                         ToAddcommands.Add("^MUSACO", e.Log.Trim());
-                        command = string.Format("AT^MUSPN?\r");
+                        command = "AT^MUSPN?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Phone");
                         break;
 

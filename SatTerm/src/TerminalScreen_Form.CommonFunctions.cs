@@ -37,7 +37,7 @@ namespace SatTerm
                 if (ChangeIridiumForDiag == true)
                 {
                     ChangeIridiumForDiag = false;
-                    command = string.Format("+++AT*S0\r");
+                    command = "+++AT*S0\r";
                     // The response pattern lists every terminator that ends the transaction: OK,
                     // ERROR or any of the three COMMAND MODE banners; the wait is 180000 ms, three
                     // minutes.
@@ -53,7 +53,7 @@ namespace SatTerm
                     // diagnostics; if CurrentGForDiag is true nothing is sent.
                     if (CurrentGForDiag == false)
                     {
-                        command = string.Format("+++AT*G0\r");
+                        command = "+++AT*G0\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nCOMMAND MODE: Ready for Input\r\n|\r\nCOMMAND MODE\r\n|\r\nCOMMAND MODE: Started\r\n", 180000, "Count");
                         Program.dataSerializer.TransactionCompleted += new DataSerializer.TransactionCompletedEventHandler(OnDataSerializerTransactionCompleted_ChangeS);
                     }

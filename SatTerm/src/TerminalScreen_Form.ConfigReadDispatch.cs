@@ -48,7 +48,7 @@ namespace SatTerm
                         // identified the family. Each case then sends the first query of that
                         // family's chain and attaches the handler that will parse it.
                         AtCommand = Program.ShoutNa.GetATCommandList(e.Log);
-                        command = String.Format("AT^RMF?" + "\r");
+                        command = "AT^RMF?" + "\r";
                         // The terminator pattern uses '|' between alternatives. The transaction
                         // ends at either an OK or an ERROR line, and the last argument is the ID
                         // the next handler switches on.
@@ -58,7 +58,7 @@ namespace SatTerm
 
                     case "nano_V1_5_0_TS_V1_3_0":
                         AtCommand = Program.ShoutNaTS.GetATCommandList(e.Log);
-                        command = String.Format("AT^RMF?" + "\r");
+                        command = "AT^RMF?" + "\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTRMF");
                         Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_ShoutNanoTS13;
                         break;
@@ -68,7 +68,7 @@ namespace SatTerm
                         // log.
                         Program.LP.modemUsed(ModemVer);
                         AtCommand = Program.LP.GetATCommandList(e.Log);
-                        command = String.Format("AT^S0?\r");
+                        command = "AT^S0?\r";
                         // The ID "Id" is case-sensitive and must match the case in the LP handler.
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000,
                             "Id");
@@ -77,7 +77,7 @@ namespace SatTerm
 
                     case "SARLINK":
                         AtCommand = Program.Sarlink.GetATCommandList(e.Log);
-                        command = String.Format("AT^ID?\r");
+                        command = "AT^ID?\r";
                         // Sarlink starts with the lowercase ID "id", which its handler matches
                         // exactly.
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "id");
@@ -86,7 +86,7 @@ namespace SatTerm
 
                     case ("SHOUT_GSM_V1_0_0"):
                             AtCommand = Program.ShoutGSM100.GetATCommandList(e.Log);
-                            command = string.Format("ATZ1" + "\r");
+                            command = "ATZ1" + "\r";
                             // ATZ1 gets 30000 ms and also accepts an LBT FAILURE line as a
                             // terminator, so that reply ends the wait instead of running into the
                             // timeout.
@@ -99,7 +99,7 @@ namespace SatTerm
                         // since e.Log is replaced by each new transaction.
                         toholddata = e.Log;
                         AtCommand = Program.ShoutTS2.GetATCommandList_ts1s(e.Log);
-                        command = String.Format("AT^ID?" + "\r");
+                        command = "AT^ID?" + "\r";
                         //for SHOUT TS 
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTId");
                         Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_ShoutTSOne;
@@ -109,7 +109,7 @@ namespace SatTerm
                         // This family uses the TSM command list but completes into the TSSA
                         // handler, which therefore has to accept the same "SHOUTId" sequence.
                         AtCommand = Program.ShoutTS2.GetATCommandList_tsM(e.Log);
-                        command = String.Format("AT^ID?" + "\r");
+                        command = "AT^ID?" + "\r";
                         //for SHOUT TS 
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTId");
                         Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_ShoutTSSA;
@@ -117,14 +117,14 @@ namespace SatTerm
                     case "SHOUT_TSSA_V1_0_0":
                         toholddata = e.Log;
                         AtCommand = Program.ShoutTS2.GetATCommandList_tssA(e.Log);
-                        command = String.Format("AT^ID?" + "\r");
+                        command = "AT^ID?" + "\r";
                         //for SHOUT TS 
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTId");
                         Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_ShoutTSSA;
                         break;
                     case ("TS_V1_0_0_nano_SH_V2_0_2"):
                         AtCommand = Program.ShoutTS1.GetATCommandList(e.Log);
-                        command = String.Format("AT^RMF?" + "\r");
+                        command = "AT^RMF?" + "\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTRMF");
                         Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_ShoutTS1;
                         break;
@@ -133,7 +133,7 @@ namespace SatTerm
 
                         toholddata = e.Log;
                         AtCommand = Program.ShoutTS2.GetATCommandList_tsone(e.Log);
-                        command = String.Format("AT^ID?" + "\r");
+                        command = "AT^ID?" + "\r";
                         //for SHOUT TS 
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTId");
                         Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_ShoutTSOne;
@@ -143,7 +143,7 @@ namespace SatTerm
                         // This is the same command list as SHOUT_TS_ONE, but it completes into the
                         // TS2 handler.
                         AtCommand = Program.ShoutTS2.GetATCommandList_tsone(e.Log);
-                        command = String.Format("AT^ID?" + "\r");
+                        command = "AT^ID?" + "\r";
                         //for SHOUT TS 
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTId");
                         Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_ShoutTS2;
@@ -151,7 +151,7 @@ namespace SatTerm
                     case ("SHOUT_GSM_V1_1_0"):
                         toholddata = e.Log;
                         AtCommand = Program.ShoutGSM110.GetATCommandList(e.Log);
-                        command = String.Format("AT^ID?" + "\r");
+                        command = "AT^ID?" + "\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTId");
                         Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_ShoutGSM110;
                         break;
@@ -159,20 +159,20 @@ namespace SatTerm
 
                         toholddata = e.Log;
                         AtCommand = Program.Shout3G100.GetATCommandList(e.Log);
-                        command = String.Format("AT^ID?" + "\r");
+                        command = "AT^ID?" + "\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTId");
                         Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_Shout3G100;
                         break;
                     case ("ALTM_Gen2"):
                         toholddata = e.Log;
                         AtCommand = Program.SandDollar100.GetATCommandList(e.Log);
-                        command = String.Format("AT^ID?" + "\r");
+                        command = "AT^ID?" + "\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTId");
                         Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_SandDollar100;
                         break;
                     case ("SD_V1_0_0"):
                         AtCommand = Program.SD.GetATCommandList(e.Log);
-                        command = String.Format("AT^UE?" + "\r");
+                        command = "AT^UE?" + "\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Ue");
                         Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_SD;
                         break;
@@ -182,7 +182,7 @@ namespace SatTerm
                         
                     case ("9602_GSM_V1_2_0"):
                         AtCommand = Program.GSM9602_120.GetATCommandList(e.Log);
-                        command = String.Format("ATZ1" + "\r");
+                        command = "ATZ1" + "\r";
                         // ATZ1 is given 30000 ms and may also end on LBT FAILURE, as with the
                         // other families that start with ATZ1.
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nLBT FAILURE\r\n", 30000, "SHOUT1ICV");
@@ -191,14 +191,14 @@ namespace SatTerm
                     
                     case "9602_GSM_V1_3_0":
                         AtCommand = Program.GSM9602_130.GetATCommandList(e.Log);
-                        command = String.Format("AT^PUPD?" + "\r");
+                        command = "AT^PUPD?" + "\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Pupd");
                         Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_9602GSM130;
                         break;
                     case "9603_3G_V1_0_0":
                         toholddata = e.Log;
                         AtCommand = Program.M9603_3G.GetATCommandList(e.Log);
-                        command = String.Format("ATZ1" + "\r");
+                        command = "ATZ1" + "\r";
                         // The transaction ID "9603GSM1" is the key the 9603 3G handler switches
                         // on, so it must match that handler's case.
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nLBT FAILURE\r\n", 30000, "9603GSM1");
@@ -207,7 +207,7 @@ namespace SatTerm
                     case "9603_RTL_V1_0_0":
                         toholddata = e.Log;
                         AtCommand = Program.M9603_RTL.GetATCommandList(e.Log);
-                        command = String.Format("ATZ1" + "\r");
+                        command = "ATZ1" + "\r";
                         // This family shares the ATZ1 settings and the "9603GSM1" ID with 9603 3G,
                         // but completes into its own handler.
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nLBT FAILURE\r\n", 30000, "9603GSM1");
@@ -216,14 +216,14 @@ namespace SatTerm
                     case "9603_AN_V1_0_0":
                         toholddata = e.Log;
                         AtCommand = Program.M9603_AN.GetATCommandList(e.Log);
-                        command = String.Format("AT^PUPD?" + "\r");
+                        command = "AT^PUPD?" + "\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603Pupd");
                         Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_9603_AN;
                         break;
                     case "BANSHEE_V1_3_0":
                         toholddata = e.Log;
                         AtCommand = Program.Banshee_modem.GetATCommandList(e.Log);
-                        command = String.Format("AT^PUPD?" + "\r");
+                        command = "AT^PUPD?" + "\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "BANSHEEPupd");
                         Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_BansheeWindow;
 
@@ -231,7 +231,7 @@ namespace SatTerm
                     
                     case "LP_V2_0_0_AB_V1_0_0":
                         AtCommand = Program.LP2NS.GetATCommandList(e.Log);
-                        command = String.Format("AT^PUPD?" + "\r");
+                        command = "AT^PUPD?" + "\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Pupd");
                         Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_LP2AB;
                       
@@ -239,7 +239,7 @@ namespace SatTerm
                         break;
                     case "SHOUT_ns_V1_1_0":
                         AtCommand = Program.LP2NS.GetATCommandListShout1_1_0(e.Log);
-                        command = String.Format("AT^PUPD?" + "\r");
+                        command = "AT^PUPD?" + "\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Pupd");
                         Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_SHOUTns_1_1_0;
                       
@@ -253,7 +253,7 @@ namespace SatTerm
                         if (e.Log.IndexOf("SHOUT nano 100") == -1)
                             {
                             AtCommand = Program.Shoutnano100.GetATCommandListShoutnano100_1_0_0(e.Log);
-                            command = String.Format("AT^PUPD?" + "\r");
+                            command = "AT^PUPD?" + "\r";
                             Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000,
                                 "Pupd");
                             Program.dataSerializer.TransactionCompleted +=
@@ -263,7 +263,7 @@ namespace SatTerm
                             {
                                 // This query gets 30000 ms, not the usual 5000, because its reply
                                 // is a full settings dump.
-                                command = String.Format("ATV1&Y?&V&VT" + "\r");
+                                command = "ATV1&Y?&V&VT" + "\r";
                                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000,
                                     "SHOUT_nano100_V1_0_0");
                                 Program.dataSerializer.TransactionCompleted +=
@@ -279,7 +279,7 @@ namespace SatTerm
                         if (e.Log.IndexOf("SHOUT nano 200") == -1)
                             {
                             AtCommand = Program.Shoutnano200.GetATCommandListShoutnano200_1_0_0(e.Log);
-                            command = String.Format("AT^PUPD?" + "\r");
+                            command = "AT^PUPD?" + "\r";
                             Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000,
                                 "Pupd");
                             Program.dataSerializer.TransactionCompleted +=
@@ -287,7 +287,7 @@ namespace SatTerm
                         }
                             else
                             {
-                                command = String.Format("ATV1&Y?&V&VT" + "\r");
+                                command = "ATV1&Y?&V&VT" + "\r";
                                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000,
                                     "SHOUT_nano200_V1_0_0");
                                 Program.dataSerializer.TransactionCompleted +=
@@ -299,7 +299,7 @@ namespace SatTerm
                         // example, "Hawkeye_6500".Substring(8) gives "6500".
                         Program.Hawkeye.Variant = e.TransactionID.Substring(8);
                         AtCommand = Program.Hawkeye.GetATCommandListHawkeye_1_1_0(e.Log);
-                        command = String.Format("AT^RUP?\r");
+                        command = "AT^RUP?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Rup");
                         Program.dataSerializer.TransactionCompleted +=
                             OnDataSerializerTransactionCompleted_Hawkeye_1_1_0;
@@ -310,7 +310,7 @@ namespace SatTerm
                         // keep the "Hawkeye_" prefix for this to work.
                         Program.Hawkeye.Variant = e.TransactionID.Substring(8);
                         AtCommand = Program.Hawkeye.GetATCommandListHawkeye_1_1_0(e.Log);
-                        command = String.Format("AT^BTPWR?\r");
+                        command = "AT^BTPWR?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Btpwr");
                         Program.dataSerializer.TransactionCompleted +=
                             OnDataSerializerTransactionCompleted_Hawkeye_1_1_0;
@@ -361,7 +361,7 @@ namespace SatTerm
                 case "id":
                     // The reply is stored trimmed of surrounding whitespace and line breaks.
                     ToAddcommands.Add("^ID", e.Log.Trim());
-                    command = String.Format("AT^RUP?"+ "\r");
+                    command = "AT^RUP?"+ "\r";
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000,
                         "Rup");
                     break;
@@ -370,7 +370,7 @@ namespace SatTerm
                     // "Other" is stored after ^ID and ^RUP. The UE values are added to the same
                     // dictionary in the next step, after it has already been stored.
                     AtCommand.Add("Other", ToAddcommands);
-                    command = String.Format("AT^UE?" + "\r");
+                    command = "AT^UE?" + "\r";
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000,
                         "Ue");
                         break;
@@ -409,19 +409,19 @@ namespace SatTerm
                     // Only the text found after "^PUPD:" in the reply is stored, not the whole
                     // response.
                     ToAddcommands.Add("^PUPD", Program.CommonSat.Findstringinstring(e.Log.Trim(), "^PUPD:"));
-                    command = String.Format("AT^UE?" + "\r");
+                    command = "AT^UE?" + "\r";
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Ue");
                     break;
                 case "Ue":
                     ProcessingData.GetUe(e.Log, ref ToAddcommands);
-                    command = String.Format("AT^RUP?\r");
+                    command = "AT^RUP?\r";
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000,
                         "Rup");
 
                     break;
                 case "Rup":
                     ToAddcommands.Add("^RUP", e.Log.Trim());
-                    command = String.Format("AT^ID?"+"\r");
+                    command = "AT^ID?"+"\r";
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000,
                         "Id");
 
@@ -435,7 +435,7 @@ namespace SatTerm
                     // just stored under "Other" stays intact, and the Bluetooth group starts
                     // empty.
                     ToAddcommands = new Dictionary<string, string>();
-                    command = String.Format("AT^BTPWR?\r");
+                    command = "AT^BTPWR?\r";
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000,
                         "Btpr");
                     break;
@@ -470,19 +470,19 @@ namespace SatTerm
             {
                 case "Pupd":
                     ToAddcommands.Add("^PUPD", Program.CommonSat.Findstringinstring(e.Log.Trim(), "^PUPD:"));
-                    command = String.Format("AT^UE?" + "\r");
+                    command = "AT^UE?" + "\r";
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Ue");
                     break;
                 case "Ue":
                     ProcessingData.GetUe(e.Log, ref ToAddcommands);
-                    command = String.Format("AT^RUP?\r");
+                    command = "AT^RUP?\r";
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000,
                         "Rup");
 
                     break;
                 case "Rup":
                     ToAddcommands.Add("^RUP", e.Log.Trim());
-                    command = String.Format("AT^BTPWR?\r");
+                    command = "AT^BTPWR?\r";
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000,
                         "Btpr");
 
@@ -494,7 +494,7 @@ namespace SatTerm
                     { Program.configuration.UpdateBtpowerFlag(true); }
                     else
                         Program.configuration.UpdateBtpowerFlag(false);
-                    command = String.Format("AT^ID?" + "\r");
+                    command = "AT^ID?" + "\r";
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000,
                         "Id");
                     break;
@@ -527,19 +527,19 @@ namespace SatTerm
                     // The chain starts here for Hawkeye 6500. Hawkeye 7500 starts at Btpwr
                     // instead, so it skips the RUP, UE and GNSS steps.
                     ToAddcommands.Add("^RUP", e.Log.Trim());
-                    command = String.Format("AT^UE?" + "\r");
+                    command = "AT^UE?" + "\r";
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Ue");
                     break;
                 case "Ue":
                     ProcessingData.GetUe(e.Log, ref ToAddcommands);
-                    command = String.Format("AT^GNSS?\r" + "\r");
+                    command = "AT^GNSS?\r" + "\r";
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000,
                         "Gnss");
 
                     break;
                 case "Gnss":
                     ToAddcommands.Add("^GNSS", e.Log.Trim());
-                    command = String.Format("AT^BTPWR?\r");
+                    command = "AT^BTPWR?\r";
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000,
                         "Btpwr");
 
@@ -551,7 +551,7 @@ namespace SatTerm
                     { Program.configuration.UpdateBtpowerFlag(true); }
                     else
                         Program.configuration.UpdateBtpowerFlag(false);
-                    command = String.Format("AT^ID?" + "\r");
+                    command = "AT^ID?" + "\r";
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000,
                         "Id");
                     break;

@@ -23,7 +23,7 @@ namespace SatTerm
             // profile name.
             if (ModemUsed == MODEM_VERSION.MODEM_SHOUT_nano || ModemUsed == MODEM_VERSION.MODEM_SHOUT_nano_V1_4_3)
             {
-                command = String.Format("AT&Y?&V\r");
+                command = "AT&Y?&V\r";
                 // Every branch passes the same expected-response string, which holds both an OK
                 // and an ERROR ending. Only the command, timeout and profile name vary from model
                 // to model.
@@ -32,14 +32,14 @@ namespace SatTerm
             }
             else if (ModemUsed == MODEM_VERSION.MODEM_SHOUT_TS_V1_3_0 || ModemUsed == MODEM_VERSION.MODEM_SHOUT_nano_V1_5_0)
             {
-                command = String.Format("AT&Y?&V\r");
+                command = "AT&Y?&V\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, "nano_V1_5_0_TS_V1_3_0");
                 return;
             }
             else if (ModemUsed == MODEM_VERSION.MODEM_SHOUT_TS_V1_0_0
                 || ModemUsed == MODEM_VERSION.MODEM_SHOUT_TS_V1_2_3 || ModemUsed == MODEM_VERSION.MODEM_SHOUT_V2_0_2)
             {
-                command = String.Format("AT&Y?&V\r");
+                command = "AT&Y?&V\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, "TS_V1_0_0_nano_SH_V2_0_2");
                 return;
             }
@@ -47,19 +47,19 @@ namespace SatTerm
             {
                 // From here on, the GSM, 3G and later models add &VT to the query, while the nano,
                 // SD and LP 1.x models send only AT&Y?&V.
-                command = String.Format("AT&Y?&V&VT\r");
+                command = "AT&Y?&V&VT\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, "SHOUT_GSM_V1_0_0");
                 return;
             }
             else if (ModemUsed == MODEM_VERSION.MODEM_SHOUT_GSM_V1_1_0)
             {
-                command = String.Format("AT&Y?&V&VT\r");
+                command = "AT&Y?&V&VT\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, "SHOUT_GSM_V1_1_0");
                 return;
             }
             else if (ModemUsed == MODEM_VERSION.MODEM_SHOUT_3G_V1_0_0)
             {
-                command = String.Format("AT&Y?&V&VT\r");
+                command = "AT&Y?&V&VT\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, "SHOUT_3G_V1_0_0");
                 return;
             }
@@ -68,32 +68,32 @@ namespace SatTerm
             {
                 // MCC_V1_0_0 is served with the profile named for TS_V2_0_0. Renaming or splitting
                 // that profile changes what both models read.
-                command = String.Format("AT&Y?&V&VT\r");
+                command = "AT&Y?&V&VT\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, "SHOUT_TS_V2_0_0");
                 return;
             }
             else if (ModemUsed == MODEM_VERSION.MODEM_SHOUT_TS_1S_1_0_0)
             {
-                command = String.Format("AT&Y?&V&VT\r");
+                command = "AT&Y?&V&VT\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, $"SHOUT_TS_1S_V1_0_0");
                 return;
             }
             else if (ModemUsed == MODEM_VERSION.MODEM_SHOUT_TSSA_1_0_0 || ModemUsed == MODEM_VERSION.MODEM_SHOUT_TSMA_1_0_0 || ModemUsed == MODEM_VERSION.MODEM_SHOUT_TSA_1_0_0)
             {
                 // The SA, MA and A variants all share the "SHOUT_TSSA_V1_0_0" profile.
-                command = String.Format("AT&Y?&V&VT\r");
+                command = "AT&Y?&V&VT\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, $"SHOUT_TSSA_V1_0_0");
                 return;
             }
             else if (ModemUsed == MODEM_VERSION.MODEM_SHOUT_TSM_1_0_0)
             {
-                command = String.Format("AT&Y?&V&VT\r");
+                command = "AT&Y?&V&VT\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, $"SHOUT_TSM_V1_0_0");
                 return;
             }
             else if (ModemUsed == MODEM_VERSION.MODEM_SHOUT_TS_One_V1_0_0)
             {
-                command = String.Format("AT&Y?&V&VT\r");
+                command = "AT&Y?&V&VT\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, $"SHOUT_TS_ONE_V1_0_0");
                 return;
             }
@@ -101,37 +101,37 @@ namespace SatTerm
             {
                 // The A3LA_XGS query appends several model-specific register reads after &V. The
                 // reply is therefore longer than that of the plain AT&Y?&V models.
-                command = String.Format("AT&Y?&V^ID?^RUP?+SBDDSC?^UDATAE?^USBDE?^USMSE?\r");
+                command = "AT&Y?&V^ID?^RUP?+SBDDSC?^UDATAE?^USBDE?^USMSE?\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, "A3LA_XGS");
                 return;
             }
             else if (ModemUsed == MODEM_VERSION.MODEM_9602_SD_V1_0)
             {
-                command = String.Format("AT&Y?&V\r");
+                command = "AT&Y?&V\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, "SD_V1_0_0");
                 return;
             }
             else if (ModemUsed == MODEM_VERSION.MODEM_9602_LP_V1_2_0 || ModemUsed == MODEM_VERSION.MODEM_9602_LP_V1_3_0 || ModemUsed == MODEM_VERSION.MODEM_9602_LP_V1_4_1)
             {
-                command = String.Format("AT&Y?&V\r");
+                command = "AT&Y?&V\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, $"LP_V1_2_0_LP_V1_3_0_LP_V1_4_1");
                 return;
             }
             else if (ModemUsed == MODEM_VERSION.MODEM_BANSHEE_V1_3_0)
             {
-                command = String.Format("AT&Y?&V&VT\r");
+                command = "AT&Y?&V&VT\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, "BANSHEE_V1_3_0");
                 return;
             }
             else if (ModemUsed == MODEM_VERSION.MODEM_9602_GSM_V1_2_0)
             {
-                command = String.Format("AT&Y?&V&VT\r");
+                command = "AT&Y?&V&VT\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, "9602_GSM_V1_2_0");
                 return;
             }
             else if (ModemUsed == MODEM_VERSION.MODEM_9602_GSM_V1_3_0)
             {
-                command = String.Format("AT&Y?&V&VT\r");
+                command = "AT&Y?&V&VT\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, "9602_GSM_V1_3_0");
                 return;
             }
@@ -139,25 +139,25 @@ namespace SatTerm
             {
                 // This is the only command that also queries ^TRKE=?, so its reply carries a
                 // section the other models do not send.
-                command = String.Format("AT&Y?&V&VT^TRKE=?\r");
+                command = "AT&Y?&V&VT^TRKE=?\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, $"ALTM_Gen2");
                 return;
             }
             else if (ModemUsed == MODEM_VERSION.MODEM_BANSHEE_3G_V1_0_0 || ModemUsed == MODEM_VERSION.MODEM_9603_3G_V1_0_0)
             {
-                command = String.Format("AT&Y?&V&VT\r");
+                command = "AT&Y?&V&VT\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, "9603_3G_V1_0_0");
                 return;
             }
             else if (ModemUsed == MODEM_VERSION.MODEM_9603_RTL_V1_0_0)
             {
-                command = String.Format("AT&Y?&V&VT\r");
+                command = "AT&Y?&V&VT\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, "9603_RTL_V1_0_0");
                 return;
             }
             else if (ModemUsed == MODEM_VERSION.MODEM_9603_AN_V1_0_0)
             {
-                command = String.Format("AT&Y?&V&VT\r");
+                command = "AT&Y?&V&VT\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, "9603_AN_V1_0_0");
                 return;
             }
@@ -165,26 +165,26 @@ namespace SatTerm
             {
                 // These branches prefix the query with V1, which is not sent to the older models.
                 // They also use 6000 instead of the 30000 most branches pass.
-                command = String.Format("ATV1&Y?&V&VT\r");
+                command = "ATV1&Y?&V&VT\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 6000, "LP_V2_0_0_AB_V1_0_0");
                 return;
             }
             else if (ModemUsed == MODEM_VERSION.MODEM_SHOUT_ns_V1_1_0)
             {
-                command = String.Format("ATV1&Y?&V&VT\r");
+                command = "ATV1&Y?&V&VT\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 6000, "SHOUT_ns_V1_1_0");
                 return;
             }
             else if (ModemUsed == MODEM_VERSION.MODEM_SHOUT_nano100_V1_0_0)
             {
                 // The nano100 and nano200 pass 300000, ten times the 30000 used by most models.
-                command = String.Format("ATV1&Y?&V&VT\r");
+                command = "ATV1&Y?&V&VT\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 300000, "SHOUT_nano100_V1_0_0");
                 return;
             }
             else if (ModemUsed == MODEM_VERSION.MODEM_SHOUT_nano200_V1_0_0)
             {
-                command = String.Format("ATV1&Y?&V&VT\r");
+                command = "ATV1&Y?&V&VT\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 300000, "SHOUT_nano200_V1_0_0");
                 return;
             }
@@ -196,7 +196,7 @@ namespace SatTerm
                 // returns.
                 String ModemVer;
                 ModemVer = $"Hawkeye_";
-                command = String.Format("ATV1&Y?&V");
+                command = "ATV1&Y?&V";
                 if (ModemUsed == MODEM_VERSION.MODEM_HAWKEYE_6500)
                 {
                     ModemVer = $"{ModemVer}6500";
@@ -211,13 +211,13 @@ namespace SatTerm
             {
                 // The XM, XG, RM and RG variants share one command with ^UE? and one profile,
                 // "XM_XG_RM_RG".
-                command = String.Format("AT&Y?&V^UE?\r");
+                command = "AT&Y?&V^UE?\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, "XM_XG_RM_RG");
                 return;
             }
             else if (ModemUsed == MODEM_VERSION.MODEM_SARLINK)
             {
-                command = String.Format("AT&Y?&V&VT\r");
+                command = "AT&Y?&V&VT\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, "SARLINK");
                 return;
             }

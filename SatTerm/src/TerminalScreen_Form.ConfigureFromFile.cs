@@ -582,7 +582,7 @@ namespace SatTerm
 
      if (e.Result == 2 || e.Result == 3)
      {
-      command = string.Format("ATE1V1Q0I3\r");
+      command = "ATE1V1Q0I3\r";
       Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 180000, "Modem_Type");
      }
 
@@ -592,7 +592,7 @@ namespace SatTerm
       string trans = e.TransactionID;
       if (trans == "Modem_Type_Find")
       {
-       command = string.Format("ATE1V1Q0I3\r");
+       command = "ATE1V1Q0I3\r";
        Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 180000, "Modem_Type");
        return;
       }
@@ -623,7 +623,7 @@ namespace SatTerm
        }
        else
        {
-        command = string.Format("ATE1V1Q0I3\r");
+        command = "ATE1V1Q0I3\r";
         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 180000, "Modem_Type");
        }
       }

@@ -60,7 +60,7 @@ namespace SatTerm
 									{
 										// The first DLR argument picks the source to read next.
 										// With 200 points this sends "AT^DLR=2,0,200\r".
-										command = string.Format("AT^DLR=2,0," + numberOfPoints + "\r");
+										command = "AT^DLR=2,0," + numberOfPoints + "\r";
 										// The next transaction must carry an ID handled below, or
 										// the chain stops with the progress dialog still open.
 										Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 1500000, "DataLogGPS_ALTM");
@@ -90,7 +90,7 @@ namespace SatTerm
 								{
 									if (!Program.SaveAll.WriteKMLFileALTM(file_name + "_GPS.kml"))
 									{
-										command = string.Format("AT^DLR=4,0," + numberOfPoints + "\r");
+										command = "AT^DLR=4,0," + numberOfPoints + "\r";
 										Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 1500000, "DataLogAltNavRaw_ALTM");
 									}
 									else
@@ -165,7 +165,7 @@ namespace SatTerm
 								{
 									if (!Program.SaveAll.WriteKMLFile(file_name + "_AltNav.kml", ModemVer))
 									{
-										command = string.Format("AT^DLR=2,0," + numberOfPoints + "\r");
+										command = "AT^DLR=2,0," + numberOfPoints + "\r";
 										Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 1500000, "DataLogGPS");
 									}
 									else
@@ -193,7 +193,7 @@ namespace SatTerm
 								{
 									if (!Program.SaveAll.WriteKMLFile(file_name + "_GPS.kml", ModemVer))
 									{
-										command = string.Format("AT^DLR=4,0," + numberOfPoints + "\r");
+										command = "AT^DLR=4,0," + numberOfPoints + "\r";
 										Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 1500000, "DataLogAltNavRaw");
 									}
 									else
@@ -266,7 +266,7 @@ namespace SatTerm
 								{
 									if (!Program.SaveAll.WriteKMLFile(file_name + "_AltNav.kml", ModemVer))
 									{
-										command = string.Format("AT^DLR=2,0," + numberOfPoints + "\r");
+										command = "AT^DLR=2,0," + numberOfPoints + "\r";
 										Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 1500000, "DataLogNeon");
 									}
 									else
@@ -294,7 +294,7 @@ namespace SatTerm
 								{
 									if (!Program.SaveAll.WriteKMLFile(file_name + "_Neon.kml", ModemVer))
 									{
-										command = string.Format("AT^DLR=4,0," + numberOfPoints + "\r");
+										command = "AT^DLR=4,0," + numberOfPoints + "\r";
 										Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 1500000, "DataLogGNSS1");
 									}
 									else
@@ -324,7 +324,7 @@ namespace SatTerm
 									{
 										// 8 and 16 select the second and third GNSS sources, after
 										// 1, 2 and 4 in the earlier steps.
-										command = string.Format("AT^DLR=8,0," + numberOfPoints + "\r");
+										command = "AT^DLR=8,0," + numberOfPoints + "\r";
 										Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 1500000, "DataLogGNSS2");
 									}
 									else
@@ -352,7 +352,7 @@ namespace SatTerm
 								{
 									if (!Program.SaveAll.WriteKMLFile(file_name + "_GNSS2.kml", ModemVer))
 									{
-										command = string.Format("AT^DLR=16,0," + numberOfPoints + "\r");
+										command = "AT^DLR=16,0," + numberOfPoints + "\r";
 										Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 1500000, "DataLogGNSS3");
 									}
 									else
@@ -520,7 +520,7 @@ namespace SatTerm
 			// m must be a whole number. A value such as 12.5 makes int.Parse throw.
 			checkToOpenNewForm = int.Parse(text);
 			opennew();
-			command = string.Format("AT^DLR=" + text + "\r");
+			command = "AT^DLR=" + text + "\r";
 			Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 7200000, "DataLog");
 			Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_DataLog;
 		}
@@ -736,7 +736,7 @@ namespace SatTerm
 			string text = m.ToString();
 			checkToOpenNewForm = int.Parse(text);
 			opennew();
-			command = string.Format("AT^DIAGLR=" + text + "\r");
+			command = "AT^DIAGLR=" + text + "\r";
 			Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 7200000, "DiagLog");
 			Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_DataLog;
 		}
@@ -856,7 +856,7 @@ namespace SatTerm
 		private void Datalog_SaveFileDialog_FileOk(object sender, CancelEventArgs e)
 		{
 			file_name = Datalog_SaveFileDialog.FileName;
-			command = string.Format("AT^DLR=1,0," + numberOfPoints + "\r");
+			command = "AT^DLR=1,0," + numberOfPoints + "\r";
 			// Only ALTM, ModemVer 40 and ModemVer 44 start a chain. For other modems nothing is
 			// requested and the menus are not restored here.
 			if (modTypeFromATComm.IndexOf("ALTM") != -1)
@@ -985,7 +985,7 @@ namespace SatTerm
 					// Resets the retry counter that the timeout check in
 					// OnDataSerializerTransactionCompleted_DataLog compares against 4.
 					timesToKeepTryingConfiguration = 0;
-					command = string.Format("+++AT\r");
+					command = "+++AT\r";
 					// Any of the listed replies, including the command-mode banners, counts as the
 					// modem being found.
 					Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nCOMMAND MODE: Ready for Input\r\n|\r\nCOMMAND MODE\r\n",

@@ -39,7 +39,7 @@ namespace SatTerm
                             // The escape "+++" comes before AT to bring the modem from data mode
                             // into command mode; the expected replies include the command-mode
                             // banners for that reason.
-                            command = string.Format("+++AT" + "\r" + "\r");
+                            command = "+++AT" + "\r" + "\r";
                             Program.dataSerializer.RequestTransaction(
                              command,
                              "\r\nOK\r\n|\r\nERROR\r\n|\r\nOK\r\n|\r\nOK\r\n|\r\nCOMMAND MODE: Ready for Input\r\n|\r\nCOMMAND MODE\r\n",
@@ -58,7 +58,7 @@ namespace SatTerm
                         {
                             timesToKeepTryingConfiguration++;
 
-                            command = string.Format("ATE1V1Q0I3" + "\r");
+                            command = "ATE1V1Q0I3" + "\r";
                             Program.dataSerializer.RequestTransaction(
                              command,
                              "\r\nOK\r\n|\r\nERROR\r\n",
@@ -87,7 +87,7 @@ namespace SatTerm
             }
             else if (e.Result == 4 || e.Result == 5)  // Repeat count tiemout
             {
-                command = string.Format("ATE1V1Q0I3" + "\r");
+                command = "ATE1V1Q0I3" + "\r";
                 Program.dataSerializer.RequestTransaction(
                  command,
                 "\r\nOK\r\n|\r\nERROR\r\n",
@@ -104,7 +104,7 @@ namespace SatTerm
                 switch (e.TransactionID)
                 {
                     case "Command_Mode":
-                        command = string.Format("ATE1V1Q0I3" + "\r");
+                        command = "ATE1V1Q0I3" + "\r";
                         Program.dataSerializer.RequestTransaction(
                          command,
                          "\r\nOK\r\n|\r\nERROR\r\n",
@@ -114,7 +114,7 @@ namespace SatTerm
                     case "ATI3":
 
                         Program.geoinfo.ModemUsed(e.Log.ToString());                     
-                        command = string.Format("AT+GSN" + "\r");
+                        command = "AT+GSN" + "\r";
                         Program.dataSerializer.RequestTransaction(
                             command,
                             "\r\nOK\r\n|\r\nERROR\r\n",
@@ -130,7 +130,7 @@ namespace SatTerm
                         {
 
                             Program.geoinfo.IMEIUsed(e.Log.ToString());
-                            command = string.Format("+++AT^GFR" + "\r");
+                            command = "+++AT^GFR" + "\r";
                             Program.dataSerializer.RequestTransaction(
                                 command,
                                 "\r\nOK\r\n|\r\nERROR\r\n",
@@ -145,7 +145,7 @@ namespace SatTerm
                             // Must be set before the request; CheckIridium sends AT*S0 only while
                             // this flag is true and the port is connected.
                             ChangeIridiumForGeo = true;
-                            command = string.Format("AT*S1" + "\r");
+                            command = "AT*S1" + "\r";
                             Program.dataSerializer.RequestTransaction(
                                 command,
                                 "\r\nOK\r\n|\r\nERROR\r\n|\r\nLBT FAILURE\r\n",
@@ -157,7 +157,7 @@ namespace SatTerm
                         break;
 
                     case "Imeitry":
-                        command = string.Format("AT+GSN" + "\r");
+                        command = "AT+GSN" + "\r";
                         Program.dataSerializer.RequestTransaction(
                             command,
                             "\r\nOK\r\n|\r\nERROR\r\n",
@@ -215,7 +215,7 @@ namespace SatTerm
             if (IsPortConnected && ChangeIridiumForGeo)
             {
                 ChangeIridiumForGeo = false;
-                command = string.Format("AT*S0" + "\r");
+                command = "AT*S0" + "\r";
                 Program.dataSerializer.RequestTransaction(
                     command,
                     "\r\nOK\r\n|\r\nERROR\r\n",
@@ -247,7 +247,7 @@ namespace SatTerm
                     IsCalloutOpen = true;
                     // Reset the retry budget for this sequence, then escape to command mode and
                     // ask for identity in one command.
-                    command = string.Format("+++ATE1V1Q0I3" + "\r" + "\r");
+                    command = "+++ATE1V1Q0I3" + "\r" + "\r";
                     Program.dataSerializer.RequestTransaction(
                         command,
                         "\r\nOK\r\n|\r\nERROR\r\n|\r\nCOMMAND MODE: Ready for Input\r\n|\r\nCOMMAND MODE\r\n",
@@ -300,7 +300,7 @@ namespace SatTerm
                         else
                         {
                             timesToKeepTryingConfiguration++;
-                            command = string.Format("+++ATE1V1Q0I3" + "\r");
+                            command = "+++ATE1V1Q0I3" + "\r";
                             Program.dataSerializer.RequestTransaction(
                              command,
                              "\r\nOK\r\n|\r\nERROR\r\n",
@@ -323,7 +323,7 @@ namespace SatTerm
             // indefinitely.
             if (e.Result == 2 || e.Result == 3)  // junk or echo
             {
-                command = string.Format("ATE1V1Q0I3" + "\r");
+                command = "ATE1V1Q0I3" + "\r";
                 Program.dataSerializer.RequestTransaction(
                  command,
                 "\r\nOK\r\n|\r\nERROR\r\n",
@@ -339,7 +339,7 @@ namespace SatTerm
 
                     case "ATI3":
                         Program.calloutinfo.SelectModemtype(e.Log.ToString());
-                        command = string.Format("+++AT^COR" + "\r");
+                        command = "+++AT^COR" + "\r";
                         Program.dataSerializer.RequestTransaction(
                             command,
                             "\r\nOK\r\n|\r\nERROR\r\n",
@@ -372,7 +372,7 @@ namespace SatTerm
         public void calloutReload()
         {
             Program.dataSerializer.TransactionCompleted += new DataSerializer.TransactionCompletedEventHandler(OnDataSerializerTransactionCompleted_CallLog);
-            command = string.Format("+++AT^COR" + "\r");
+            command = "+++AT^COR" + "\r";
             Program.dataSerializer.RequestTransaction(
                 command,
                 "\r\nOK\r\n|\r\nERROR\r\n",
@@ -397,7 +397,7 @@ namespace SatTerm
                     timesToKeepTryingConfiguration = 0;
                     // Waypoints are read with a single escaped command; "+CME ERROR" is also
                     // accepted as an end of the reply.
-                    command = string.Format("+++ATE1V1Q0^WPR" + "\r");
+                    command = "+++ATE1V1Q0^WPR" + "\r";
                     Program.dataSerializer.RequestTransaction(
                         command,
                         "\r\nOK\r\n|\r\nERROR\r\n|\r\nCOMMAND MODE: Ready for Input\r\n|\r\nCOMMAND MODE\r\n|+CME ERROR",
@@ -435,7 +435,7 @@ namespace SatTerm
                 else
                 {
                     timesToKeepTryingConfiguration++;
-                    command = string.Format("+++ATE1V1Q0^WPR" + "\r");
+                    command = "+++ATE1V1Q0^WPR" + "\r";
                     Program.dataSerializer.RequestTransaction(
                         command,
                         "\r\nOK\r\n|\r\nERROR\r\n|\r\nCOMMAND MODE: Ready for Input\r\n|\r\nCOMMAND MODE\r\n|+CME ERROR",
@@ -451,7 +451,7 @@ namespace SatTerm
                 switch (e.TransactionID)
                 {
                 case "Count":
-                        command = string.Format("ATE1V1Q0^WPR"+ "\r");
+                        command = "ATE1V1Q0^WPR"+ "\r";
                     Program.dataSerializer.RequestTransaction(
                         command,
                         "\r\nOK\r\n|\r\nERROR\r\n|\r\nCOMMAND MODE: Ready for Input\r\n|\r\nCOMMAND MODE\r\n|+CME ERROR",
@@ -588,7 +588,7 @@ namespace SatTerm
                     timesToKeepTryingConfiguration++;
 
 
-                    command = string.Format("+++ATE1V1Q0I3" + "\r");
+                    command = "+++ATE1V1Q0I3" + "\r";
                     Program.dataSerializer.RequestTransaction(
                         command,
                         "\r\nOK\r\n|\r\nERROR\r\n|\r\nCOMMAND MODE: Ready for Input\r\n|\r\nCOMMAND MODE\r\n",
@@ -601,7 +601,7 @@ namespace SatTerm
                 if (e.Result == 2 || e.Result == 3)  // echo or junk
                 {
 
-                    command = string.Format("ATE1V1Q0I3" + "\r");
+                    command = "ATE1V1Q0I3" + "\r";
                     Program.dataSerializer.RequestTransaction(
                         command,
                         "\r\nOK\r\n|\r\nERROR\r\n",
@@ -617,7 +617,7 @@ namespace SatTerm
                     switch (e.TransactionID)
                     {
                     case "Modem_Type_Find":
-                        command = string.Format("ATE1V1Q0I3" + "\r");
+                        command = "ATE1V1Q0I3" + "\r";
                         Program.dataSerializer.RequestTransaction(
                             command,
                             "\r\nOK\r\n|\r\nERROR\r\n",
@@ -630,7 +630,7 @@ namespace SatTerm
                     // again with no retry limit.
                     if (!Foundflg)
                     {
-                        command = string.Format("ATE1V1Q0I3" + "\r");
+                        command = "ATE1V1Q0I3" + "\r";
                         Program.dataSerializer.RequestTransaction(
                             command,
                             "\r\nOK\r\n|\r\nERROR\r\n",
@@ -648,7 +648,7 @@ namespace SatTerm
                         // every other model uses AT^DLR?.
                         if (modTypeFromATComm.IndexOf("Sand Dollar V") != -1 || modTypeFromATComm.IndexOf("PUCK") != -1 || modTypeFromATComm.IndexOf("ALTM") != -1)
                         {
-                            command = string.Format("AT^UE?" + "\r");
+                            command = "AT^UE?" + "\r";
                             Program.dataSerializer.RequestTransaction(
                                 command,
                                 "\r\nOK\r\n|\r\nERROR\r\n",
@@ -657,7 +657,7 @@ namespace SatTerm
                         }
                         else if (modTypeFromATComm.IndexOf("Hawkeye") != -1)
                         {
-                            command = string.Format("AT^DIAGLR?" + "\r");
+                            command = "AT^DIAGLR?" + "\r";
                             Program.dataSerializer.RequestTransaction(
                                  command,
                                 "\r\nOK\r\n|\r\nERROR\r\n",
@@ -666,7 +666,7 @@ namespace SatTerm
                         }
                         else
                         {
-                            command = string.Format("AT^DLR?" + "\r");
+                            command = "AT^DLR?" + "\r";
                             Program.dataSerializer.RequestTransaction(
                                 command,
                                 "\r\nOK\r\n|\r\nERROR\r\n",
@@ -688,7 +688,7 @@ namespace SatTerm
                         }
                         else
                         {
-                            command = string.Format("AT^DIAGLR?" + "\r");
+                            command = "AT^DIAGLR?" + "\r";
                             Program.dataSerializer.RequestTransaction(
                                  command,
                                 "\r\nOK\r\n|\r\nERROR\r\n",
@@ -708,7 +708,7 @@ namespace SatTerm
                         }
                         else
                         {
-                            command = string.Format("AT^DLR?" + "\r");
+                            command = "AT^DLR?" + "\r";
                             Program.dataSerializer.RequestTransaction(
                                 command,
                                 "\r\nOK\r\n|\r\nERROR\r\n",
@@ -725,7 +725,7 @@ namespace SatTerm
                         if (e.Log.ToString().IndexOf("^UE:1") == -1)
                         {
 
-                            command = string.Format("AT^DLR?" + "\r");
+                            command = "AT^DLR?" + "\r";
                             Program.dataSerializer.RequestTransaction(
                                 command,
                                 "\r\nOK\r\n|\r\nERROR\r\n",

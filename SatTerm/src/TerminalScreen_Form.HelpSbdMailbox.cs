@@ -880,7 +880,7 @@ namespace SatTerm
 				// The retry count is reset so the configuration sequence started here begins with
 				// a fresh count.
 				timesToKeepTryingConfiguration = 0;
-				command = string.Format("+++AT\r\r");
+				command = "+++AT\r\r";
 				// The expected replies are alternatives separated by "|". Any of OK, ERROR or the
 				// command-mode banners ends the transaction.
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nOK\r\n|\r\nOK\r\n|\r\nCOMMAND MODE: Ready for Input\r\n|\r\nCOMMAND MODE\r\n", 100000, "Command_Mode");

@@ -33,17 +33,17 @@ namespace SatTerm
 				// Replies are stored under the command name; a second Add with the same key
 				// throws, so each command may appear only once per category dictionary.
 				ToAddcommands.Add("^PUPD", Program.CommonSat.Findstringinstring(e.Log.Trim(), "^PUPD:"));
-				command = string.Format("AT^UE?\r", Array.Empty<object>());
+				command = "AT^UE?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Ue");
 				return;
 			case "Ue":
 				ProcessingData.GetUe(e.Log, ref ToAddcommands);
-				command = string.Format("AT^RUP?\r", Array.Empty<object>());
+				command = "AT^RUP?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Rup");
 				return;
 			case "Rup":
 				ToAddcommands.Add("^RUP", e.Log.Trim());
-				command = string.Format("AT^ID?\r", Array.Empty<object>());
+				command = "AT^ID?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Id");
 				return;
 			case "Id":
@@ -77,17 +77,17 @@ namespace SatTerm
 			{
 			case "Pupd":
 				ToAddcommands.Add("^PUPD", Program.CommonSat.Findstringinstring(e.Log.Trim(), "^PUPD:"));
-				command = string.Format("AT^UE?\r", Array.Empty<object>());
+				command = "AT^UE?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Ue");
 				return;
 			case "Ue":
 				ProcessingData.GetUe(e.Log, ref ToAddcommands);
-				command = string.Format("AT^RUP?\r", Array.Empty<object>());
+				command = "AT^RUP?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Rup");
 				return;
 			case "Rup":
 				ToAddcommands.Add("^RUP", e.Log.Trim());
-				command = string.Format("AT^ID?\r", Array.Empty<object>());
+				command = "AT^ID?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Id");
 				return;
 			case "Id":
@@ -117,12 +117,12 @@ namespace SatTerm
 			{
 			case "SHOUTRMF":
 				ToAddcommands.Add("^RMF", Program.CommonSat.Findstringinstring(e.Log.Trim(), "^RMF:"));
-				command = string.Format("AT^RMF=?\r", Array.Empty<object>());
+				command = "AT^RMF=?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Rmf?");
 				return;
 			case "Rmf?":
 				ToAddcommands.Add("^RMF=", Program.CommonSat.Findstringinstring(e.Log.Trim(), "^RMF:"));
-				command = string.Format("AT^UE?\r", Array.Empty<object>());
+				command = "AT^UE?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Ue");
 				return;
 			case "Ue":
@@ -151,24 +151,24 @@ namespace SatTerm
 			{
 			case "SHOUTRMF":
 				ToAddcommands.Add("^RMF", Program.CommonSat.Findstringinstring(e.Log.Trim(), "^RMF:"));
-				command = string.Format("AT^RUP?\r", Array.Empty<object>());
+				command = "AT^RUP?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Rup");
 				return;
 			case "Rup":
 				ToAddcommands.Add("^RUP", e.Log.Trim());
-				command = string.Format("AT^UE?\r", Array.Empty<object>());
+				command = "AT^UE?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Ue");
 				return;
 			case "Ue":
 				ProcessingData.GetUe(e.Log, ref ToAddcommands);
-				command = string.Format("AT^CPASS?\r", Array.Empty<object>());
+				command = "AT^CPASS?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Cpass");
 				return;
 			case "Cpass":
 				// The reply to AT^CPASS? is searched for the "^PASS:" prefix but stored under
 				// "^CPASS".
 				ToAddcommands.Add("^CPASS", Program.CommonSat.Findstringinstring(e.Log.Trim(), "^PASS:"));
-				command = string.Format("AT^LOCKPIN?\r", Array.Empty<object>());
+				command = "AT^LOCKPIN?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Lpin");
 				return;
 			case "Lpin":
@@ -177,19 +177,19 @@ namespace SatTerm
 				// A fresh dictionary is needed after each AtCommand.Add, because the added one is
 				// now owned by AtCommand and a repeated key would otherwise throw.
 				ToAddcommands = new Dictionary<string, string>();
-				command = string.Format("AT^ACLSET=?\r", Array.Empty<object>());
+				command = "AT^ACLSET=?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTAclSet");
 				return;
 			case "SHOUTAclSet":
 				ProcessingData.GetAclSet(e.Log, ref ToAddcommands);
 				AtCommand.Add("ACLSET=", ToAddcommands);
 				ToAddcommands = new Dictionary<string, string>();
-				command = string.Format("AT^ACLSET?\r", Array.Empty<object>());
+				command = "AT^ACLSET?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTAclSet1");
 				return;
 			case "SHOUTAclSet1":
 				ToAddcommands.Add("^ACLSET", e.Log.Trim());
-				command = string.Format("AT^ACLPIN?\r", Array.Empty<object>());
+				command = "AT^ACLPIN?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTAclPin");
 				return;
 			case "SHOUTAclPin":
@@ -219,17 +219,17 @@ namespace SatTerm
 			{
 			case "Pupd":
 				ToAddcommands.Add("^PUPD", Program.CommonSat.Findstringinstring(e.Log.Trim(), "^PUPD:"));
-				command = string.Format("AT^ID?\r", Array.Empty<object>());
+				command = "AT^ID?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTId");
 				return;
 			case "SHOUTId":
 				ToAddcommands.Add("^ID", e.Log.Trim());
-				command = string.Format("AT^RUP?\r", Array.Empty<object>());
+				command = "AT^RUP?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTRup");
 				return;
 			case "SHOUTRup":
 				ToAddcommands.Add("^RUP", e.Log.Trim());
-				command = string.Format("AT^UE?\r", Array.Empty<object>());
+				command = "AT^UE?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTUe");
 				return;
 			case "SHOUTUe":
@@ -238,7 +238,7 @@ namespace SatTerm
 				ToAddcommands = new Dictionary<string, string>();
 				// Several settings go in one command line; its reply is parsed into the separate
 				// "UPSD_UCSD" category.
-				command = string.Format("AT*G1+UPSD=0+UCSD=0\r", Array.Empty<object>());
+				command = "AT*G1+UPSD=0+UCSD=0\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, "SHOUTUPSD");
 				return;
 			case "SHOUTUPSD":
@@ -270,14 +270,14 @@ namespace SatTerm
 				string transactionID = e.TransactionID;
 				if (transactionID == "SHOUT1ICV")
 				{
-					command = string.Format("AT^ICV?\r", Array.Empty<object>());
+					command = "AT^ICV?\r";
 					// "LBT FAILURE" is accepted as a terminator here, so the ICV query completes
 					// even when the modem reports that reply.
 					Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nLBT FAILURE\r\n", 30000, "SHOUTZ1ICV");
 				}
 				else if (transactionID == "SHOUT0ICV")
 				{
-					command = string.Format("AT^ICV?\r", Array.Empty<object>());
+					command = "AT^ICV?\r";
 					Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nLBT FAILURE\r\n", 30000, "SHOUTZ0ICV");
 				}
 				return;
@@ -286,7 +286,7 @@ namespace SatTerm
 			switch (transactionID2)
 			{
 			case "SHOUT1ICV":
-				command = string.Format("AT^ICV?\r", Array.Empty<object>());
+				command = "AT^ICV?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nLBT FAILURE\r\n", 30000, "SHOUTZ1ICV");
 				return;
 			case "SHOUTZ1ICV":
@@ -300,37 +300,37 @@ namespace SatTerm
 				{
 					ToAddcommands.Add("^ICV", "0");
 				}
-				command = string.Format("AT+PNAV?\r", Array.Empty<object>());
+				command = "AT+PNAV?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, "SHOUTZ1PNAV");
 				return;
 			case "SHOUTZ1PNAV":
 				ToAddcommands.Add("+PNAV", Program.CommonSat.Findstringinstring(e.Log.Trim(), "+PNAV:"));
-				command = string.Format("AT^S0?\r", Array.Empty<object>());
+				command = "AT^S0?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "*1S0");
 				return;
 			case "*1S0":
 				ToAddcommands.Add("^S0", e.Log.Trim());
-				command = string.Format("AT^S1?\r", Array.Empty<object>());
+				command = "AT^S1?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "*1S1");
 				return;
 			case "*1S1":
 				ToAddcommands.Add("^S1", e.Log.Trim());
-				command = string.Format("AT^S2?\r", Array.Empty<object>());
+				command = "AT^S2?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "*1S2");
 				return;
 			case "*1S2":
 				ToAddcommands.Add("^S2", e.Log.Trim());
-				command = string.Format("AT^S3?\r", Array.Empty<object>());
+				command = "AT^S3?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "*1S3");
 				return;
 			case "*1S3":
 				ToAddcommands.Add("^S3", e.Log.Trim());
-				command = string.Format("AT*S?\r", Array.Empty<object>());
+				command = "AT*S?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUT*1S");
 				return;
 			case "SHOUT*1S":
 				ToAddcommands.Add("*S", e.Log.Trim());
-				command = string.Format("AT*G?\r", Array.Empty<object>());
+				command = "AT*G?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUT*1G");
 				return;
 			case "SHOUT*1G":
@@ -341,11 +341,11 @@ namespace SatTerm
 				ToAddcommands = new Dictionary<string, string>();
 				// ATZ0 changes the active profile; its reply is not stored, and the step named
 				// "SHOUT0ICV" only sends the next ICV query.
-				command = string.Format("ATZ0\r", Array.Empty<object>());
+				command = "ATZ0\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nLBT FAILURE\r\n", 30000, "SHOUT0ICV");
 				return;
 			case "SHOUT0ICV":
-				command = string.Format("AT^ICV?\r", Array.Empty<object>());
+				command = "AT^ICV?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nLBT FAILURE\r\n", 30000, "SHOUTZ0ICV");
 				return;
 			case "SHOUTZ0ICV":
@@ -357,37 +357,37 @@ namespace SatTerm
 				{
 					ToAddcommands.Add("^ICV", "0");
 				}
-				command = string.Format("AT+PNAV?\r", Array.Empty<object>());
+				command = "AT+PNAV?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, "SHOUTZ0PNAV");
 				return;
 			case "SHOUTZ0PNAV":
 				ToAddcommands.Add("+PNAV", Program.CommonSat.Findstringinstring(e.Log.Trim(), "+PNAV:"));
-				command = string.Format("AT^S0?\r", Array.Empty<object>());
+				command = "AT^S0?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "*0S0");
 				return;
 			case "*0S0":
 				ToAddcommands.Add("^S0", e.Log.Trim());
-				command = string.Format("AT^S1?\r", Array.Empty<object>());
+				command = "AT^S1?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "*0S1");
 				return;
 			case "*0S1":
 				ToAddcommands.Add("^S1", e.Log.Trim());
-				command = string.Format("AT^S2?\r", Array.Empty<object>());
+				command = "AT^S2?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "*0S2");
 				return;
 			case "*0S2":
 				ToAddcommands.Add("^S2", e.Log.Trim());
-				command = string.Format("AT^S3?\r", Array.Empty<object>());
+				command = "AT^S3?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "*0S3");
 				return;
 			case "*0S3":
 				ToAddcommands.Add("^S3", e.Log.Trim());
-				command = string.Format("AT*S?\r", Array.Empty<object>());
+				command = "AT*S?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUT*0S");
 				return;
 			case "SHOUT*0S":
 				ToAddcommands.Add("*S", e.Log.Trim());
-				command = string.Format("AT*G?\r", Array.Empty<object>());
+				command = "AT*G?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUT*0G");
 				return;
 			case "SHOUT*0G":
@@ -396,29 +396,29 @@ namespace SatTerm
 				// handler, from ^PUPD to UPSD/UCSD.
 				AtCommand.Add("General0", ToAddcommands);
 				ToAddcommands = new Dictionary<string, string>();
-				command = string.Format("AT^PUPD?\r", Array.Empty<object>());
+				command = "AT^PUPD?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Pupd");
 				return;
 			case "Pupd":
 				ToAddcommands.Add("^PUPD", Program.CommonSat.Findstringinstring(e.Log.Trim(), "^PUPD:"));
-				command = string.Format("AT^ID?\r", Array.Empty<object>());
+				command = "AT^ID?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTId");
 				return;
 			case "SHOUTId":
 				ToAddcommands.Add("^ID", e.Log.Trim());
-				command = string.Format("AT^RUP?\r", Array.Empty<object>());
+				command = "AT^RUP?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTRup");
 				return;
 			case "SHOUTRup":
 				ToAddcommands.Add("^RUP", e.Log.Trim());
-				command = string.Format("AT^UE?\r", Array.Empty<object>());
+				command = "AT^UE?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTUe");
 				return;
 			case "SHOUTUe":
 				ProcessingData.GetUe(e.Log, ref ToAddcommands);
 				AtCommand.Add("Other", ToAddcommands);
 				ToAddcommands = new Dictionary<string, string>();
-				command = string.Format("AT*G1+UPSD=0+UCSD=0\r", Array.Empty<object>());
+				command = "AT*G1+UPSD=0+UCSD=0\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30000, "SHOUTUPSD");
 				return;
 			case "SHOUTUPSD":
@@ -450,17 +450,17 @@ namespace SatTerm
 				string transactionID = e.TransactionID;
 				if (transactionID == "9603GSM1")
 				{
-					command = string.Format("AT^GSMSIM?\r", Array.Empty<object>());
+					command = "AT^GSMSIM?\r";
 					Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603Save1");
 				}
 				else if (transactionID == "9603GSM0")
 				{
-					command = string.Format("AT^GSMSIM?\r", Array.Empty<object>());
+					command = "AT^GSMSIM?\r";
 					Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603Save0");
 				}
 				else if (transactionID == "9603G")
 				{
-					command = string.Format("AT+UPSD=0\r", Array.Empty<object>());
+					command = "AT+UPSD=0\r";
 					Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603UPSD");
 				}
 				return;
@@ -469,7 +469,7 @@ namespace SatTerm
 			switch (transactionID2)
 			{
 			case "9603GSM1":
-				command = string.Format("AT^GSMSIM?\r", Array.Empty<object>());
+				command = "AT^GSMSIM?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603Save1");
 				return;
 			case "9603Save1":
@@ -485,11 +485,11 @@ namespace SatTerm
 				}
 				AtCommand.Add("General1", ToAddcommands);
 				ToAddcommands = new Dictionary<string, string>();
-				command = string.Format("ATZ0\r", Array.Empty<object>());
+				command = "ATZ0\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nLBT FAILURE\r\n", 30000, "9603GSM0");
 				return;
 			case "9603GSM0":
-				command = string.Format("AT^GSMSIM?\r", Array.Empty<object>());
+				command = "AT^GSMSIM?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603Save0");
 				return;
 			case "9603Save0":
@@ -503,42 +503,42 @@ namespace SatTerm
 				}
 				AtCommand.Add("General0", ToAddcommands);
 				ToAddcommands = new Dictionary<string, string>();
-				command = string.Format("AT^PUPD?\r", Array.Empty<object>());
+				command = "AT^PUPD?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603Pupd");
 				return;
 			case "9603Pupd":
 				ToAddcommands.Add("^PUPD", Program.CommonSat.Findstringinstring(e.Log.Trim(), "^PUPD:"));
-				command = string.Format("AT^ID?\r", Array.Empty<object>());
+				command = "AT^ID?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603Id");
 				return;
 			case "9603Id":
 				ToAddcommands.Add("^ID", e.Log.Trim());
-				command = string.Format("AT^RUP?\r", Array.Empty<object>());
+				command = "AT^RUP?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603Rup");
 				return;
 			case "9603Rup":
 				ToAddcommands.Add("^RUP", e.Log.Trim());
-				command = string.Format("AT^UE?\r", Array.Empty<object>());
+				command = "AT^UE?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603Ue");
 				return;
 			case "9603Ue":
 				ProcessingData.GetUe(e.Log, ref ToAddcommands);
 				AtCommand.Add("Other", ToAddcommands);
 				ToAddcommands = new Dictionary<string, string>();
-				command = string.Format("AT^GSMSIM=?\r", Array.Empty<object>());
+				command = "AT^GSMSIM=?\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603GSMSIM");
 				return;
 			case "9603GSMSIM":
 				ToAddcommands.Add("GSMSIM", e.Log.Trim());
 				AtCommand.Add("GSMSIM", ToAddcommands);
 				ToAddcommands = new Dictionary<string, string>();
-				command = string.Format("AT*G1\r", Array.Empty<object>());
+				command = "AT*G1\r";
 				// The 1200000 ms (20 minute) timeout covers the *G1 step; its terminators also
 				// accept "LBT FAILURE" and "GSM FAILURE" after "\r\r\n".
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\r\nLBT FAILURE\r\n|\r\r\nGSM FAILURE\r\n", 1200000, "9603G");
 				return;
 			case "9603G":
-				command = string.Format("AT+UPSD=0\r", Array.Empty<object>());
+				command = "AT+UPSD=0\r";
 				Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603UPSD");
 				return;
 			case "9603UPSD":

@@ -34,18 +34,18 @@ namespace SatTerm
                 switch (e.TransactionID)
                 {
                     case "9603GSM1":
-                        command = string.Format("AT^GSMSIM?\r");
+                        command = "AT^GSMSIM?\r";
                         // The reply goes to "9603Save1", which stores it under "General1".
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603Save1");
                         break;
                     case "9603GSM0":
-                        command = string.Format("AT^GSMSIM?\r");
+                        command = "AT^GSMSIM?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603Save0");
                         break;
                     case "9603G":
                         // The 5000 ms timeout here is shorter than the 50000 ms used for the same
                         // command on the success path.
-                        command = string.Format("AT+UPSD=0\r");
+                        command = "AT+UPSD=0\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603UPSD");
                         break;
                 }
@@ -57,7 +57,7 @@ namespace SatTerm
                 switch (e.TransactionID)
                 {
                     case "9603GSM1":
-                        command = string.Format("AT^GSMSIM?\r");
+                        command = "AT^GSMSIM?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603Save1");
                         break;
                     case "9603Save1":
@@ -83,11 +83,11 @@ namespace SatTerm
                         // The same GSMSIM query runs on both sides of ATZ0. This stores one value
                         // under "General1" and one under "General0". The reset gets 30000 ms and
                         // also ends on "LBT FAILURE".
-                        command = string.Format("ATZ0\r");
+                        command = "ATZ0\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nLBT FAILURE\r\n", 30000, "9603GSM0");
                         break;
                     case "9603GSM0":
-                        command = string.Format("AT^GSMSIM?\r");
+                        command = "AT^GSMSIM?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603Save0");
                         break;
                     case "9603Save0":
@@ -103,26 +103,26 @@ namespace SatTerm
                         AtCommand.Add("General0", ToAddcommands);
                         ToAddcommands = new Dictionary<string, string>();
 
-                        command = string.Format("AT^PUPD?\r");
+                        command = "AT^PUPD?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603Pupd");
                         break;
                     case "9603Pupd":
                         // Only the text found after "^PUPD:" is kept, not the whole reply.
                         ToAddcommands.Add("^PUPD", Program.CommonSat.Findstringinstring(e.Log.Trim(), "^PUPD:"));
 
-                        command = string.Format("AT^ID?\r");
+                        command = "AT^ID?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603Id");
                         break;
                     case "9603Id":
                         ToAddcommands.Add("^ID", e.Log.Trim());
 
-                        command = string.Format("AT^RUP?\r");
+                        command = "AT^RUP?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603Rup");
                         break;
                     case "9603Rup":
                         ToAddcommands.Add("^RUP", e.Log.Trim());
 
-                        command = string.Format("AT^UE?\r");
+                        command = "AT^UE?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603Ue");
                         break;
                     // This is the last key of the "Other" group, which collects "^PUPD", "^ID",
@@ -134,7 +134,7 @@ namespace SatTerm
 
                         // "=?" asks for the allowed GSMSIM settings, not the current one. It gets
                         // a group of its own.
-                        command = string.Format("AT^GSMSIM=?\r");
+                        command = "AT^GSMSIM=?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603GSMSIM");
                         break;
                     case "9603GSMSIM":
@@ -145,11 +145,11 @@ namespace SatTerm
                         // 1200000 ms is 20 minutes, the longest wait in the chain. The reply can
                         // also end with "\r\r\n" followed by LBT or GSM FAILURE. The result goes
                         // on to UPSD whatever the outcome.
-                        command = string.Format("AT*G1\r");
+                        command = "AT*G1\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\r\nLBT FAILURE\r\n|\r\r\nGSM FAILURE\r\n", 1200000, "9603G");
                         break;
                     case "9603G":
-                        command = string.Format("AT+UPSD=0\r");
+                        command = "AT+UPSD=0\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 50000, "9603UPSD");
                         break;
                     case "9603UPSD":
@@ -195,13 +195,13 @@ namespace SatTerm
                     case "9603Pupd":
                         ToAddcommands.Add("^PUPD", Program.CommonSat.Findstringinstring(e.Log.Trim(), "^PUPD:"));
 
-                        command = string.Format("AT^ID?\r");
+                        command = "AT^ID?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603Id");
                         break;
                     case "9603Id":
                         ToAddcommands.Add("^ID", e.Log.Trim());
 
-                        command = string.Format("AT^RUP?\r");
+                        command = "AT^RUP?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603Rup");
                         break;
                     case "9603Rup":
@@ -209,13 +209,13 @@ namespace SatTerm
 
                         // The ALTMGUESS fields go into the same "Other" group as ^PUPD, ^ID and
                         // ^RUP.
-                        command = string.Format("AT^ALTMGUESS?\r");
+                        command = "AT^ALTMGUESS?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603altm");
                         break;
                     case "9603altm":
                         ProcessingData.GetALTMGuess(e.Log, ref ToAddcommands);
 
-                        command = string.Format("AT^UE?\r");
+                        command = "AT^UE?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "9603Ue");
                         break;
                     case "9603Ue":
@@ -252,13 +252,13 @@ namespace SatTerm
                     case "Ue":
                         ProcessingData.GetUe(e.Log, ref ToAddcommands);
 
-                        command = string.Format("AT^RUP?\r");
+                        command = "AT^RUP?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Rup");
                         break;
                     case "Rup":
                         ToAddcommands.Add("^RUP", e.Log.Trim());
 
-                        command = string.Format("AT^ID?\r");
+                        command = "AT^ID?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Id");
                         break;
                     case "Id":
@@ -295,37 +295,37 @@ namespace SatTerm
                     case "S0":
                         ToAddcommands.Add("^S0", e.Log.Trim());
 
-                        command = string.Format("AT^S1?\r");
+                        command = "AT^S1?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "S1");
                         break;
                     case "S1":
                         ToAddcommands.Add("^S1", e.Log.Trim());
 
-                        command = string.Format("AT^S2?\r");
+                        command = "AT^S2?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "S2");
                         break;
                     case "S2":
                         ToAddcommands.Add("^S2", e.Log.Trim());
 
-                        command = string.Format("AT^S3?\r");
+                        command = "AT^S3?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "S3");
                         break;
                     case "S3":
                         ToAddcommands.Add("^S3", e.Log.Trim());
 
-                        command = string.Format("AT^UE?\r");
+                        command = "AT^UE?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Ue");
                         break;
                     case "Ue":
                         ProcessingData.GetUe(e.Log, ref ToAddcommands);
 
-                        command = string.Format("AT^RUP?\r");
+                        command = "AT^RUP?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Rup");
                         break;
                     case "Rup":
                         ToAddcommands.Add("^RUP", e.Log.Trim());
 
-                        command = string.Format("AT^ID?\r");
+                        command = "AT^ID?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "Id");
                         break;
                     case "Id":
@@ -360,19 +360,19 @@ namespace SatTerm
                     case "SHOUTRMF":
                         ToAddcommands.Add("^RMF", e.Log.Trim());
 
-                        command = string.Format("AT^UE?\r");
+                        command = "AT^UE?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTUe");
                         break;
                     case "SHOUTUe":
                         ProcessingData.GetUe(e.Log, ref ToAddcommands);
 
-                        command = string.Format("AT^RUP?\r");
+                        command = "AT^RUP?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTRup");
                         break;
                     case "SHOUTRup":
                         ToAddcommands.Add("^RUP", e.Log.Trim());
 
-                        command = string.Format("AT^ID?\r");
+                        command = "AT^ID?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTId");
                         break;
                     case "SHOUTId":
@@ -404,13 +404,13 @@ namespace SatTerm
                     case "SHOUTId":
                         ToAddcommands.Add("^ID", e.Log.Trim());
 
-                        command = string.Format("AT^RUP?\r");
+                        command = "AT^RUP?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTRup");
                         break;
                     case "SHOUTRup":
                         ToAddcommands.Add("^RUP", e.Log.Trim());
 
-                        command = string.Format("AT^UE?\r");
+                        command = "AT^UE?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTUe");
                         break;
                     case "SHOUTUe":
@@ -420,7 +420,7 @@ namespace SatTerm
 
                         // "=?" returns the allowed ACLSET values, which are filed under "ACLSET=".
                         // The current value is filed under "ACL" with ACLPIN.
-                        command = string.Format("AT^ACLSET=?\r");
+                        command = "AT^ACLSET=?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTAclSet");
                         break;
                     case "SHOUTAclSet":
@@ -428,13 +428,13 @@ namespace SatTerm
                         AtCommand.Add("ACLSET=", ToAddcommands);
                         ToAddcommands = new Dictionary<string, string>();
 
-                        command = string.Format("AT^ACLSET?\r");
+                        command = "AT^ACLSET?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTAclSet1");
                         break;
                     case "SHOUTAclSet1":
                         ToAddcommands.Add("^ACLSET", e.Log.Trim());
 
-                        command = string.Format("AT^ACLPIN?\r");
+                        command = "AT^ACLPIN?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTAclPin");
                         break;
                     case "SHOUTAclPin":
@@ -471,13 +471,13 @@ namespace SatTerm
                     case "SHOUTId":
                         ToAddcommands.Add("^ID", e.Log.Trim());
 
-                        command = string.Format("AT^RUP?\r");
+                        command = "AT^RUP?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTRup");
                         break;
                     case "SHOUTRup":
                         ToAddcommands.Add("^RUP", e.Log.Trim());
 
-                        command = string.Format("AT^UE?\r");
+                        command = "AT^UE?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTUe");
                         break;
                     case "SHOUTUe":
@@ -485,7 +485,7 @@ namespace SatTerm
                         AtCommand.Add("Other", ToAddcommands);
                         ToAddcommands = new Dictionary<string, string>();
 
-                        command = string.Format("AT^ACLSET=?\r");
+                        command = "AT^ACLSET=?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTAclSet");
                         break;
                     case "SHOUTAclSet":
@@ -493,13 +493,13 @@ namespace SatTerm
                         AtCommand.Add("ACLSET=", ToAddcommands);
                         ToAddcommands = new Dictionary<string, string>();
 
-                        command = string.Format("AT^ACLSET?\r");
+                        command = "AT^ACLSET?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTAclSet1");
                         break;
                     case "SHOUTAclSet1":
                         ToAddcommands.Add("^ACLSET", e.Log.Trim());
 
-                        command = string.Format("AT^ACLPIN?\r");
+                        command = "AT^ACLPIN?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTAclPin");
                         break;
                     case "SHOUTAclPin":
@@ -512,7 +512,7 @@ namespace SatTerm
                         // starts in an empty group.
                         ToAddcommands = new Dictionary<string, string>();
 
-                        command = string.Format("AT^MAPPIN?\r");
+                        command = "AT^MAPPIN?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTMappin");
                         break;
                     case "SHOUTMappin":
@@ -543,13 +543,13 @@ namespace SatTerm
                     case "SHOUTId":
                         ToAddcommands.Add("^ID", e.Log.Trim());
 
-                        command = string.Format("AT^RUP?\r");
+                        command = "AT^RUP?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 15000, "SHOUTRup");
                         break;
                     case "SHOUTRup":
                         ToAddcommands.Add("^RUP", e.Log.Trim());
 
-                        command = string.Format("AT^UE?\r");
+                        command = "AT^UE?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 15000, "SHOUTUe");
                         break;
                     case "SHOUTUe":
@@ -558,7 +558,7 @@ namespace SatTerm
                         // case takes its place, so nothing may be added between the two steps.
                         AtCommand.Add("Other", ToAddcommands);
 
-                        command = string.Format("AT^ACLSET=?\r");
+                        command = "AT^ACLSET=?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 15000, "SHOUTAclSet");
                         break;
                     case "SHOUTAclSet":
@@ -570,13 +570,13 @@ namespace SatTerm
                         AtCommand.Add("ACLSET=", ToAddcommands);
                         ToAddcommands = new Dictionary<string, string>();
 
-                        command = string.Format("AT^ACLSET?\r");
+                        command = "AT^ACLSET?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 15000, "SHOUTAclSet1");
                         break;
                     case "SHOUTAclSet1":
                         ToAddcommands.Add("^ACLSET", e.Log.Trim());
 
-                        command = string.Format("AT^ACLPIN?\r");
+                        command = "AT^ACLPIN?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTAclPin");
                         break;
                     case "SHOUTAclPin":
@@ -587,7 +587,7 @@ namespace SatTerm
                         TogetGandS();
                         ToAddcommands = new Dictionary<string, string>();
 
-                        command = string.Format("AT^MAPPIN?\r");
+                        command = "AT^MAPPIN?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTMappin");
                         break;
                     case "SHOUTMappin":
@@ -629,7 +629,7 @@ namespace SatTerm
                                 case "SHOUTId":
                                     ToAddcommands.Add("^ID", e.Log.Trim());
 
-                                    command = string.Format("AT^UE?\r");
+                                    command = "AT^UE?\r";
                                     // This step allows 5000 ms, as the UE step does in the other
                                     // chains in this file.
                                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5000, "SHOUTUe");

@@ -35,7 +35,7 @@ namespace SatTerm
                 // chain where it is, so no further request is sent.
                 if (e.TransactionID == "9603G")
                 {
-                    command = string.Format("AT+UPSD=0\r");
+                    command = "AT+UPSD=0\r";
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5 * 1000, "9603UPSD");
 
                 }
@@ -56,7 +56,7 @@ namespace SatTerm
                             // AtCommand keeps a reference to the old one, so it must be replaced,
                             // not cleared.
                             ToAddcommands.Add("^ID", e.Log.Trim());
-                            command = string.Format("AT^RUP?\r");
+                            command = "AT^RUP?\r";
                             // The short 500 ms limit applies only to ^RUP and ^UE. The slower
                             // reads get 5 s, and UPSD gets 30 s.
                             Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 500, "SHOUTRup");
@@ -64,7 +64,7 @@ namespace SatTerm
 
                         case "SHOUTRup":
                             ToAddcommands.Add("^RUP", e.Log.Trim());
-                            command = string.Format("AT^UE?\r");
+                            command = "AT^UE?\r";
                             Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 500, "SHOUTUe");
                             break;
 
@@ -75,7 +75,7 @@ namespace SatTerm
                             AtCommand.Add("Other", ToAddcommands);
                             ToAddcommands = new Dictionary<string, string>();
 
-                            command = string.Format("AT^GSMSIM=?\r");
+                            command = "AT^GSMSIM=?\r";
                             Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5 * 1000, "SHOUTGSMSIM");
                             break;
 
@@ -85,7 +85,7 @@ namespace SatTerm
                             ToAddcommands = new Dictionary<string, string>();
 
                             // The UPSD query has the longest wait (30 s) of the chain.
-                            command = string.Format("AT*G1+UPSD=0\r");
+                            command = "AT*G1+UPSD=0\r";
                             Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30 * 1000, "SHOUTUPSD");
                             break;
 
@@ -93,7 +93,7 @@ namespace SatTerm
                             Ixretec.ModemDetails.ProcessingData.GetUpsd(e.Log, ref ToAddcommands);
                             AtCommand.Add("UPSD_UCSD", ToAddcommands);
                             ToAddcommands = new Dictionary<string, string>();
-                            command = string.Format("AT^ACLSET=?\r");
+                            command = "AT^ACLSET=?\r";
                             Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5 * 1000, "SHOUTAclSet");
                             break;
 
@@ -102,7 +102,7 @@ namespace SatTerm
                             AtCommand.Add("ACLSET=", ToAddcommands);
                             ToAddcommands = new Dictionary<string, string>();
 
-                            command = string.Format("AT^ACLSET?\r");
+                            command = "AT^ACLSET?\r";
                             Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5 * 1000, "SHOUTAclSet1");
                             break;
 
@@ -111,7 +111,7 @@ namespace SatTerm
                             // after the PIN reply.
                             ToAddcommands.Add("^ACLSET", e.Log.Trim());
 
-                            command = string.Format("AT^ACLPIN?\r");
+                            command = "AT^ACLPIN?\r";
                             Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5 * 1000, "SHOUTAclPin");
                             break;
 
@@ -171,13 +171,13 @@ namespace SatTerm
                     {
                         case "SHOUTId":
                             ToAddcommands.Add("^ID", e.Log.Trim());
-                            command = string.Format("AT^RUP?\r");
+                            command = "AT^RUP?\r";
                             Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 500, "SHOUTRup");
                             break;
 
                         case "SHOUTRup":
                             ToAddcommands.Add("^RUP", e.Log.Trim());
-                            command = string.Format("AT^UE?\r");
+                            command = "AT^UE?\r";
                             Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 500, "SHOUTUe");
                             break;
 
@@ -188,7 +188,7 @@ namespace SatTerm
 
                             // Combined UPSD/UCSD query; its reply is parsed as one "UPSD_UCSD"
                             // group.
-                            command = string.Format("AT*G1+UPSD=0+UCSD=0\r");
+                            command = "AT*G1+UPSD=0+UCSD=0\r";
                             Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30 * 1000, "SHOUTUPSD");
                             break;
 
@@ -196,7 +196,7 @@ namespace SatTerm
                             Ixretec.ModemDetails.ProcessingData.GetUpsdUcsd(e.Log, ref ToAddcommands);
                             AtCommand.Add("UPSD_UCSD", ToAddcommands);
                             ToAddcommands = new Dictionary<string, string>();
-                            command = string.Format("AT^ACLSET=?\r");
+                            command = "AT^ACLSET=?\r";
                             Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5 * 1000, "SHOUTAclSet");
                             break;
 
@@ -205,13 +205,13 @@ namespace SatTerm
                             AtCommand.Add("ACLSET=", ToAddcommands);
                             ToAddcommands = new Dictionary<string, string>();
 
-                            command = string.Format("AT^ACLSET?\r");
+                            command = "AT^ACLSET?\r";
                             Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5 * 1000, "SHOUTAclSet1");
                             break;
 
                         case "SHOUTAclSet1":
                             ToAddcommands.Add("^ACLSET", e.Log.Trim());
-                            command = string.Format("AT^ACLPIN?\r");
+                            command = "AT^ACLPIN?\r";
                             Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5 * 1000, "SHOUTAclPin");
                             break;
 
@@ -259,13 +259,13 @@ namespace SatTerm
                 switch (e.TransactionID)
                 {
                     case "SHOUT1ICV":
-                        command = string.Format("AT^ICV?\r");
+                        command = "AT^ICV?\r";
                         // ^ICV replies may also end with "LBT FAILURE", so that is listed as a
                         // terminator besides OK and ERROR.
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nLBT FAILURE\r\n", 30 * 1000, "SHOUTZ1ICV");
                         break;
                     case "SHOUT0ICV":
-                        command = string.Format("AT^ICV?\r");
+                        command = "AT^ICV?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nLBT FAILURE\r\n", 30 * 1000, "SHOUTZ0ICV");
                         break;
                 }
@@ -276,7 +276,7 @@ namespace SatTerm
                 {
 
                     case "SHOUT1ICV":
-                        command = string.Format("AT^ICV?\r");
+                        command = "AT^ICV?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nLBT FAILURE\r\n", 30 * 1000, "SHOUTZ1ICV");
                         break;
                     case "SHOUTZ1ICV":
@@ -289,18 +289,18 @@ namespace SatTerm
                         {
                             ToAddcommands.Add("^ICV", "0");
                         }
-                        command = string.Format("AT+PNAV?\r");
+                        command = "AT+PNAV?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30 * 1000, "SHOUTZ1PNAV");
                         break;
                     case "SHOUTZ1PNAV":
                         // Only the text found after "+PNAV:" is kept, not the whole reply.
                         ToAddcommands.Add("+PNAV", Program.CommonSat.Findstringinstring(e.Log.Trim(), "+PNAV:"));
-                        command = string.Format("AT*S?\r");
+                        command = "AT*S?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5 * 1000, "SHOUT*1S");
                         break;
                     case "SHOUT*1S":
                         ToAddcommands.Add("*S", e.Log.Trim());
-                        command = string.Format("AT*G?\r");
+                        command = "AT*G?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5 * 1000, "SHOUT*1G");
                         break;
                     case "SHOUT*1G":
@@ -310,11 +310,11 @@ namespace SatTerm
 
                         // ATZ0 loads profile 0. Its reply comes back under "SHOUT0ICV", which only
                         // triggers the ^ICV read for the second pass.
-                        command = string.Format("ATZ0\r");
+                        command = "ATZ0\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nLBT FAILURE\r\n", 30 * 1000, "SHOUT0ICV");
                         break;
                     case "SHOUT0ICV":
-                        command = string.Format("AT^ICV?\r");
+                        command = "AT^ICV?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nLBT FAILURE\r\n", 30 * 1000, "SHOUTZ0ICV");
                         break;
                     case "SHOUTZ0ICV":
@@ -325,17 +325,17 @@ namespace SatTerm
                         {
                             ToAddcommands.Add("^ICV", "0");
                         }
-                        command = string.Format("AT+PNAV?\r");
+                        command = "AT+PNAV?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30 * 1000, "SHOUTZ0PNAV");
                         break;
                     case "SHOUTZ0PNAV":
                         ToAddcommands.Add("+PNAV", Program.CommonSat.Findstringinstring(e.Log.Trim(), "+PNAV:"));
-                        command = string.Format("AT*S?\r");
+                        command = "AT*S?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5 * 1000, "SHOUT*0S");
                         break;
                     case "SHOUT*0S":
                         ToAddcommands.Add("*S", e.Log.Trim());
-                        command = string.Format("AT*G?\r");
+                        command = "AT*G?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5 * 1000, "SHOUT*0G");
                         break;
                     case "SHOUT*0G":
@@ -345,19 +345,19 @@ namespace SatTerm
                         AtCommand.Add("General0e", ToAddcommands);
                         ToAddcommands = new Dictionary<string, string>();
 
-                        command = string.Format("AT^ID?\r");
+                        command = "AT^ID?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5 * 1000, "SHOUTId");
                         break;
 
                     case "SHOUTId":
                         ToAddcommands.Add("^ID", e.Log.Trim());
-                        command = string.Format("AT^RUP?\r");
+                        command = "AT^RUP?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5 * 1000, "SHOUTRup");
                         break;
 
                     case "SHOUTRup":
                         ToAddcommands.Add("^RUP", e.Log.Trim());
-                        command = string.Format("AT^UE?\r");
+                        command = "AT^UE?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5 * 1000, "SHOUTUe");
                         break;
 
@@ -366,7 +366,7 @@ namespace SatTerm
                         AtCommand.Add("Other", ToAddcommands);
                         ToAddcommands = new Dictionary<string, string>();
 
-                        command = string.Format("AT*G1+UPSD=0+UCSD=0\r");
+                        command = "AT*G1+UPSD=0+UCSD=0\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 30 * 1000, "SHOUTUPSD");
                         break;
 
@@ -425,19 +425,19 @@ namespace SatTerm
                         // Only the text after "^PUPD:" is kept. ^PUPD, ^ID and ^RUP join the
                         // "Other" group with the ^UE values.
                         ToAddcommands.Add("^PUPD", Program.CommonSat.Findstringinstring(e.Log.Trim(), "^PUPD:"));
-                        command = string.Format("AT^ID?\r");
+                        command = "AT^ID?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5 * 1000, "BANSHEEId");
                         break;
 
                     case "BANSHEEId":
                         ToAddcommands.Add("^ID", e.Log.Trim());
-                        command = string.Format("AT^RUP?\r");
+                        command = "AT^RUP?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5 * 1000, "BANSHEERup");
                         break;
 
                     case "BANSHEERup":
                         ToAddcommands.Add("^RUP", e.Log.Trim());
-                        command = string.Format("AT^UE?\r");
+                        command = "AT^UE?\r";
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5 * 1000, "BANSHEEUe");
                         break;
 
@@ -446,7 +446,7 @@ namespace SatTerm
                         AtCommand.Add("Other", ToAddcommands);
                         ToAddcommands = new Dictionary<string, string>();
 
-                        command = string.Format("AT*G1+UPSD=0+UCSD=0\r");
+                        command = "AT*G1+UPSD=0+UCSD=0\r";
                         // "GSM FAILURE" is accepted as a reply end without surrounding CR/LF, so
                         // it matches wherever it appears.
                         Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|GSM FAILURE", 30 * 1000, "BANSHEEUPSD");
@@ -785,7 +785,7 @@ namespace SatTerm
             filetoread = file;
             username = usename;
             pass = pass1;
-            command = string.Format("+++AT+GSN\r");
+            command = "+++AT+GSN\r";
             Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nCOMMAND MODE: Ready for Input\r\n", 20 * 1000, "Count");
             Program.dataSerializer.TransactionCompleted += new Ixretec.ConfigFromFile.DataSerializer.TransactionCompletedEventHandler(OnDataSerializerTransactionCompleted_AddressLoadGSN);
         }
@@ -889,7 +889,7 @@ namespace SatTerm
 
                 if (success)
                 {
-                    command = string.Format("AT^MABE\r");
+                    command = "AT^MABE\r";
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5 * 1000, "Count");
                     // The device reply is handled once by
                     // OnDataSerializerTransactionCompleted_AddressLoadClear, which removes itself.
@@ -963,7 +963,7 @@ namespace SatTerm
 
                 if (success)
                 {
-                    command = string.Format("AT^MCME\r");
+                    command = "AT^MCME\r";
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 5 * 1000, "Count");
                     Program.dataSerializer.TransactionCompleted += new Ixretec.ConfigFromFile.DataSerializer.TransactionCompletedEventHandler(OnDataSerializerTransactionCompleted_CannedLoadClear);
 

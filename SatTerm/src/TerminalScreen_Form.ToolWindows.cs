@@ -415,7 +415,7 @@ namespace SatTerm
 
             if (e.Result == 2 || e.Result == 3)
             {
-                command = String.Format("ATE1V1Q0I3\r");
+                command = "ATE1V1Q0I3\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 100000, "Modem_Type");
             }
 
@@ -498,7 +498,7 @@ namespace SatTerm
                 if (checkToOpenForm())
                 {
                     timesToKeepTryingConfiguration = 0;
-                    command = String.Format("+++ATE1V1Q0I3\r\r");
+                    command = "+++ATE1V1Q0I3\r\r";
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nCOMMAND MODE: Ready for Input\r\n|\r\nCOMMAND MODE\r\n", 100000, "ATI3");
                     Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_SBD;
                 }
@@ -548,7 +548,7 @@ namespace SatTerm
                             else
                             {
                                 timesToKeepTryingConfiguration++;
-                                command = String.Format("+++ATE1V1Q0I3\r");
+                                command = "+++ATE1V1Q0I3\r";
                                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 100000, "ATI3");
                             }
                         }
@@ -579,7 +579,7 @@ namespace SatTerm
                         break;
                     case "ATI3":
                         {
-                            command = String.Format("ATE1V1Q0I3\r");
+                            command = "ATE1V1Q0I3\r";
                             Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 100000, "ATI3");
                         }
                         break;
@@ -601,7 +601,7 @@ namespace SatTerm
                             }
                             else
                             {
-                                command = String.Format("AT*S1\r");
+                                command = "AT*S1\r";
                                 // This uses a 30-second limit. If it fails, the "open" branches
                                 // above report a timeout and unsubscribe.
                                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\r\nLBT FAILURE\r\n", 30000, "open");
@@ -665,7 +665,7 @@ namespace SatTerm
             if (IsPortConnected && ChangeSto0)
             {
                 ChangeSto0 = false; //Now change it to 0 again
-                command = string.Format("AT*S0\r");
+                command = "AT*S0\r";
                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 2000, "Count");
                 Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_ChangeS;
             }
@@ -690,13 +690,13 @@ namespace SatTerm
                 if (ChangeIridiumForDiag == true)
                 {
                     ChangeIridiumForDiag = false; //To avoid Loop
-                    command = String.Format("+++AT*S0\r");
+                    command = "+++AT*S0\r";
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nCOMMAND MODE: Ready for Input\r\n|\r\nCOMMAND MODE\r\n|\r\nCOMMAND MODE: Started\r\n", 180000, "Count");
                     Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_ChangeS;
                 }
                 else if (CurrentGForDiag == false)
                 {
-                    command = String.Format("+++AT*G0\r");
+                    command = "+++AT*G0\r";
                     Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n|\r\nCOMMAND MODE: Ready for Input\r\n|\r\nCOMMAND MODE\r\n|\r\nCOMMAND MODE: Started\r\n", 180000, "Count");
                     Program.dataSerializer.TransactionCompleted += OnDataSerializerTransactionCompleted_ChangeS;
                 }
@@ -787,7 +787,7 @@ namespace SatTerm
                             else
                             {
                                 timesToKeepTryingConfiguration++;
-                                command = String.Format("+++ATE1V1Q0^P?\r");
+                                command = "+++ATE1V1Q0^P?\r";
                                 Program.dataSerializer.RequestTransaction(command, "\r\nOK\r\n|\r\nERROR\r\n", 3000, "Topen");
                             }
                         }
