@@ -85,14 +85,14 @@ namespace Ixretec.ModemDetails
             // already present from the previous call.
             ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
             // Only receives the position from the ref parameter; nothing here reads it back.
-            int uselessvar = 0;
+            int position = 0;
 
             // Modem: LeadingEdgePro LEP-NG
             // Profile: Y
             string Command = "Y"; // ASCII(13): CR(carriage return), ASCII(10): LF (line feed)
             // Takes the text between the first CR LF and the "ACTIVE PROFILE:" header, the reply to
             // AT&Y?, as the single value of the Y command.
-            string AtProfile = ProcessingData.ToDecodeAtCommand("\r\n", "ACTIVE PROFILE:\r\n\r\n", false, WholeStr, ref uselessvar);
+            string AtProfile = ProcessingData.ToDecodeAtCommand("\r\n", "ACTIVE PROFILE:\r\n\r\n", false, WholeStr, ref position);
             atcommands.Add(Command, AtProfile);
             ListofDictionary_AtCommands.Add("YProfile", atcommands);
 
@@ -134,7 +134,7 @@ namespace Ixretec.ModemDetails
 
             // Stored profile 0 runs from its header up to the "STORED PROFILE 1:" header. All four
             // General0 tables are cut from this one slice.
-            AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 0:\r\n\r\n", "STORED PROFILE 1:\r\n\r\n", false, WholeStr, ref uselessvar);
+            AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 0:\r\n\r\n", "STORED PROFILE 1:\r\n\r\n", false, WholeStr, ref position);
             // Only profile 0 uses the extended "N" lists. Profile 1 below uses the base lists, so
             // the "7500" extras appear only in the General0 tables.
             ListofDictionary_AtCommands.Add("General0a", ProcessingData.DecodeAtCommandStringToList(AtProfile, GeneralProfile0N));
@@ -154,7 +154,7 @@ namespace Ixretec.ModemDetails
                 ProfileRemainder = "ACTIVE PROFILE:\r\n\r\n"; // 6500: Stock Profile 0:"ACTIVE PROFILE" Follows the available Profiles (10,1,2.3) :"STORED PROFILE 0"                     
             }
 
-            AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 1:\r\n\r\n", ProfileRemainder, false, WholeStr, ref uselessvar);
+            AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 1:\r\n\r\n", ProfileRemainder, false, WholeStr, ref position);
             ListofDictionary_AtCommands.Add("General1a", ProcessingData.DecodeAtCommandStringToList(AtProfile, GeneralProfile0));
 
             ListofDictionary_AtCommands.Add("General1b", ProcessingData.DecodeAtCommandStringToList(AtProfile, GeneralProfile1));
@@ -167,8 +167,8 @@ namespace Ixretec.ModemDetails
             if (Variant == "6500")
             {
                 // Profile 0
-                AtProfile = ProcessingData.ToDecodeAtCommand("ACTIVE PROFILE:\r\n\r\n", "STORED PROFILE 0:\r\n\r\n", false, WholeStr, ref uselessvar);
-                AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 0:\r\n\r\n", "STORED PROFILE 1:\r\n\r\n", false, WholeStr, ref uselessvar);
+                AtProfile = ProcessingData.ToDecodeAtCommand("ACTIVE PROFILE:\r\n\r\n", "STORED PROFILE 0:\r\n\r\n", false, WholeStr, ref position);
+                AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 0:\r\n\r\n", "STORED PROFILE 1:\r\n\r\n", false, WholeStr, ref position);
                 // The tracking tables for profile N are cut from the slice between the "STORED
                 // PROFILE N:" and "STORED PROFILE N+1:" headers. Each slice feeds the three Trk
                 // lists as tables a, b and c.
@@ -178,70 +178,70 @@ namespace Ixretec.ModemDetails
 
                 ListofDictionary_AtCommands.Add("Trk0c", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile2));
                 // Profile 1
-                AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 1:\r\n\r\n", "STORED PROFILE 2:\r\n\r\n", false, WholeStr, ref uselessvar);
+                AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 1:\r\n\r\n", "STORED PROFILE 2:\r\n\r\n", false, WholeStr, ref position);
                 ListofDictionary_AtCommands.Add("Trk1a", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile0));
 
                 ListofDictionary_AtCommands.Add("Trk1b", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile1));
 
                 ListofDictionary_AtCommands.Add("Trk1c", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile2));
                 // Profile 2
-                AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 2:\r\n\r\n", "STORED PROFILE 3:\r\n\r\n", false, WholeStr, ref uselessvar);
+                AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 2:\r\n\r\n", "STORED PROFILE 3:\r\n\r\n", false, WholeStr, ref position);
                 ListofDictionary_AtCommands.Add("Trk2a", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile0));
 
                 ListofDictionary_AtCommands.Add("Trk2b", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile1));
 
                 ListofDictionary_AtCommands.Add("Trk2c", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile2));
                 // Profile 3
-                AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 3:\r\n\r\n", "STORED PROFILE 4:\r\n\r\n", false, WholeStr, ref uselessvar);
+                AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 3:\r\n\r\n", "STORED PROFILE 4:\r\n\r\n", false, WholeStr, ref position);
                 ListofDictionary_AtCommands.Add("Trk3a", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile0));
 
                 ListofDictionary_AtCommands.Add("Trk3b", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile1));
 
                 ListofDictionary_AtCommands.Add("Trk3c", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile2));
                 // Profile 4
-                AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 4:\r\n\r\n", "STORED PROFILE 5:\r\n\r\n", false, WholeStr, ref uselessvar);
+                AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 4:\r\n\r\n", "STORED PROFILE 5:\r\n\r\n", false, WholeStr, ref position);
                 ListofDictionary_AtCommands.Add("Trk4a", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile0));
 
                 ListofDictionary_AtCommands.Add("Trk4b", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile1));
 
                 ListofDictionary_AtCommands.Add("Trk4c", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile2));
                 // Profile 5
-                AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 5:\r\n\r\n", "STORED PROFILE 6:\r\n\r\n", false, WholeStr, ref uselessvar);
+                AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 5:\r\n\r\n", "STORED PROFILE 6:\r\n\r\n", false, WholeStr, ref position);
                 ListofDictionary_AtCommands.Add("Trk5a", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile0));
 
                 ListofDictionary_AtCommands.Add("Trk5b", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile1));
 
                 ListofDictionary_AtCommands.Add("Trk5c", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile2));
                 // Profile 6
-                AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 6:\r\n\r\n", "STORED PROFILE 7:\r\n\r\n", false, WholeStr, ref uselessvar);
+                AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 6:\r\n\r\n", "STORED PROFILE 7:\r\n\r\n", false, WholeStr, ref position);
                 ListofDictionary_AtCommands.Add("Trk6a", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile0));
 
                 ListofDictionary_AtCommands.Add("Trk6b", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile1));
 
                 ListofDictionary_AtCommands.Add("Trk6c", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile2));
                 // Profile 7
-                AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 7:\r\n\r\n", "STORED PROFILE 8:\r\n\r\n", false, WholeStr, ref uselessvar);
+                AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 7:\r\n\r\n", "STORED PROFILE 8:\r\n\r\n", false, WholeStr, ref position);
                 ListofDictionary_AtCommands.Add("Trk7a", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile0));
 
                 ListofDictionary_AtCommands.Add("Trk7b", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile1));
 
                 ListofDictionary_AtCommands.Add("Trk7c", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile2));
                 // Profile 8
-                AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 8:\r\n\r\n", "STORED PROFILE 9:\r\n\r\n", false, WholeStr, ref uselessvar);
+                AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 8:\r\n\r\n", "STORED PROFILE 9:\r\n\r\n", false, WholeStr, ref position);
                 ListofDictionary_AtCommands.Add("Trk8a", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile0));
 
                 ListofDictionary_AtCommands.Add("Trk8b", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile1));
 
                 ListofDictionary_AtCommands.Add("Trk8c", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile2));
                 // Profile 9
-                AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 9:\r\n\r\n", "STORED PROFILE 10:\r\n\r\n", false, WholeStr, ref uselessvar);
+                AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 9:\r\n\r\n", "STORED PROFILE 10:\r\n\r\n", false, WholeStr, ref position);
                 ListofDictionary_AtCommands.Add("Trk9a", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile0));
 
                 ListofDictionary_AtCommands.Add("Trk9b", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile1));
 
                 ListofDictionary_AtCommands.Add("Trk9c", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile2));
                 // Profile 10
-                AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 10:\r\n\r\n", "STORED PROFILE 11:\r\n\r\n", false, WholeStr, ref uselessvar);
+                AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 10:\r\n\r\n", "STORED PROFILE 11:\r\n\r\n", false, WholeStr, ref position);
                 ListofDictionary_AtCommands.Add("Trk10a", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile0));
 
                 ListofDictionary_AtCommands.Add("Trk10b", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile1));
@@ -249,7 +249,7 @@ namespace Ixretec.ModemDetails
                 ListofDictionary_AtCommands.Add("Trk10c", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile2));
 
                 //Profile 11
-                AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 11:\r\n\r\n", "^RF", true, WholeStr, ref uselessvar);
+                AtProfile = ProcessingData.ToDecodeAtCommand("STORED PROFILE 11:\r\n\r\n", "^RF", true, WholeStr, ref position);
                 // The last tracking profile has no following header, so its slice ends at "^RF"
                 // and passes true as the third argument, unlike every other slice.
                 ListofDictionary_AtCommands.Add("Trk11a", ProcessingData.DecodeAtCommandStringToList(AtProfile, TrackingProfile0));

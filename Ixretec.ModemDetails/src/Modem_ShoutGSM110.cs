@@ -181,7 +181,7 @@ namespace Ixretec.ModemDetails
             // Groups are added only when their section is in the audit file, so the result can
             // hold any subset of the keys GetATCommandList produces. Only YProfile is always
             // present.
-            Dictionary<string, Dictionary<string, string>> aaa = new Dictionary<string, Dictionary<string, string>>();
+            Dictionary<string, Dictionary<string, string>> atCommands = new Dictionary<string, Dictionary<string, string>>();
             Dictionary<string, string> dir_Hex = new Dictionary<string, string>();
             Dictionary<string, string> dir_ACLSET = new Dictionary<string, string>();
             Dictionary<string, string> dir_Base = new Dictionary<string, string>();
@@ -201,7 +201,7 @@ namespace Ixretec.ModemDetails
             // YProfile is always given the fixed value "0" so the key exists for comparison with
             // the dump, where Y holds the raw active-profile text.
             ListofDictionary3.Add("Y", "0");
-            aaa.Add("YProfile", ListofDictionary3);
+            atCommands.Add("YProfile", ListofDictionary3);
 
             // The Other section is split into four groups: UPSD_UCSD, Other, ACL and encryption.
             // ListofDictionary1 is handed to "Other" here and replaced before the general groups
@@ -213,7 +213,7 @@ namespace Ixretec.ModemDetails
                 ProcessingData.DecodeAtCommandStringToListEditref(dir_Hex["Other"], OtherProfile_UPSD, ref ListofDictionary2);
                 ProcessingData.DecodeAtCommandStringToListEditref(dir_Hex["Other"], OtherProfile1_UCSD, ref ListofDictionary2);
                 ProcessingData.DecodeAtCommandStringToListEditref(dir_Hex["Other"], OtherProfile_UCSD, ref ListofDictionary2);
-                aaa.Add("UPSD_UCSD", ListofDictionary2);
+                atCommands.Add("UPSD_UCSD", ListofDictionary2);
                 // infinite settings
                 ProcessingData.DecodeAtCommandStringToListEditref(dir_Hex["Other"], OtherProfile, ref ListofDictionary1);
                 ProcessingData.DecodeAtCommandStringToListEditref(dir_Hex["Other"], IDProfile, ref ListofDictionary1);
@@ -223,120 +223,120 @@ namespace Ixretec.ModemDetails
                 ListofDictionary1.Add("^UE-1", "1");
                 ListofDictionary1.Add("^UE-2", "Encryption Currently Enabled");
                 ListofDictionary1.Add("^UE-3", "Set to be Enabled Next Power Cycle");
-                aaa.Add("Other", ListofDictionary1);
+                atCommands.Add("Other", ListofDictionary1);
                 // aclset
                 ProcessingData.DecodeAtCommandStringToListEditref(dir_Hex["Other"], OtherACLSet, ref dir_Base);
                 ProcessingData.DecodeAtCommandStringToListEditref(dir_Hex["Other"], OtherACLPin, ref dir_Base);
-                aaa.Add("ACL", dir_Base);
+                atCommands.Add("ACL", dir_Base);
             }
             // The key includes the "=" because this is how LoadVariables names the ACL set
             // section.
             if (dir_Hex.ContainsKey("ACLSET="))
             {
                 ProcessingData.GetAclSetFile(dir_Hex["ACLSET="], ref dir_ACLSET);
-                aaa.Add("ACLSET=", dir_ACLSET);
+                atCommands.Add("ACLSET=", dir_ACLSET);
             }
             //
             if (dir_Hex.ContainsKey("GT0"))
             {
-                aaa.Add("Trk0a",ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT0"], TrackingProfile0)); 
-                aaa.Add("Trk0b", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT0"], TrackingProfile1)); 
-                aaa.Add("Trk0c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT0"], TrackingProfile2)); 
+                atCommands.Add("Trk0a",ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT0"], TrackingProfile0)); 
+                atCommands.Add("Trk0b", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT0"], TrackingProfile1)); 
+                atCommands.Add("Trk0c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT0"], TrackingProfile2)); 
             }
             if (dir_Hex.ContainsKey("GT1"))
             {
                 
-                aaa.Add("Trk1a", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT1"], TrackingProfile0));
-                aaa.Add("Trk1b", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT1"], TrackingProfile1));
-                aaa.Add("Trk1c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT1"], TrackingProfile2));  
+                atCommands.Add("Trk1a", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT1"], TrackingProfile0));
+                atCommands.Add("Trk1b", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT1"], TrackingProfile1));
+                atCommands.Add("Trk1c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT1"], TrackingProfile2));  
             }
             if (dir_Hex.ContainsKey("GT2"))
             {
-                aaa.Add("Trk2a",ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT2"], TrackingProfile0)); 
-                aaa.Add("Trk2b", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT2"], TrackingProfile1)); 
-                aaa.Add("Trk2c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT2"], TrackingProfile2)); 
+                atCommands.Add("Trk2a",ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT2"], TrackingProfile0)); 
+                atCommands.Add("Trk2b", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT2"], TrackingProfile1)); 
+                atCommands.Add("Trk2c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT2"], TrackingProfile2)); 
             }
             if (dir_Hex.ContainsKey("GT3"))
             {
-                aaa.Add("Trk3a",ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT3"], TrackingProfile0)); 
-                aaa.Add("Trk3b", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT3"], TrackingProfile1)); 
-                aaa.Add("Trk3c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT3"], TrackingProfile2));  
+                atCommands.Add("Trk3a",ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT3"], TrackingProfile0)); 
+                atCommands.Add("Trk3b", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT3"], TrackingProfile1)); 
+                atCommands.Add("Trk3c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT3"], TrackingProfile2));  
             }
             if (dir_Hex.ContainsKey("GT4"))
             {
-                aaa.Add("Trk4a", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT4"], TrackingProfile0));   
-                aaa.Add("Trk4b", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT4"], TrackingProfile1)); 
-                aaa.Add("Trk4c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT4"], TrackingProfile2));  
+                atCommands.Add("Trk4a", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT4"], TrackingProfile0));   
+                atCommands.Add("Trk4b", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT4"], TrackingProfile1)); 
+                atCommands.Add("Trk4c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT4"], TrackingProfile2));  
             }
             if (dir_Hex.ContainsKey("GT5"))
             {
-                aaa.Add("Trk5a", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT5"], TrackingProfile0));  
-                aaa.Add("Trk5b", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT5"], TrackingProfile1));  
-                aaa.Add("Trk5c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT5"], TrackingProfile2));  
+                atCommands.Add("Trk5a", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT5"], TrackingProfile0));  
+                atCommands.Add("Trk5b", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT5"], TrackingProfile1));  
+                atCommands.Add("Trk5c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT5"], TrackingProfile2));  
             }
             if (dir_Hex.ContainsKey("GT6"))
             {
-                aaa.Add("Trk6a", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT6"], TrackingProfile0));  
-                aaa.Add("Trk6b", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT6"], TrackingProfile1)); 
-                aaa.Add("Trk6c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT6"], TrackingProfile2));  
+                atCommands.Add("Trk6a", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT6"], TrackingProfile0));  
+                atCommands.Add("Trk6b", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT6"], TrackingProfile1)); 
+                atCommands.Add("Trk6c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT6"], TrackingProfile2));  
             }
             if (dir_Hex.ContainsKey("GT7"))
             {
-                aaa.Add("Trk7a", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT7"], TrackingProfile0));  
-                aaa.Add("Trk7b", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT7"], TrackingProfile1)); 
-                aaa.Add("Trk7c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT7"], TrackingProfile2));  
+                atCommands.Add("Trk7a", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT7"], TrackingProfile0));  
+                atCommands.Add("Trk7b", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT7"], TrackingProfile1)); 
+                atCommands.Add("Trk7c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT7"], TrackingProfile2));  
             }
             if (dir_Hex.ContainsKey("GT8"))
             {
-                aaa.Add("Trk8a", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT8"], TrackingProfile0));  
-                aaa.Add("Trk8b", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT8"], TrackingProfile1));  
-                aaa.Add("Trk8c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT8"], TrackingProfile2)); 
+                atCommands.Add("Trk8a", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT8"], TrackingProfile0));  
+                atCommands.Add("Trk8b", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT8"], TrackingProfile1));  
+                atCommands.Add("Trk8c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT8"], TrackingProfile2)); 
             }
             if (dir_Hex.ContainsKey("GT9"))
             {
-                aaa.Add("Trk9a", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT9"], TrackingProfile0)); 
-                aaa.Add("Trk9b", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT9"], TrackingProfile1));  
-                aaa.Add("Trk9c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT9"], TrackingProfile2));  
+                atCommands.Add("Trk9a", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT9"], TrackingProfile0)); 
+                atCommands.Add("Trk9b", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT9"], TrackingProfile1));  
+                atCommands.Add("Trk9c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT9"], TrackingProfile2));  
             }
             if (dir_Hex.ContainsKey("GT10"))
             {
-                aaa.Add("Trk10a", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT10"], TrackingProfile0)); 
-                aaa.Add("Trk10b", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT10"], TrackingProfile1)); 
-                aaa.Add("Trk10c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT10"], TrackingProfile2));   
+                atCommands.Add("Trk10a", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT10"], TrackingProfile0)); 
+                atCommands.Add("Trk10b", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT10"], TrackingProfile1)); 
+                atCommands.Add("Trk10c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT10"], TrackingProfile2));   
             }
             if (dir_Hex.ContainsKey("GT11"))
             {
-                aaa.Add("Trk11a", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT11"], TrackingProfile0));   
-                aaa.Add("Trk11b", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT11"], TrackingProfile1));  
-                aaa.Add("Trk11c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT11"], TrackingProfile2)); 
+                atCommands.Add("Trk11a", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT11"], TrackingProfile0));   
+                atCommands.Add("Trk11b", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT11"], TrackingProfile1));  
+                atCommands.Add("Trk11c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["GT11"], TrackingProfile2)); 
             }
             // This needs a new dictionary because the previous one is already stored as "Other".
             // Without it, General0b would also write into the Other group.
             ListofDictionary1 = new Dictionary<string, string>();
             if (dir_Hex.ContainsKey("G0"))
             {
-                aaa.Add("General0a", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["G0"], GeneralProfile1)); 
+                atCommands.Add("General0a", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["G0"], GeneralProfile1)); 
                 ProcessingData.DecodeAtCommandStringToListEditref(dir_Hex["G0"], GeneralProfile2, ref ListofDictionary1);
                 ProcessingData.DecodeAtCommandStringToListEditref(dir_Hex["G0"], GeneralProfile5, ref ListofDictionary1);
-                aaa.Add("General0b", ListofDictionary1); 												
-                aaa.Add("General0c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["G0"], GeneralProfile3));
-                aaa.Add("General0d", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["G0"], GeneralProfile4)); 
+                atCommands.Add("General0b", ListofDictionary1); 												
+                atCommands.Add("General0c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["G0"], GeneralProfile3));
+                atCommands.Add("General0d", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["G0"], GeneralProfile4)); 
             }
             ListofDictionary1 = new Dictionary<string, string>();
             if (dir_Hex.ContainsKey("G1"))
             {
-                aaa.Add("General1a", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["G1"], GeneralProfile1));
+                atCommands.Add("General1a", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["G1"], GeneralProfile1));
                 ProcessingData.DecodeAtCommandStringToListEditref(dir_Hex["G1"], GeneralProfile2, ref ListofDictionary1);
                 ProcessingData.DecodeAtCommandStringToListEditref(dir_Hex["G1"], GeneralProfile5, ref ListofDictionary1);
-                aaa.Add("General1b", ListofDictionary1);
-                aaa.Add("General1c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["G1"], GeneralProfile3));
-                aaa.Add("General1d", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["G1"], GeneralProfile4)); 
+                atCommands.Add("General1b", ListofDictionary1);
+                atCommands.Add("General1c", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["G1"], GeneralProfile3));
+                atCommands.Add("General1d", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["G1"], GeneralProfile4)); 
 
                 // Extra decodes *S and *G a second time, but only from G1. They are also part of
                 // General1a.
-                aaa.Add("Extra", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["G1"], Extra)); 
+                atCommands.Add("Extra", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["G1"], Extra)); 
             }
-            return aaa;
+            return atCommands;
         }
 
         /// <summary>

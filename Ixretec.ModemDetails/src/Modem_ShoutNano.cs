@@ -51,7 +51,7 @@ namespace Ixretec.ModemDetails
         // Audit file(available commands for device will have more commands)
         public Dictionary<string, Dictionary<string, string>> RetriveATCommandList(string s)
         {
-            Dictionary<string, Dictionary<string, string>> aaa = new Dictionary<string, Dictionary<string, string>>();
+            Dictionary<string, Dictionary<string, string>> atCommands = new Dictionary<string, Dictionary<string, string>>();
             Dictionary<string, string> dir_Hex = new Dictionary<string, string>();
             Dictionary<string, string> ListofDictionary1 = new Dictionary<string, string>();
 
@@ -67,10 +67,10 @@ namespace Ixretec.ModemDetails
 
             if (dir_Hex.ContainsKey("Other"))
             {                 
-                aaa.Add("Generala", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["Other"], TrackingProfile0));   
-                aaa.Add("Generalb", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["Other"], TrackingProfile1));  
-                aaa.Add("Generalc", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["Other"], TrackingProfile2));
-                aaa.Add("Generald", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["Other"], TrackingProfile3));
+                atCommands.Add("Generala", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["Other"], TrackingProfile0));   
+                atCommands.Add("Generalb", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["Other"], TrackingProfile1));  
+                atCommands.Add("Generalc", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["Other"], TrackingProfile2));
+                atCommands.Add("Generald", ProcessingData.DecodeAtCommandStringToListEdit(dir_Hex["Other"], TrackingProfile3));
                 ProcessingData.DecodeAtCommandStringToListEditref(dir_Hex["Other"], TrackingProfile4, ref ListofDictionary1);
                 // "^RMF=" is added with the fixed range text "(1-7)". Add throws if the decoder
                 // has already produced this key.
@@ -78,10 +78,10 @@ namespace Ixretec.ModemDetails
                 ListofDictionary1.Add("^UE-1", "1");
                 ListofDictionary1.Add("^UE-2", "Encryption Currently Enabled");
                 ListofDictionary1.Add("^UE-3", "Set to be Enabled Next Power Cycle");
-                aaa.Add("Other", ListofDictionary1);
+                atCommands.Add("Other", ListofDictionary1);
 
             }
-            return aaa;
+            return atCommands;
         }
 
         public Dictionary<string, string> RetriveEncryptionCommand()

@@ -16,13 +16,13 @@ namespace Ixretec.ModemDetails
             // The result field is static and made new here, so a later call leaves a dictionary
             // an earlier caller may still hold.
             ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
-            int indexToStartAtCommadn = 0;
+            int indexToStartAtCommand = 0;
             string trackingAtCommands = string.Empty;
             // Only the text between the profile 0 and profile 1 headers is decoded, so every group
             // below is filled from stored profile 0 alone.
             trackingAtCommands = ProcessingData.ToDecodeAtCommand("STORED PROFILE 0:\r\n\r\n",
              "STORED PROFILE 1:\r\n\r\n", false,
-             WholeStr, ref indexToStartAtCommadn);
+             WholeStr, ref indexToStartAtCommand);
             // Each group key takes only the commands in its own profile array, so moving a command
             // between arrays moves it to another group.
             ListofDictionary_AtCommands.Add("Generala",

@@ -14,13 +14,13 @@ namespace Ixretec.ModemDetails
             // This local hides the static field, so each call builds and returns its own
             // dictionary.
             Dictionary<string, Dictionary<string, string>> ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
-            int indexToStartAtCommadn = 0;
+            int indexToStartAtCommand = 0;
             string trackingAtCommands = string.Empty;
             // Only the text between the profile 0 and profile 1 headers is decoded into the groups
             // below.
             trackingAtCommands = ProcessingData.ToDecodeAtCommand("STORED PROFILE 0:\r\n\r\n",
              "STORED PROFILE 1:\r\n\r\n", false,
-             WholeStr, ref indexToStartAtCommadn);
+             WholeStr, ref indexToStartAtCommand);
          
             ListofDictionary_AtCommands.Add("Generala",
             ProcessingData.DecodeAtCommandStringToList(trackingAtCommands, TrackingProfile0));

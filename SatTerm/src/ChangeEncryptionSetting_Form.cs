@@ -1068,7 +1068,7 @@ namespace SatTerm
         /// </summary>
         private String getUseEncryptionCommand()
         {
-            string return_me;
+            string useEncryptionCommand;
 
             EncryptionCommandString = "^UE='";
             EncryptionCommandString += formatPassword(CryptoOfficerPassword_Edit.Text);
@@ -1089,22 +1089,22 @@ namespace SatTerm
             // rather than through formatPassword.
             if (cpassflg)
             {
-                return_me = "ATZ0" + EncryptionCommandString + "&W0,'" + cpass + "'" + "Z1" + EncryptionCommandString + "&W1,'" + cpass + "'";
+                useEncryptionCommand = "ATZ0" + EncryptionCommandString + "&W0,'" + cpass + "'" + "Z1" + EncryptionCommandString + "&W1,'" + cpass + "'";
 
             }
             else
             {
-                return_me = "ATZ0" + EncryptionCommandString + "&W0" + "Z1" + EncryptionCommandString + "&W1";
+                useEncryptionCommand = "ATZ0" + EncryptionCommandString + "&W0" + "Z1" + EncryptionCommandString + "&W1";
 
             }
-            return_me += "\r";
+            useEncryptionCommand += "\r";
 
 
-            StorePw = return_me;
+            StorePw = useEncryptionCommand;
 
 
 
-            return return_me;
+            return useEncryptionCommand;
         }
 
         /// <summary>

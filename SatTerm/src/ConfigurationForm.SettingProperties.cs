@@ -848,19 +848,19 @@ namespace SatTerm
             {
                 if (value.Contains(":"))
                 {
-                    string ssss = "0";
+                    string number = "0";
                     // Skips the colon and the one character after it, assuming a form like "Lat:
                     // 12.5" where a space follows the colon. For example, "x: 3" yields "3".
                     // IndexOf has already found the colon here, so val is at least 2.
                     int val = value.IndexOf(":") + 2;
                     if (val != -1)
                     {
-                        ssss = value.Substring(val, value.Length - val);
+                        number = value.Substring(val, value.Length - val);
                     }
                     // Convert.ToDecimal uses the current culture. It throws on text it cannot
                     // parse, and NumericUpDown throws if the number lies outside its Minimum and
                     // Maximum.
-                    Lat_NumericUpDown.Value = Convert.ToDecimal(ssss);
+                    Lat_NumericUpDown.Value = Convert.ToDecimal(number);
                 }
                 else
                 {
@@ -879,15 +879,15 @@ namespace SatTerm
             {
                 if (value.Contains(":"))
                 {
-                    string ssss = "0";
+                    string number = "0";
                     // Same label-stripping rule as the latitude setter: the text two characters
                     // past the colon is parsed.
                     int val = value.IndexOf(":") + 2;
                     if (val != -1)
                     {
-                        ssss = value.Substring(val, value.Length - val);
+                        number = value.Substring(val, value.Length - val);
                     }
-                    Lng_NumericUpDown.Value = Convert.ToDecimal(ssss);
+                    Lng_NumericUpDown.Value = Convert.ToDecimal(number);
                 }
                 else
                 {
@@ -906,15 +906,15 @@ namespace SatTerm
             {
                 if (value.Contains(":"))
                 {
-                    string ssss = "0";
+                    string number = "0";
                     // Same label-stripping rule as the latitude setter: the text two characters
                     // past the colon is parsed.
                     int val = value.IndexOf(":") + 2;
                     if (val != -1)
                     {
-                        ssss = value.Substring(val, value.Length - val);
+                        number = value.Substring(val, value.Length - val);
                     }
-                    Alt_NumericUpDown.Value = Convert.ToDecimal(ssss);
+                    Alt_NumericUpDown.Value = Convert.ToDecimal(number);
                 }
                 else
                 {
@@ -933,15 +933,15 @@ namespace SatTerm
             {
                 if (value.Contains(":"))
                 {
-                    string ssss = "0";
+                    string number = "0";
                     // Same label-stripping rule as the latitude setter: the text two characters
                     // past the colon is parsed.
                     int val = value.IndexOf(":") + 2;
                     if (val != -1)
                     {
-                        ssss = value.Substring(val, value.Length - val);
+                        number = value.Substring(val, value.Length - val);
                     }
-                    StdEE_NumericUpDown.Value = Convert.ToDecimal(ssss);
+                    StdEE_NumericUpDown.Value = Convert.ToDecimal(number);
                 }
                 else
                 {
@@ -960,15 +960,15 @@ namespace SatTerm
             {
                 if (value.Contains(":"))
                 {
-                    string ssss = "0";
+                    string number = "0";
                     // Same label-stripping rule as the latitude setter: the text two characters
                     // past the colon is parsed.
                     int val = value.IndexOf(":") + 2;
                     if (val != -1)
                     {
-                        ssss = value.Substring(val, value.Length - val);
+                        number = value.Substring(val, value.Length - val);
                     }
-                    StdNN_NumericUpDown.Value = Convert.ToDecimal(ssss);
+                    StdNN_NumericUpDown.Value = Convert.ToDecimal(number);
                 }
                 else
                 {
@@ -987,15 +987,15 @@ namespace SatTerm
             {
                 if (value.Contains(":"))
                 {
-                    string ssss = "0";
+                    string number = "0";
                     // Same label-stripping rule as the latitude setter: the text two characters
                     // past the colon is parsed.
                     int val = value.IndexOf(":") + 2;
                     if (val != -1)
                     {
-                        ssss = value.Substring(val, value.Length - val);
+                        number = value.Substring(val, value.Length - val);
                     }
-                    StdUU_NumericUpDown.Value = Convert.ToDecimal(ssss);
+                    StdUU_NumericUpDown.Value = Convert.ToDecimal(number);
                 }
                 else
                 {
@@ -1014,15 +1014,15 @@ namespace SatTerm
             {
                 if (value.Contains(":"))
                 {
-                    string ssss = "0";
+                    string number = "0";
                     // Same label-stripping rule as the latitude setter: the text two characters
                     // past the colon is parsed.
                     int val = value.IndexOf(":") + 2;
                     if (val != -1)
                     {
-                        ssss = value.Substring(val, value.Length - val);
+                        number = value.Substring(val, value.Length - val);
                     }
-                    MaxRad_NumericUpDown.Value = Convert.ToDecimal(ssss);
+                    MaxRad_NumericUpDown.Value = Convert.ToDecimal(number);
                 }
                 else
                 {
@@ -1041,15 +1041,15 @@ namespace SatTerm
             {
                 if (value.Contains(":"))
                 {
-                    string ssss = "0";
+                    string number = "0";
                     // Same label-stripping rule as the latitude setter: the text two characters
                     // past the colon is parsed.
                     int val = value.IndexOf(":") + 2;
                     if (val != -1)
                     {
-                        ssss = value.Substring(val, value.Length - val);
+                        number = value.Substring(val, value.Length - val);
                     }
-                    MaxTime_NumericUpDown.Value = Convert.ToDecimal(ssss);
+                    MaxTime_NumericUpDown.Value = Convert.ToDecimal(number);
                 }
                 else
                 {

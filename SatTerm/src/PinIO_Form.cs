@@ -604,7 +604,7 @@ namespace SatTerm
             InputText += in_text;
             int pv;
             int pinPosition = 0;
-            int Inpinsrt = 0;
+            int inPinStart = 0;
             //Output
             string p0 = "";
             string p1 = "";
@@ -627,12 +627,12 @@ namespace SatTerm
                 {
                     Sendflg = false;
                     pinPosition = InputText.IndexOf(OutPinHeader);
-                    Inpinsrt = InputText.IndexOf(InPinHeader);
+                    inPinStart = InputText.IndexOf(InPinHeader);
                     // Without both headers, the buffer is not a pin-query answer. Any "^P" text
                     // goes to updateinput, and the buffer is always cleared so stale text does not
                     // mix into the next reply.
                     if ((pinPosition == -1) ||
-                        (Inpinsrt == -1))
+                        (inPinStart == -1))
                     {
                         WaitingForPINUpdate = false;
                         if (InputText.IndexOf("^P") != -1)
@@ -649,7 +649,7 @@ namespace SatTerm
                     // many characters after their headers.
                     string outvalue = InputText.Substring(pinPosition + OutPinHeader.Length,
                                                           5).Trim();
-                    string invalue = InputText.Substring(Inpinsrt + InPinHeader.Length,
+                    string invalue = InputText.Substring(inPinStart + InPinHeader.Length,
                                                          7).Trim();
                     string[] splittxt;
                     splittxt = Regex.Split(outvalue,
@@ -1184,8 +1184,8 @@ namespace SatTerm
             // newest one wins.
             if (log.LastIndexOf("\r\n\r\n^PV:") != -1)
             {
-                int lenth = "\r\n\r\n^PV:".Length;
-                int loc = log.LastIndexOf("\r\n\r\n^PV:") + lenth;
+                int headerLength = "\r\n\r\n^PV:".Length;
+                int loc = log.LastIndexOf("\r\n\r\n^PV:") + headerLength;
                 log = log.Substring(loc,
                                     log.Length - loc).Trim();
                 newlog = true;

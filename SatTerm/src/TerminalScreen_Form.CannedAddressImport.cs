@@ -490,33 +490,33 @@ DataSerializer.TransactionCompletedEventArgs e)
             to = new CannedMessageEntry();
 
             to.ShortCode = from.ShortCode;
-            String orgin = "";
+            String original = "";
             String modi = "";
             var escape = false;
 
-            orgin = from.Text;
+            original = from.Text;
 
-            for (int i = 0; i < orgin.Length; i++)
+            for (int i = 0; i < original.Length; i++)
             {
 
                 if (escape)
                 {
-                    if (orgin[i] == '\\')
+                    if (original[i] == '\\')
                     {
                         escape = false;
                     }
 
-                    modi = modi + orgin[i].ToString();
+                    modi = modi + original[i].ToString();
                     continue;
                 }
 
-                if (orgin[i] == '\\')
+                if (original[i] == '\\')
                 {
                     escape = true;
                     continue;
                 }
 
-                modi = modi + orgin[i].ToString(); 
+                modi = modi + original[i].ToString(); 
             }
             
             to.Text = modi;

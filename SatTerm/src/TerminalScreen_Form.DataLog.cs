@@ -626,7 +626,7 @@ namespace SatTerm
 		/// <summary>
 		/// This is the awaitable version of DataLogStartRegular. SendCommandAsync fills loadDatalog
 		/// before the await resumes. A non-zero result closes the progress dialog and restores the
-		/// menus, and the "abc" handler is removed afterward.
+		/// menus, and the "SendCommand" handler is removed afterward.
 		/// </summary>
 		public async void DataLogStart(decimal m)
 		{
@@ -685,8 +685,8 @@ namespace SatTerm
 		{
 			string text = m.ToString();
 			checkToOpenNewForm = int.Parse(text);
-			string text2 = isSTL.ToString();
-			if ((await SendCommandAsync("AT^DLR=" + text2 + ",0," + text + "\r", "\r\nOK|\r\nERROR\r\n", 1800000)) == 0)
+			string sourceText = isSTL.ToString();
+			if ((await SendCommandAsync("AT^DLR=" + sourceText + ",0," + text + "\r", "\r\nOK|\r\nERROR\r\n", 1800000)) == 0)
 			{
 				Closethread();
 				if (checkToOpenNewForm > 50)
@@ -742,8 +742,8 @@ namespace SatTerm
 		}
 
 		/// <summary>
-		/// Waits for the single transaction tagged "abc". Any other ID is ignored, so two
-		/// overlapping calls would both wake on whichever "abc" reply comes first.
+		/// Waits for the single transaction tagged "SendCommand". Any other ID is ignored, so two
+		/// overlapping calls would both wake on whichever "SendCommand" reply comes first.
 		/// </summary>
 		private async Task<int> SendCommandAsync(string command, string responses, int timeout)
 		{
@@ -753,7 +753,7 @@ namespace SatTerm
 			int result = -1;
 			DataSerializer.TransactionCompletedEventHandler onTransactionCompleted = delegate(object s, DataSerializer.TransactionCompletedEventArgs e)
 			{
-				if (e.TransactionID == "abc")
+				if (e.TransactionID == "SendCommand")
 				{
 					result = e.Result;
 					loadDatalog = e.Log.ToString();
@@ -761,9 +761,10 @@ namespace SatTerm
 				}
 			};
 			Program.dataSerializer.TransactionCompleted += onTransactionCompleted;
-			Program.dataSerializer.RequestTransaction(command, responses, timeout, "abc");
-			// The blocking wait runs on a pool thread so the UI thread is not held. If no "abc"
-			// completion ever arrives, this never returns and the handler is never removed.
+			Program.dataSerializer.RequestTransaction(command, responses, timeout, "SendCommand");
+			// The blocking wait runs on a pool thread so the UI thread is not held. If no
+			// "SendCommand" completion ever arrives, this never returns and the handler is never
+			// removed.
 			await Task.Run(delegate
 			{
 				doneEvent.WaitOne();

@@ -527,29 +527,29 @@ namespace SatTerm
 			// seconds.". With no "\n", all three texts stay empty.
 			if (s.IndexOf("\n") != -1)
 			{
-				var array2 = Regex.Split(s, "\n");
+				var parts = Regex.Split(s, "\n");
 
-				for (int i = 0; i < (array2.Length); ++i)
+				for (int i = 0; i < (parts.Length); ++i)
 				{
 					if (i == 0)
 					{
-						lines = array2[0];
+						lines = parts[0];
 					}
 					if (i == 1)
 					{
-						tMessage = array2[1];
+						tMessage = parts[1];
 					}
 					if (i == 2)
 					{
-						tMessage2 = array2[2];
+						tMessage2 = parts[2];
 					}
 					if (i == 3)
 					{
-						tMessage2 = tMessage2 + array2[3];
+						tMessage2 = tMessage2 + parts[3];
 					}
 
 				}
-				if (array2.Length == 2)
+				if (parts.Length == 2)
 				{
 					tMessage2 = "";
 				}

@@ -864,17 +864,17 @@ namespace SatTerm
             {
                 if (CommonUsername != "U")  //Other Clients
                 {
-                    Ixretec.Nws.WebServiceProxy.DeviceConfigurationAgent temp1 = new Ixretec.Nws.WebServiceProxy.DeviceConfigurationAgent();
+                    DeviceConfigurationAgent ws = new DeviceConfigurationAgent();
 
                     authHeader = new Ixretec.Nws.WebServiceProxy.AuthHeader();
                     authHeader.Username = username;
                     authHeader.Password = pass;
-                    temp1.Authentication = authHeader;
-                    temp1.ServiceAddress = webIPAddress;
+                    ws.Authentication = authHeader;
+                    ws.ServiceAddress = webIPAddress;
                     try
                     {
                         // Any exception from the service counts as a failed clear.
-                        success =temp1.ClearAddressBook(imei);
+                        success =ws.ClearAddressBook(imei);
                     }
                     catch (Exception)
                     {
@@ -939,16 +939,16 @@ namespace SatTerm
 
                 if (CommonUsername != "U")  //Other Clients
                 {
-                    Ixretec.Nws.WebServiceProxy.DeviceConfigurationAgent temp1 = new Ixretec.Nws.WebServiceProxy.DeviceConfigurationAgent();
+                    DeviceConfigurationAgent ws = new DeviceConfigurationAgent();
 
                     authHeader = new Ixretec.Nws.WebServiceProxy.AuthHeader();
                     authHeader.Username = username;
                     authHeader.Password = pass;
-                    temp1.Authentication = authHeader;
-                    temp1.ServiceAddress = webIPAddress;
+                    ws.Authentication = authHeader;
+                    ws.ServiceAddress = webIPAddress;
                     try
                     {
-                        success = temp1.ClearCannedMessages(imei);
+                        success = ws.ClearCannedMessages(imei);
                     }
                     catch (Exception)
                     {
