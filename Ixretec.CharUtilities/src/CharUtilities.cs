@@ -70,7 +70,7 @@ namespace Ixretec.CharUtilities
         public static int CountSubstr(string str, string subStr)
         {
             int subStrLength = subStr.Length;
-            int numSubStrOccurences = 0;
+            int numSubStrOccurrences = 0;
             int startPos = 0;
             int foundPos = 0;
             while (true)
@@ -85,11 +85,11 @@ namespace Ixretec.CharUtilities
                     // Searching resumes after the whole match, so overlapping matches are not
                     // counted. "aaaa" with "aa" gives 2.
                     startPos = foundPos + subStrLength;
-                    numSubStrOccurences++;
+                    numSubStrOccurrences++;
                 }
             }
 
-            return numSubStrOccurences;
+            return numSubStrOccurrences;
         }
 
         public static string FilterBackSpace(string str)

@@ -113,7 +113,7 @@ namespace SatTerm
         private string ConfigFileString;
 
 
-        private string TempPassord = "";
+        private string TempPassword = "";
         private string cpass = "";
         private IxretecFile ixretec = new IxretecFile();
 
@@ -685,7 +685,7 @@ namespace SatTerm
                     Send_Button.Visible = false;
                     KZ_Button.Visible = false;
                     changeCOPassword_Button.Visible = false;
-                    TempPassord = origpw;
+                    TempPassword = origpw;
                     isfilesecure = isFileSecure;
                     // Each key box is masked unless its flag shows it was blanked and re-entered
                     // in plain text. The password box is emptied so the reveal check needs the
@@ -1657,7 +1657,7 @@ namespace SatTerm
             {
                 if (CryptoOfficerPassword_Edit.PasswordChar == '*')
                 {
-                    if (CryptoOfficerPassword_Edit.Text == TempPassord)
+                    if (CryptoOfficerPassword_Edit.Text == TempPassword)
                     {
                         // Clearing isfilesecure stops Backspace and Delete in the key boxes from
                         // blanking both boxes of a pair.

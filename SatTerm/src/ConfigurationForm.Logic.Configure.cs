@@ -444,18 +444,18 @@ namespace SatTerm
 		}
 		private string generateLockpin()
 		{
-			string strToSend = "AT^LOCKPIN='" + oldLockpin + "','" + newLocpin + "'";
+			string strToSend = "AT^LOCKPIN='" + oldLockpin + "','" + newLockpin + "'";
 			return strToSend;
 		}
 		/// <summary>
-		/// This follows the same rule as the ACL retry. It compares oldLockpin with newLocpin and
+		/// This follows the same rule as the ACL retry. It compares oldLockpin with newLockpin and
 		/// returns "1" when they are equal.
 		/// </summary>
 		private string generateLockpin_RetryNewpin()
 		{
-			if (oldLockpin != newLocpin)
+			if (oldLockpin != newLockpin)
 			{
-				string strToSend = "AT^LOCKPIN='" + newLocpin + "','" + newLocpin + "'";
+				string strToSend = "AT^LOCKPIN='" + newLockpin + "','" + newLockpin + "'";
 				return strToSend;
 			}
 			else

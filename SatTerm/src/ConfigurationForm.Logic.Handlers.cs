@@ -370,7 +370,7 @@ namespace SatTerm
 		/// </summary>
 		private void LockpinChange_Button_Click(object sender, EventArgs e)
 		{
-			ShowPasswordPinControl(new PasswordPinControl(4, "Lockpin", oldLockpin, newLocpin));
+			ShowPasswordPinControl(new PasswordPinControl(4, "Lockpin", oldLockpin, newLockpin));
 		}
 
 		private void CpassChange_Button_Click(object sender, EventArgs e)
@@ -385,7 +385,7 @@ namespace SatTerm
 				if (type == "Lockpin")
 				{
 					oldLockpin = oldValue;
-					LockPin_Edit.Text = newLocpin = newValue;
+					LockPin_Edit.Text = newLockpin = newValue;
 				}
 				else
 				{

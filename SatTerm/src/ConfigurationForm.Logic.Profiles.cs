@@ -1016,7 +1016,7 @@ namespace SatTerm
 		private int checkflagstatus()
 		{
 			bool acl = newAclpin == "" && !aclpinFlag;
-			bool lockpin = newLocpin == "" && !lockpinFlag;
+			bool lockpin = newLockpin == "" && !lockpinFlag;
 			bool cpass = newcpass == "" && !cpassFlag;
 			if (acl && lockpin && cpass) return 1;
 			if (acl && lockpin) return 4;

@@ -105,7 +105,7 @@ namespace SatTerm
 		// what the modem (or file) holds, "new" what is to be set.
 		private string oldAclpin = "", newAclpin = "";
 		private string oldcpass = "", newcpass = "";
-		private string oldLockpin = "", newLocpin = "";
+		private string oldLockpin = "", newLockpin = "";
 		// Set from a secure file, where a PIN is present but not shown.
 		private bool aclpinFlag = false, lockpinFlag = false, cpassFlag = false;
 		private string ACLSET_class = "A";
@@ -277,7 +277,7 @@ namespace SatTerm
 		public void PinsTaken()
 		{
 			oldcpass = newcpass;
-			oldLockpin = newLocpin;
+			oldLockpin = newLockpin;
 			oldAclpin = newAclpin;
 		}
 
@@ -300,7 +300,7 @@ namespace SatTerm
 				}
 				else if (kvp.Key.IndexOf("LOCKPIN") != -1)
 				{
-					oldLockpin = newLocpin = value;
+					oldLockpin = newLockpin = value;
 					LockPin_Edit.Text = value;
 				}
 				else if (kvp.Key.IndexOf("ACLPIN") != -1)

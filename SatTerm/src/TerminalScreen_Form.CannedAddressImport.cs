@@ -945,7 +945,7 @@ DataSerializer.TransactionCompletedEventArgs e)
 
                     // Only short codes below 256 go to the server. Larger codes are still written
                     // to the modem. The notice about them is shown once, and
-                    // LoadFrmfile_Addresbook keeps it from repeating.
+                    // LoadFrmfile_Addressbook keeps it from repeating.
                     if (CommonUsername != "U" && addressMessage.ShortCode<256)
                     {
                         try
@@ -963,10 +963,10 @@ DataSerializer.TransactionCompletedEventArgs e)
                     }//Not 'U'
                     else
                     {
-                        if (!LoadFrmfile_Addresbook && CommonUsername != "U" && addressMessage.ShortCode >= 256)
+                        if (!LoadFrmfile_Addressbook && CommonUsername != "U" && addressMessage.ShortCode >= 256)
                         {
                             MessageBox.Show("Addresses with Short Code greater than 256 cannot be uploaded to Server.", "Message");
-                            LoadFrmfile_Addresbook = true;
+                            LoadFrmfile_Addressbook = true;
                         }
                         success = true;
                     }//Or U
@@ -1130,7 +1130,7 @@ DataSerializer.TransactionCompletedEventArgs e)
             {
                 Program.dataSerializer.TransactionCompleted -= Program.DC.OnDataSerializerTransactionCompleted_OpenDiagnosticWindow;
                 Program.DC.Stop_Command();
-                TimoutMessageFromMainForm();
+                TimeoutMessageFromMainForm();
             }
             else
             {

@@ -33,7 +33,7 @@ namespace SatTerm
                 if (4 == (timesToKeepTryingConfiguration))
                 {
                     Program.dataSerializer.TransactionCompleted -= OnDataSerializerTransactionCompleted_OpenCannedMessage;
-                    TimoutMessageFromMainForm();
+                    TimeoutMessageFromMainForm();
                 }
                 else
                 {
@@ -256,7 +256,7 @@ namespace SatTerm
                 if (4 == (timesToKeepTryingConfiguration))
                 {
                     Program.dataSerializer.TransactionCompleted -= OnDataSerializerTransactionCompleted_OpenAddressBook;
-                    TimoutMessageFromMainForm();
+                    TimeoutMessageFromMainForm();
                 }
                 else
                 {
@@ -474,7 +474,7 @@ namespace SatTerm
                 if (4 == (timesToKeepTryingConfiguration))
                 {
                     Program.dataSerializer.TransactionCompleted -= OnDataSerializerTransactionCompleted_SendUserInfo;
-                    TimoutMessageFromMainForm();
+                    TimeoutMessageFromMainForm();
                 }
                 else
                 {

@@ -256,7 +256,7 @@ namespace SatTerm
         /// </summary>
         private void Clear_Flags()
         {
-            LoadFrmfile_Addresbook = false;
+            LoadFrmfile_Addressbook = false;
             IsCalloutOpen = false;
             IsDatawindowOpen = false;
             IsDataCountwindowOpen = false;

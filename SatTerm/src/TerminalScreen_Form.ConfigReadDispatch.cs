@@ -28,7 +28,7 @@ namespace SatTerm
 
             if (e.Result == -1)
             {
-                TimoutMessageFromMainForm();
+                TimeoutMessageFromMainForm();
                 return;
             }
 

@@ -568,7 +568,7 @@ namespace SatTerm
       {
        Program.dataSerializer.TransactionCompleted -= new DataSerializer.TransactionCompletedEventHandler(OnDataSerializerTransactionCompleted_ModemType);
 
-       TimoutMessageFromMainForm();
+       TimeoutMessageFromMainForm();
       }
       else
       {

@@ -42,7 +42,7 @@ namespace SatTerm
 				{
 					Closethread();
 					Program.dataSerializer.TransactionCompleted -= OnDataSerializerTransactionCompleted_DataLogSaveAll;
-					TimoutMessageFromMainForm();
+					TimeoutMessageFromMainForm();
 				}
 				else if (e.Result == 0)
 				{
@@ -540,7 +540,7 @@ namespace SatTerm
 			{
 				Program.dataSerializer.TransactionCompleted -= OnDataSerializerTransactionCompleted_DataLog;
 				Closethread();
-				TimoutMessageFromMainForm();
+				TimeoutMessageFromMainForm();
 			}
 
 			if (e.Result != 0)

@@ -30,7 +30,7 @@ namespace SatTerm
                         if (4 == timesToKeepTryingConfiguration)
                         {
                             Program.dataSerializer.TransactionCompleted -= new DataSerializer.TransactionCompletedEventHandler(OnDataSerializerTransactionCompleted_GeofenceLog);
-                            TimoutMessageFromMainForm();
+                            TimeoutMessageFromMainForm();
                         }
                         else
                         {
@@ -52,7 +52,7 @@ namespace SatTerm
                         if (4 == timesToKeepTryingConfiguration)
                         {
                             Program.dataSerializer.TransactionCompleted -= new DataSerializer.TransactionCompletedEventHandler(OnDataSerializerTransactionCompleted_GeofenceLog);
-                            TimoutMessageFromMainForm();
+                            TimeoutMessageFromMainForm();
                         }
                         else
                         {
@@ -295,7 +295,7 @@ namespace SatTerm
                         if (4 == timesToKeepTryingConfiguration)
                         {
                             Program.dataSerializer.TransactionCompleted -= new DataSerializer.TransactionCompletedEventHandler(OnDataSerializerTransactionCompleted_CallLog);
-                            TimoutMessageFromMainForm();
+                            TimeoutMessageFromMainForm();
                         }
                         else
                         {
@@ -430,7 +430,7 @@ namespace SatTerm
                 if (4 == timesToKeepTryingConfiguration)
                 {
                     Program.dataSerializer.TransactionCompleted -= new DataSerializer.TransactionCompletedEventHandler(OnDataSerializerTransactionCompleted_WaypointLog);
-                    TimoutMessageFromMainForm();
+                    TimeoutMessageFromMainForm();
                 }
                 else
                 {
@@ -581,7 +581,7 @@ namespace SatTerm
                 if (4 == timesToKeepTryingConfiguration)
                 {
                     Program.dataSerializer.TransactionCompleted -= new DataSerializer.TransactionCompletedEventHandler(OnDataSerializerTransactionCompleted_DataLogCount);
-                    TimoutMessageFromMainForm();
+                    TimeoutMessageFromMainForm();
                 }
                 else
                 {

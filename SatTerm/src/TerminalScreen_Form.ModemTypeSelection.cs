@@ -396,7 +396,7 @@ namespace SatTerm
             MessageBox.Show("Error from modem.", "Error");
         }
 
-		private void TimoutMessageFromMainForm()
+		private void TimeoutMessageFromMainForm()
 		{
 			Clear_Flags();
 			MessageBox.Show("Cound not communicate with modem.", "Error");

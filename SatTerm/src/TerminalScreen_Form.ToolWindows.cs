@@ -410,7 +410,7 @@ namespace SatTerm
                 ErrorMessageFromMainForm();
 
             if (e.Result == -1)
-                TimoutMessageFromMainForm();
+                TimeoutMessageFromMainForm();
 
 
             if (e.Result == 2 || e.Result == 3)
@@ -531,7 +531,7 @@ namespace SatTerm
                 {
                     case "open":
                         {
-                            TimoutMessageFromMainForm();
+                            TimeoutMessageFromMainForm();
                             Program.dataSerializer.TransactionCompleted -= OnDataSerializerTransactionCompleted_SBD;
                         }
                         break;
@@ -542,7 +542,7 @@ namespace SatTerm
                             // endings.
                             if (4 == timesToKeepTryingConfiguration)
                             {
-                                TimoutMessageFromMainForm();
+                                TimeoutMessageFromMainForm();
                                 Program.dataSerializer.TransactionCompleted -= OnDataSerializerTransactionCompleted_SBD;
                             }
                             else
@@ -573,7 +573,7 @@ namespace SatTerm
                 {
                     case "open":
                         {
-                            TimoutMessageFromMainForm();
+                            TimeoutMessageFromMainForm();
                             Program.dataSerializer.TransactionCompleted -= OnDataSerializerTransactionCompleted_SBD;
                         }
                         break;
@@ -782,7 +782,7 @@ namespace SatTerm
                             if (4 == timesToKeepTryingConfiguration)
                             {
                                 Program.dataSerializer.TransactionCompleted -= OnDataSerializerTransactionCompleted_IOPinWindow;
-                                TimoutMessageFromMainForm();
+                                TimeoutMessageFromMainForm();
                             }
                             else
                             {
@@ -1020,7 +1020,7 @@ namespace SatTerm
                 {
                     SMSMessageWindow.CTSHolding = false;
                 }
-                SMSMessageWindow.SetForceAllRelativeReceive(forceAllRelSMSTerninalsrc);
+                SMSMessageWindow.SetForceAllRelativeReceive(forceAllRelSMSTerminalScr);
                 SMSMessageWindow.OnUpdateText += addSMSMessageWindowText;
                 SMSMessageWindow.OnSMSMessageWindowClosed += RecordSMSMessageWindowClosed;
                 SMSMessageWindow.OnUpdateDisplayMessage += SMSMessageWindow_OnUpdateDisplayMessage;
@@ -1036,7 +1036,7 @@ namespace SatTerm
         public void RecordSMSMessageWindowClosed(Object parentForm, FormClosedEventArgs e, bool forceAllRelSMS)
         {
             // The last value chosen in the closing window is kept for the next one.
-            forceAllRelSMSTerninalsrc = forceAllRelSMS;
+            forceAllRelSMSTerminalScr = forceAllRelSMS;
             IsSMSWindowOpen = false;
             CommonAfterClosingWindow();
         }

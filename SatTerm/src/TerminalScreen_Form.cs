@@ -532,7 +532,7 @@ namespace SatTerm
 
         private bool IsSMSWindowOpen;
 
-        private bool forceAllRelSMSTerninalsrc = false;
+        private bool forceAllRelSMSTerminalScr = false;
 
         private ContextMenu copypaste;
 
@@ -571,7 +571,7 @@ namespace SatTerm
         /// </summary>
         private int ShtCode_Counter = 999;
 
-        private bool LoadFrmfile_Addresbook;
+        private bool LoadFrmfile_Addressbook;
 
         /// <summary>
         /// This holds the designer's component container. It stays null until InitializeComponent
