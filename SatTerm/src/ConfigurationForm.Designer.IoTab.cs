@@ -48,11 +48,11 @@ namespace SatTerm
             this.S2_3GComboBox.FormattingEnabled = true;
             this.S2_3GComboBox.Items.AddRange(new object[5]
             {
-                (object) "General Input",
-                (object) "Emergency",
-                (object) "Test",
-                (object) "Standard Output",
-                (object) "Emergency Output"
+                "General Input",
+                "Emergency",
+                "Test",
+                "Standard Output",
+                "Emergency Output"
             });
             this.S2_3GComboBox.Location = new System.Drawing.Point(31, 10);
             this.S2_3GComboBox.Name = "S2_3GComboBox";
@@ -244,11 +244,11 @@ namespace SatTerm
             this.S1_3GComboBox.FormattingEnabled = true;
             this.S1_3GComboBox.Items.AddRange(new object[5]
             {
-                (object) "General Input",
-                (object) "Emergency",
-                (object) "Test",
-                (object) "Standard Output",
-                (object) "Emergency Output"
+                "General Input",
+                "Emergency",
+                "Test",
+                "Standard Output",
+                "Emergency Output"
             });
             this.S1_3GComboBox.Location = new System.Drawing.Point(31, 10);
             this.S1_3GComboBox.Name = "S1_3GComboBox";
@@ -440,9 +440,9 @@ namespace SatTerm
             this.S0_3GComboBox.FormattingEnabled = true;
             this.S0_3GComboBox.Items.AddRange(new object[3]
             {
-                (object) "General Input",
-                (object) "Emergency",
-                (object) "Test"
+                "General Input",
+                "Emergency",
+                "Test"
             });
             this.S0_3GComboBox.Location = new System.Drawing.Point(31, 10);
             this.S0_3GComboBox.Name = "S0_3GComboBox";
@@ -611,9 +611,9 @@ namespace SatTerm
             this.S3_ComboBox.FormattingEnabled = true;
             this.S3_ComboBox.Items.AddRange(new object[3]
             {
-                (object) "General Input",
-                (object) "Emergency",
-                (object) "Test"
+                "General Input",
+                "Emergency",
+                "Test"
             });
             this.S3_ComboBox.Location = new System.Drawing.Point(31, 10);
             this.S3_ComboBox.Name = "S3_ComboBox";
@@ -731,9 +731,9 @@ namespace SatTerm
             this.S1_ComboBox.FormattingEnabled = true;
             this.S1_ComboBox.Items.AddRange(new object[3]
             {
-                (object) "General Input",
-                (object) "Emergency",
-                (object) "Test"
+                "General Input",
+                "Emergency",
+                "Test"
             });
             this.S1_ComboBox.Location = new System.Drawing.Point(31, 10);
             this.S1_ComboBox.Name = "S1_ComboBox";
@@ -851,9 +851,9 @@ namespace SatTerm
             this.S2_ComboBox.FormattingEnabled = true;
             this.S2_ComboBox.Items.AddRange(new object[3]
             {
-                (object) "General Input",
-                (object) "Emergency",
-                (object) "Test"
+                "General Input",
+                "Emergency",
+                "Test"
             });
             this.S2_ComboBox.Location = new System.Drawing.Point(31, 10);
             this.S2_ComboBox.Name = "S2_ComboBox";
@@ -971,9 +971,9 @@ namespace SatTerm
             this.S0_ComboBox.FormattingEnabled = true;
             this.S0_ComboBox.Items.AddRange(new object[3]
             {
-                (object) "General Input",
-                (object) "Emergency",
-                (object) "Test"
+                "General Input",
+                "Emergency",
+                "Test"
             });
             this.S0_ComboBox.Location = new System.Drawing.Point(31, 10);
             this.S0_ComboBox.Name = "S0_ComboBox";

@@ -386,8 +386,7 @@ namespace SatTerm
 		/// </summary>
 		private string generateAclset()
 		{
-			string strToSend = "AT^ACLSET=\"" + ACLSET_class + "\",'" + newAclpin + "'";
-			return strToSend;
+			return "AT^ACLSET=\"" + ACLSET_class + "\",'" + newAclpin + "'";
 		}
 		/// <summary>
 		/// The PIN values are wrapped in single quotes with no escaping, so a quote typed into a
@@ -396,8 +395,7 @@ namespace SatTerm
 		/// </summary>
 		private string generateAclpin()
 		{
-			string strToSend = "AT^ACLPIN='" + oldAclpin + "','" + newAclpin + "'";
-			return strToSend;
+			return "AT^ACLPIN='" + oldAclpin + "','" + newAclpin + "'";
 		}
 		/// <summary>
 		/// This retries with the new PIN as both old and new values, for a device that already took
@@ -408,8 +406,7 @@ namespace SatTerm
 		{
 			if (oldAclpin != newAclpin)
 			{
-				string strToSend = "AT^ACLPIN='" + newAclpin + "','" + newAclpin + "'";
-				return strToSend;
+				return "AT^ACLPIN='" + newAclpin + "','" + newAclpin + "'";
 			}
 			else
 			{
@@ -422,8 +419,7 @@ namespace SatTerm
 
 		private string generateCpass()
 		{
-			string strToSend = "AT^CPASS='" + oldcpass + "','" + newcpass + "'";
-			return strToSend;
+			return "AT^CPASS='" + oldcpass + "','" + newcpass + "'";
 		}
 		/// <summary>
 		/// This follows the same rule as the ACL retry. When the password is unchanged the result
@@ -433,8 +429,7 @@ namespace SatTerm
 		{
 			if (oldcpass != newcpass)
 			{
-				string strToSend = "AT^CPASS='" + newcpass + "','" + newcpass + "'";
-				return strToSend;
+				return "AT^CPASS='" + newcpass + "','" + newcpass + "'";
 			}
 			else
 			{
@@ -444,8 +439,7 @@ namespace SatTerm
 		}
 		private string generateLockpin()
 		{
-			string strToSend = "AT^LOCKPIN='" + oldLockpin + "','" + newLockpin + "'";
-			return strToSend;
+			return "AT^LOCKPIN='" + oldLockpin + "','" + newLockpin + "'";
 		}
 		/// <summary>
 		/// This follows the same rule as the ACL retry. It compares oldLockpin with newLockpin and
@@ -455,8 +449,7 @@ namespace SatTerm
 		{
 			if (oldLockpin != newLockpin)
 			{
-				string strToSend = "AT^LOCKPIN='" + newLockpin + "','" + newLockpin + "'";
-				return strToSend;
+				return "AT^LOCKPIN='" + newLockpin + "','" + newLockpin + "'";
 			}
 			else
 			{
@@ -470,8 +463,7 @@ namespace SatTerm
 		/// </summary>
 		private string generateEnd()
 		{
-			string strToSend = "&W0,'" + newcpass + "'&W1,'" + newcpass + "'";
-			return strToSend;
+			return "&W0,'" + newcpass + "'&W1,'" + newcpass + "'";
 		}
 
 
@@ -480,8 +472,7 @@ namespace SatTerm
 		/// </summary>
 		private string generateEndEnc()
 		{
-			string strToSend = "&W0,'" + newcpass + "'&W1,'" + newcpass + "'";
-			return strToSend;
+			return "&W0,'" + newcpass + "'&W1,'" + newcpass + "'";
 		}
 
 		/// <summary>
@@ -492,13 +483,11 @@ namespace SatTerm
 		{
 			if (S2_7Flag == false && S0_1Flag == true)
 			{
-				string strToSend = "&WT" + s;
-				return strToSend;
+				return "&WT" + s;
 			}
 			else
 			{
-				string strToSend = "&W" + s;
-				return strToSend;
+				return "&W" + s;
 			}
 
 

@@ -423,8 +423,7 @@ namespace SatTerm
 		//Encryption Check
 		public bool UpdateConfiginProgressFlag()
 		{
-			bool encryptToSet = Program.configuration.ConfiginProgress;
-			return encryptToSet;
+			return Program.configuration.ConfiginProgress;
 		}
 		//Open a 10 second timer.
 		public void Open10secTimer()

@@ -598,7 +598,7 @@ namespace SatTerm
             Program.DisplayViewMessage.progressBar1.Style = ProgressBarStyle.Marquee;
             Program.DisplayViewMessage.progressBar1.Maximum = 100;
             Program.DisplayViewMessage.progressBar1.Visible = true;
-            Program.DisplayViewMessage.progressBar1.Location = new System.Drawing.Point((int)(12.00), (int)(71.00));
+            Program.DisplayViewMessage.progressBar1.Location = new System.Drawing.Point(12, 71);
             Program.DisplayViewMessage.OK_Button.Visible = false;
             Program.DisplayViewMessage.Time_Label.Visible = false;
             Program.DisplayViewMessage.SetCaption("Please Wait");
