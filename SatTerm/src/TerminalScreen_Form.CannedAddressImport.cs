@@ -946,7 +946,7 @@ DataSerializer.TransactionCompletedEventArgs e)
                     // Only short codes below 256 go to the server. Larger codes are still written
                     // to the modem. The notice about them is shown once, and
                     // LoadFrmfile_Addressbook keeps it from repeating.
-                    if (CommonUsername != "U" && addressMessage.ShortCode<256)
+                    if (CommonUsername != "U" && addressMessage.ShortCode < AddressForm.ServerShortCodeLimit)
                     {
                         try
                         {
@@ -963,7 +963,7 @@ DataSerializer.TransactionCompletedEventArgs e)
                     }//Not 'U'
                     else
                     {
-                        if (!LoadFrmfile_Addressbook && CommonUsername != "U" && addressMessage.ShortCode >= 256)
+                        if (!LoadFrmfile_Addressbook && CommonUsername != "U" && addressMessage.ShortCode >= AddressForm.ServerShortCodeLimit)
                         {
                             MessageBox.Show("Addresses with Short Code greater than 256 cannot be uploaded to Server.", "Message");
                             LoadFrmfile_Addressbook = true;
@@ -1126,7 +1126,7 @@ DataSerializer.TransactionCompletedEventArgs e)
         /// </summary>
         public void error2()
         {
-            if (timesToKeepTryingConfiguration == 4)
+            if (timesToKeepTryingConfiguration == (int)TERMINAL_FORM_CONSTANTS.MAX_TIMES_TO_SEND)
             {
                 Program.dataSerializer.TransactionCompleted -= Program.DC.OnDataSerializerTransactionCompleted_OpenDiagnosticWindow;
                 Program.DC.Stop_Command();

@@ -564,7 +564,7 @@ namespace SatTerm
      {
       // The counter is incremented before each retry, so the handler gives up on the eleventh
       // timeout.
-      if (10 == timesToKeepTryingConfiguration)
+      if ((int)TERMINAL_FORM_CONSTANTS.MAX_TIMES_TO_SEND_CONFIGURATION == timesToKeepTryingConfiguration)
       {
        Program.dataSerializer.TransactionCompleted -= new DataSerializer.TransactionCompletedEventHandler(OnDataSerializerTransactionCompleted_ModemType);
 

@@ -536,7 +536,7 @@ namespace SatTerm
 
 			// A timeout is reported only when timesToKeepTryingConfiguration is 4. Otherwise this
 			// handler stays subscribed, and no other branch runs for a non-zero result.
-			if (e.Result == -1 && 4 == timesToKeepTryingConfiguration)
+			if (e.Result == -1 && (int)TERMINAL_FORM_CONSTANTS.MAX_TIMES_TO_SEND == timesToKeepTryingConfiguration)
 			{
 				Program.dataSerializer.TransactionCompleted -= OnDataSerializerTransactionCompleted_DataLog;
 				Closethread();

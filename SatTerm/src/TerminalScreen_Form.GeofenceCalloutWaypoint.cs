@@ -27,7 +27,7 @@ namespace SatTerm
                     case "Command_Mode":
                         // Retries are counted from zero, so a timeout is reported on the fifth
                         // timeout: the first try plus four retries.
-                        if (4 == timesToKeepTryingConfiguration)
+                        if ((int)TERMINAL_FORM_CONSTANTS.MAX_TIMES_TO_SEND == timesToKeepTryingConfiguration)
                         {
                             Program.dataSerializer.TransactionCompleted -= new DataSerializer.TransactionCompletedEventHandler(OnDataSerializerTransactionCompleted_GeofenceLog);
                             TimeoutMessageFromMainForm();
@@ -49,7 +49,7 @@ namespace SatTerm
                         break;
 
                     case "ATI3":
-                        if (4 == timesToKeepTryingConfiguration)
+                        if ((int)TERMINAL_FORM_CONSTANTS.MAX_TIMES_TO_SEND == timesToKeepTryingConfiguration)
                         {
                             Program.dataSerializer.TransactionCompleted -= new DataSerializer.TransactionCompletedEventHandler(OnDataSerializerTransactionCompleted_GeofenceLog);
                             TimeoutMessageFromMainForm();
@@ -292,7 +292,7 @@ namespace SatTerm
                 {
                     
                     case "ATI3":
-                        if (4 == timesToKeepTryingConfiguration)
+                        if ((int)TERMINAL_FORM_CONSTANTS.MAX_TIMES_TO_SEND == timesToKeepTryingConfiguration)
                         {
                             Program.dataSerializer.TransactionCompleted -= new DataSerializer.TransactionCompletedEventHandler(OnDataSerializerTransactionCompleted_CallLog);
                             TimeoutMessageFromMainForm();
@@ -427,7 +427,7 @@ namespace SatTerm
             }
             else if (e.Result == -1) //time out
             {
-                if (4 == timesToKeepTryingConfiguration)
+                if ((int)TERMINAL_FORM_CONSTANTS.MAX_TIMES_TO_SEND == timesToKeepTryingConfiguration)
                 {
                     Program.dataSerializer.TransactionCompleted -= new DataSerializer.TransactionCompletedEventHandler(OnDataSerializerTransactionCompleted_WaypointLog);
                     TimeoutMessageFromMainForm();
@@ -578,7 +578,7 @@ namespace SatTerm
             }
             else if (e.Result == -1)  //time out
             {
-                if (4 == timesToKeepTryingConfiguration)
+                if ((int)TERMINAL_FORM_CONSTANTS.MAX_TIMES_TO_SEND == timesToKeepTryingConfiguration)
                 {
                     Program.dataSerializer.TransactionCompleted -= new DataSerializer.TransactionCompletedEventHandler(OnDataSerializerTransactionCompleted_DataLogCount);
                     TimeoutMessageFromMainForm();

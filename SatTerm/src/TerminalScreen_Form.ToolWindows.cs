@@ -540,7 +540,7 @@ namespace SatTerm
                             // The handler retries "ATI3" up to four times after the first timeout.
                             // Later retries drop the command-mode replies from the accepted
                             // endings.
-                            if (4 == timesToKeepTryingConfiguration)
+                            if ((int)TERMINAL_FORM_CONSTANTS.MAX_TIMES_TO_SEND == timesToKeepTryingConfiguration)
                             {
                                 TimeoutMessageFromMainForm();
                                 Program.dataSerializer.TransactionCompleted -= OnDataSerializerTransactionCompleted_SBD;
@@ -779,7 +779,7 @@ namespace SatTerm
                             // The handler retries up to four times after the first "Topen"
                             // timeout. The counter is reset to 0 each time the flow starts in
                             // PinIO_Shortcut.
-                            if (4 == timesToKeepTryingConfiguration)
+                            if ((int)TERMINAL_FORM_CONSTANTS.MAX_TIMES_TO_SEND == timesToKeepTryingConfiguration)
                             {
                                 Program.dataSerializer.TransactionCompleted -= OnDataSerializerTransactionCompleted_IOPinWindow;
                                 TimeoutMessageFromMainForm();
