@@ -9,9 +9,6 @@ namespace Ixretec.ModemDetails
     public class Modem_LBTAutodialer
     {
 
-        // List of all The AT Commands and their cooresponding values: 
-        private static Dictionary<string, Dictionary<string, string>> ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
-
         // Structure for Setting Options 
         class SettingOptions
         {

@@ -11,8 +11,7 @@ namespace Ixretec.ModemDetails
 
         public Dictionary<string, Dictionary<string, string>> GetATCommandList(string WholeStr)
         {
-            // This local hides the static field, so each call builds and returns its own
-            // dictionary.
+            // Each call builds and returns its own dictionary.
             Dictionary<string, Dictionary<string, string>> ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
             int indexToStartAtCommand = 0;
             string trackingAtCommands = string.Empty;
@@ -37,8 +36,7 @@ namespace Ixretec.ModemDetails
 
         public Dictionary<string, Dictionary<string, string>> RetriveATCommandList(string s)
         {
-            // This local hides the static field, so each call builds and returns its own
-            // dictionary.
+            // Each call builds and returns its own dictionary.
             Dictionary<string, Dictionary<string, string>> ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
             Dictionary<string, string> AtCommandDictionary = new Dictionary<string, string>();
             Dictionary<string, string> ReadCommandDictionary = new Dictionary<string, string>();
@@ -136,8 +134,6 @@ namespace Ixretec.ModemDetails
            TrackingProfile5 =
            new string[] { "^RMF" };
         private Dictionary<string, string> Encryptioncommand = new Dictionary<string, string>();
-
-        private static Dictionary<string, Dictionary<string, string>> ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
         private class SettingOptions
         {
             public SettingOptions(string commandName, string functionName)

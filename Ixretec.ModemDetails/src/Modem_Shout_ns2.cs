@@ -19,8 +19,7 @@ namespace Ixretec.ModemDetails
         {
             Dictionary<string, string> inputlist = new Dictionary<string, string>();
             int LengthStart = 0;
-            // This local dictionary hides the static field of the same name, so each call returns
-            // a new dictionary that a later parse does not clear or refill.
+            // Each call returns a new dictionary, which a later parse does not clear or refill.
             Dictionary<string, Dictionary<string, string>> ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
             //Y Command
             string response = ProcessingData.ToDecodeAtCommand("\r\n", "ACTIVE PROFILE:\r\n\r\n", false, WholeStr, ref LengthStart);
@@ -131,8 +130,6 @@ namespace Ixretec.ModemDetails
 
         #endregion PrivateProperties
 
-        private static Dictionary<string, Dictionary<string, string>> ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
-
         #region Set Commands OPTIONS
 
         class SettingOptions
@@ -158,9 +155,8 @@ namespace Ixretec.ModemDetails
         /// </summary>
         public Dictionary<string, Dictionary<string, string>> RetriveATCommandList_Shoutnano100_1_0_0(string s)
         {
-            // This local dictionary hides the static field of the same name, so a saved-file parse
-            // never touches the result of GetATCommandListShoutnano100_1_0_0 and returns a new
-            // dictionary on each call.
+            // A saved-file parse never touches the result of GetATCommandListShoutnano100_1_0_0 and
+            // returns a new dictionary on each call.
             Dictionary<string, Dictionary<string, string>> ListofDictionary_AtCommands = new Dictionary<string, Dictionary<string, string>>();
             Dictionary<string, string> outputlist = new Dictionary<string, string>();
             Dictionary<string, string> inputlist = new Dictionary<string, string>();
