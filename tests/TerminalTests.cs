@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
@@ -93,7 +94,12 @@ namespace SatTerm.Tests
                 var dismiss = new System.Windows.Forms.Timer { Interval = 100 };
                 dismiss.Tick += (s, e) =>
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    List<Form> boxes;
+                    // A form of another thread (the splash) may come or go while the list is read;
+                    // the next tick reads it again.
+                    try { boxes = Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList(); }
+                    catch (InvalidOperationException) { return; }
+                    foreach (Form f in boxes)
                     {
                         messages.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
                         f.Controls.OfType<Button>().First().PerformClick();
