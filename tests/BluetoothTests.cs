@@ -66,6 +66,9 @@ namespace SatTerm.Tests
                     ChooseBluetooth(main, "SHOUT keyed", "0000");
                     Assert.Equal("Disconnected", main.DisconnectStatus_Text.Text);
                     Assert.Equal("Please pair Bluetooth device.", Program.DisplayViewMessage.T1_Textbox.Text);
+                    // Paired from a thread without a synchronization context, the PIN still reaches the device.
+                    IBluetoothLEDeviceInfo keyed = Program.BluetoothLEDeviceWatcher.UnpairedDevices.Single(d => d.Name == "SHOUT keyed");
+                    Assert.Equal(BluetoothPairingResult.Failed, Task.Run(() => keyed.PairAsync(pin => Task.FromResult(true))).Result);
                     ChooseBluetooth(main, "SHOUT keyed", "1234");
                     Assert.Equal("Current BT Connection: SHOUT keyed", Get<Label>(main, "Usb_TextBox").Text);
                     listener.AcceptTcpClient().Close();

@@ -274,23 +274,32 @@ namespace SatTerm.Tests
         }
 
         /// <summary>
-        /// Configure from File over USB with only the device in use ticked: the modem is
-        /// identified, the file chosen in the dialog is written to it, and the run ends with the
-        /// results window and the main window's menus given back.
+        /// Configure from File over USB with the device in use and a device since unplugged
+        /// ticked: the modem is identified, the file chosen in the dialog is written to it, the
+        /// unplugged one is passed over, and the run ends with the results window and the main
+        /// window's menus given back.
         /// </summary>
         [Fact]
         public void ConfigureFromFileOverUsbConfiguresTheDeviceInUseAndGivesBackTheMenus()
         {
             TerminalScreen_Form main = Program.terminalScreenForm;
             Action<string, object> set = (field, value) => typeof(TerminalScreen_Form).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, value);
-            File.WriteAllText("usb-devices.txt", "USB9|SHOUT ts\n");
-            try
+            Action<string> devices = list =>
             {
-                set("deviceMonitor", new IxretecUsbDeviceMonitor());
-            }
-            finally
+                File.WriteAllText("usb-devices.txt", list);
+                try
+                {
+                    set("deviceMonitor", new IxretecUsbDeviceMonitor());
+                }
+                finally
+                {
+                    File.Delete("usb-devices.txt");
+                }
+            };
+            devices("USB9|SHOUT ts\nUSB8|SHOUT gone\n");
+            if (Program.PortPropertiesForm == null)
             {
-                File.Delete("usb-devices.txt");
+                Program.PortPropertiesForm = new PortPropertiesForm();
             }
             // The file dialog opens in the program's Configure folder for the model; a missing one
             // makes Mono's dialog fall back to a folder that may not exist either, and stop there.
@@ -303,8 +312,14 @@ namespace SatTerm.Tests
             main.Com_Port = "USB";
             typeof(TerminalScreen_Form).GetMethod("configureFromFileToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { main, EventArgs.Empty });
             sent.Clear();
-            // The device in use is ticked to begin with.
-            Application.OpenForms.OfType<MultipleUSBForm>().Single().Open_Button.PerformClick();
+            // The device in use is ticked to begin with; the other one, ticked too, is unplugged,
+            // and the same file is to serve both.
+            MultipleUSBForm units = Application.OpenForms.OfType<MultipleUSBForm>().Single();
+            Func<string, object> part = name => typeof(MultipleUSBForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(units);
+            ((CheckedListBox)part("devices_CheckedListBox")).SetItemChecked(1, true);
+            ((CheckBox)part("sameFile_CheckBox")).Checked = true;
+            devices("USB9|SHOUT ts\n");
+            units.Open_Button.PerformClick();
 
             // The file dialog is answered with the file; the modem then takes what is written.
             FileDialog dialog = (FileDialog)typeof(TerminalScreen_Form).GetField("Configure_OpenFileDialog", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
@@ -326,6 +341,42 @@ namespace SatTerm.Tests
             results.Close();
             Assert.Equal(new[] { "SHOUT ts", "Successful" }, new[] { row.Text, row.SubItems[1].Text });
             Assert.True(main.menuStrip1.Enabled);
+        }
+
+        /// <summary>
+        /// Edit Configuration File opens the window for the model that the file's first line
+        /// names, a secure file's too, with the file's settings.
+        /// </summary>
+        [Fact]
+        public void EditConfigurationFileOpensTheWindowForTheFilesModel()
+        {
+            TerminalScreen_Form main = Program.terminalScreenForm;
+            Program.configuration = new ConfigurationForm();
+            FileDialog dialog = (FileDialog)typeof(TerminalScreen_Form).GetField("Configure_OpenFileDialog", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+            dialog.FileName = Path.GetTempFileName();
+            Action<byte[]> edit = file =>
+            {
+                File.WriteAllBytes(dialog.FileName, file);
+                Program.EditConfigFileFlg = true;
+                typeof(TerminalScreen_Form).GetMethod("Configure_OpenFileDialog_FileOk", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { main, new System.ComponentModel.CancelEventArgs() });
+            };
+            try
+            {
+                // A Bluetooth power setting without a comma has no power time.
+                edit(Encoding.UTF8.GetBytes("SHOUT ns V1_1\r\nAT^MSB=0^BTPWR=1^DLTRK=0&W0\r\nFalse\r\n"));
+                Assert.Equal(45, Program.configuration.ModemVerToProcess);
+                Assert.False(Control<bool>(Program.configuration, "BTPowerWithTime"));
+                Program.configuration.Close();
+
+                edit(SecureConfigCodec.Encode("SHOUT ts V1_0\r\nAT^TBR=45.0^TTKT=5^CAL=0&W0\r\nFalse\r\n", "SNCF_PASSWORD_PLACEHOLDER"));
+                Assert.Equal(16, Program.configuration.ModemVerToProcess);
+                Assert.Equal("45.0", Program.configuration.TBRNormal);
+                Program.configuration.Close();
+            }
+            finally
+            {
+                File.Delete(dialog.FileName);
+            }
         }
 
         [Fact]

@@ -17,6 +17,11 @@ namespace SatTerm.Tests
             f.setTBRString("45");
             Assert.True(f.tbrMinutes_RadioButton.Checked);
             Assert.Equal("45.0", f.getTBRString());
+            // A DGS interval may run to 64800 min, in Minutes mode too.
+            f = new TBR_Frame { DGS_Flg = true };
+            f.setTBRString("12000");
+            f.tbrMinutes_RadioButton.Checked = true;
+            Assert.Equal(12000, f.tbrJustMinutes_CSpinEdit.Value);
         }
 
         [Fact]

@@ -61,6 +61,10 @@ namespace SatTerm.Tests
             help.Read_Button.PerformClick();
             help.Test_Button.PerformClick();
             Assert.Equal(new[] { "AT^TBR=30.5\r", "AT^TBR=0\r", "AT^TBR?\r", "AT^TBR=?\r" }, link.Written);
+            // An entry without a read form offers no Read, which would send the last entry's.
+            typeof(TerminalScreen_Form).GetMethod("NmeaPanav08_Button_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(main, new object[] { main, EventArgs.Empty });
+            Assert.False(help.Read_Button.Visible);
 
             // The next entry starts from a clean window: only its own inputs show.
             main.ATGSNB_Function();

@@ -30,6 +30,7 @@ namespace SatTerm.Tests
             Assert.Equal(3, CharUtilities.UpdateNumberForNumberToDialRange(ref s));
             Assert.Equal("+123", s);
             Assert.Equal(2, CharUtilities.CountSubstr("ATAT+", "AT"));
+            Assert.Equal("a\\\\\\\"b", CharUtilities.UpdateForQuotes("a\\\"b"));
         }
     }
 }

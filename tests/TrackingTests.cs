@@ -234,7 +234,8 @@ namespace SatTerm.Tests
                 foreach (string id in new[] { "7", "8" })
                 {
                     modem.Written.Clear();
-                    Program.sm.SetImageList(new Dictionary<short, string> { { 0, "icon" } });
+                    // The second list names no icon: the picture given is still sent once.
+                    Program.sm.SetImageList(id == "7" ? new Dictionary<short, string> { { 0, "icon" } } : new Dictionary<short, string>());
                     Program.sm.Imagetosend(new Bitmap(2, 2));
                     Program.sm.Start();
                     modem.Pump();
@@ -244,6 +245,17 @@ namespace SatTerm.Tests
                     Assert.Equal(4, modem.Written.Count(w => w.Length == 2));
                     Assert.Equal("Icon ID: " + id, Find<Label>(geo, "Icon_Label").Text);
                 }
+                // An OK without an id stops the upload once, not again on later replies.
+                int stops = 0;
+                StateMachine.AbruptStopEventCompletHandler count = (s, e) => stops++;
+                Program.sm.AbruptStopCompleteUpdated += count;
+                Program.sm.Start();
+                modem.Pump();
+                Program.sm.geofenceIconLoader("\r\nREADY\r\n");
+                Program.sm.geofenceIconLoader("\r\nOK\r\n");
+                Program.sm.geofenceIconLoader("\r\nRING\r\n");
+                Program.sm.AbruptStopCompleteUpdated -= count;
+                Assert.Equal(1, stops);
                 geo.Close();
                 Assert.True(main.UpdateTerminalScr && main.checkToOpenForm());
             });

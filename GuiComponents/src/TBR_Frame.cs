@@ -392,11 +392,11 @@ namespace GuiComponents
 					//to recalculate in min.
 					max = (tbrHours_CSinEdit.Value * 60) + tbrMinutes_CSpinEdit.Value;
 
-					// The total comes from the hours and minutes pair and is capped at 10080, e.g.
+					// The total comes from the hours and minutes pair and is capped at 64800, e.g.
 					// 2 h 30 min gives 150.
-					if (max > 10080)
+					if (max > 64800)
 					{
-						tbrJustMinutes_CSpinEdit.Value = 10080;
+						tbrJustMinutes_CSpinEdit.Value = 64800;
 					}
 					else
 					{

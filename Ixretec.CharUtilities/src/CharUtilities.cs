@@ -209,8 +209,8 @@ namespace Ixretec.CharUtilities
         ///  For example:
         ///          {"profileName":"SIP Office (North America) 01",
         ///  "statusSummary":
-        ///  If the normal string has double quotes within it,
-        ///  then those double quotes need to be escaped using a backslash
+        ///  If the normal string has double quotes or backslashes within it,
+        ///  then those need to be escaped using a backslash
         /// </summary>
         public static string UpdateForQuotes(string s)
         {
@@ -221,9 +221,13 @@ namespace Ixretec.CharUtilities
            {
                 if (s[i] == '"')
                 {
-                    // Each double quote is replaced by a backslash followed by the quote. Other
-                    // characters are copied unchanged.
+                    // Each double quote is replaced by a backslash followed by the quote, and each
+                    // backslash by two. Other characters are copied unchanged.
                     ss += "\\\"";
+                }
+                else if (s[i] == '\\')
+                {
+                    ss += "\\\\";
                 }
                 else
                 {

@@ -141,8 +141,8 @@ namespace SatTerm
             // picture and its size.
             imageFile = new Bitmap(imageSend);
             // Produces text such as AT^LOADICON=0,32,32 followed by a carriage return, meaning
-            // index, width and height. The index then moves on and is later compared with the
-            // image list count.
+            // index, width and height. The index then moves on, and the upload ends once it
+            // reaches the image list count.
             command = string.Format("{0}={1},{2},{3}\r", this.command, imageIndex, imageFile.Width, imageFile.Height);
             imageIndex++;
 
@@ -296,12 +296,16 @@ namespace SatTerm
                             // If IMAGEID is not found in response or it comes after OK, report abrupt stop.
                             if (dataFromRead.IndexOf("IMAGEID ") == -1 || dataFromRead.IndexOf("IMAGEID ") > dataFromRead.IndexOf("OK"))
                             {
+                                // The OK is taken off the buffer and the upload ends, so later reads
+                                // do not report the stop again.
+                                dataFromRead = dataFromRead.Substring(index + "OK\r\n".Length);
+                                this.iconState = IconLoadState.Initial;
                                 AbruptStopCompleteUpdated?.Invoke(this, null);
                             }
                             else
                             {
                                 // When Reaching the last block
-                                if(imageList.Count == imageIndex)
+                                if(imageIndex >= imageList.Count)
                                 {
                                     this.iconState = IconLoadState.Initial;
 

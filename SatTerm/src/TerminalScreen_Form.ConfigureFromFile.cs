@@ -23,13 +23,14 @@ namespace SatTerm
 
         if (Program.EditConfigFileFlg)
         {
-            // For a .sncf file the whole file is decoded and ncfTest stays empty, so none of the
-            // header checks below match. ModemVer then keeps whatever value it held before this
-            // call.
+            // A .sncf file is decoded first; its text then splits into the header line and the
+            // command lines as a plain file does.
             byte[] bytes = File.ReadAllBytes(Configure_OpenFileDialog.FileName);
             if (SecureConfigCodec.IsSecure(bytes))    //check for sncf format - 
             {
-                contentsOfFile = SecureConfigCodec.DecodeAsString(bytes, sncfPassword);
+                var decoded = new StringReader(SecureConfigCodec.DecodeAsString(bytes, sncfPassword));
+                ncfTest = decoded.ReadLine() ?? "";
+                contentsOfFile = decoded.ReadToEnd();
                 secure = true;
             }
             else
@@ -301,11 +302,12 @@ namespace SatTerm
          if (contentsOfFile.Contains("^BTPWR"))
          {
           // The search finds the first "BTPWR" and checks whether a comma comes before the next
-          // '^'. If there is no later '^', ind1 is -1 and the flag is set false.
+          // '^'. If there is no later comma or no later '^', the flag is set false.
           int ind = contentsOfFile.IndexOf("BTPWR");
 
           int ind1 = contentsOfFile.IndexOf("^", ind);
-          if (contentsOfFile.IndexOf(",", ind) < ind1)
+          int comma = contentsOfFile.IndexOf(",", ind);
+          if (comma != -1 && comma < ind1)
           {
            Program.configuration.UpdateBtpowerFlag(true);
           }

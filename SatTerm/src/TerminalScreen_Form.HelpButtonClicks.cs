@@ -200,7 +200,8 @@ namespace SatTerm
 
             address = ATcommand_Path + @"\ATcarrThreshold.html";
             Program.ATHelpForm.Send_Button.Visible = true;
-            Program.ATHelpForm.Read_Button.Visible = true;
+            // $PANAV,08 has no read form, so Read stays hidden.
+            Program.ATHelpForm.Read_Button.Visible = false;
             Program.ATHelpForm.ATn_Label.Visible = true;
             Program.ATHelpForm.ATValue_NumericUpDown.Visible = true;
             Program.ATHelpForm.ATValue_NumericUpDown.Maximum = 1;

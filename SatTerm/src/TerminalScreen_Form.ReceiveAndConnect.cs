@@ -595,7 +595,8 @@ namespace SatTerm
         /// <summary>
         /// If the unit now in use is in the list, it is removed and configured first. Otherwise,
         /// the first listed product found among the USB devices is connected and configured, and
-        /// removed from the list. Any exception ends the run silently.
+        /// removed from the list; when none can be connected, the run ends. Any exception ends
+        /// the run silently.
         /// </summary>
         public void NextinList()
         {
@@ -628,7 +629,7 @@ namespace SatTerm
                                         if (ListOfSelectedports.Count() > 0)
                                         {
                                             NextinList();
-                                            continue;
+                                            return;
                                         }
                                         else
                                         {
@@ -649,6 +650,12 @@ namespace SatTerm
                             }
 
                         }
+                        // A unit not found or not connected is passed over; the next listed one
+                        // is tried.
+                        if (ListOfSelectedports[p] != Deviceinuse)
+                        {
+                            continue;
+                        }
                         ListOfSelectedports.RemoveAt(p);
                         CheckUSBToBeConfigured = true;
                         // With the single-file option checked, every unit receives the same
@@ -661,7 +668,11 @@ namespace SatTerm
                         {
                             toUseIfSingleFileIsChecked(contents);
                         }
+                        // One unit at a time: its result starts the next one.
+                        return;
                     }
+                    // No listed unit could be connected, so the run ends here.
+                    ClearMultipleUSBlist();
                 }
                 catch
                 {

@@ -51,10 +51,12 @@ namespace Windows10Plugin
         public async Task<BluetoothPairingResult> PairAsyncJustworks()
         {
             var customPairing = DeviceInformation.Pairing.Custom;
-            // The handler is added on every call and never removed, so repeated calls on one
-            // instance stack handlers on the same Custom pairing object.
-            customPairing.PairingRequested += (DeviceInformationCustomPairing s, DevicePairingRequestedEventArgs args) => { args.Accept(); };
+            // The handler is added for this call only and removed once the pairing has ended, so
+            // repeated calls on one instance do not stack handlers on the same Custom pairing object.
+            TypedEventHandler<DeviceInformationCustomPairing, DevicePairingRequestedEventArgs> accept = (DeviceInformationCustomPairing s, DevicePairingRequestedEventArgs args) => { args.Accept(); };
+            customPairing.PairingRequested += accept;
             DevicePairingResult result = await customPairing.PairAsync(GetSelectedCeremonies());
+            customPairing.PairingRequested -= accept;
 
             switch (result.Status)
             {
@@ -73,8 +75,8 @@ namespace Windows10Plugin
             var customPairing = DeviceInformation.Pairing.Custom;
             bool requestHandled = false;
             // Captured on the calling thread because PairingRequested is raised elsewhere; if
-            // there is no context here, syncContext is null when the handler runs.
-            System.Threading.SynchronizationContext syncContext = System.Threading.SynchronizationContext.Current;
+            // there is no context here, the handler runs enterPin on its own thread.
+            System.Threading.SynchronizationContext syncContext = System.Threading.SynchronizationContext.Current ?? new System.Threading.SynchronizationContext();
 
             customPairing.PairingRequested += (DeviceInformationCustomPairing s, DevicePairingRequestedEventArgs args) =>
             {
@@ -120,6 +122,8 @@ namespace Windows10Plugin
             customPairing.PairingRequested += OnPairingRequested;
 
             DevicePairingResult result = await customPairing.PairAsync(GetSelectedCeremonies());
+            // Removed again, so a later call on this device answers each request once.
+            customPairing.PairingRequested -= OnPairingRequested;
 
             switch (result.Status)
             {
