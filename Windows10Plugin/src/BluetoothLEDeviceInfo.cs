@@ -78,7 +78,7 @@ namespace Windows10Plugin
             // there is no context here, the handler runs enterPin on its own thread.
             System.Threading.SynchronizationContext syncContext = System.Threading.SynchronizationContext.Current ?? new System.Threading.SynchronizationContext();
 
-            customPairing.PairingRequested += (DeviceInformationCustomPairing s, DevicePairingRequestedEventArgs args) =>
+            TypedEventHandler<DeviceInformationCustomPairing, DevicePairingRequestedEventArgs> askForPin = (DeviceInformationCustomPairing s, DevicePairingRequestedEventArgs args) =>
             {
 
                 // The flag makes only the first PairingRequested raised through this handler
@@ -100,10 +100,13 @@ namespace Windows10Plugin
                     }
                 }
             };
+            customPairing.PairingRequested += askForPin;
 
             DevicePairingResult result;
 
             result = await customPairing.PairAsync(GetSelectedCeremonies());
+            // Removed again, as in the other pairings, so a later call prompts only through its own handler.
+            customPairing.PairingRequested -= askForPin;
 
             switch (result.Status)
             {
